@@ -1,0 +1,12 @@
+namespace CyviRel.ExternalConnectorHost.RepositoryConnectorHosting.Indexing
+{
+	/// <summary>
+	/// How an indexing run moves its read position.
+	/// </summary>
+	public enum PositionAdjustment
+	{
+		None,
+        Restart,
+        SkipForward
+	}
+}

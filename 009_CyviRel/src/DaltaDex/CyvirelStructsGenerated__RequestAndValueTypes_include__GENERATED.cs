@@ -1,0 +1,5 @@
+using CyviRel;
+
+namespace DaltaDex
+{
+}
