@@ -54,7 +54,8 @@ namespace AgentService.Client
 			// Create a single HttpClient instance for reuse
 			client = new HttpClient
 			{
-				BaseAddress = this.configuration.Endpoint
+				BaseAddress = this.configuration.Endpoint,
+				Timeout = this.configuration.Timeout.Value
 			};
 
 			// Add any default headers provided in configuration.RequestHeaders only if not already present.
