@@ -1,0 +1,13 @@
+namespace CyviRel.ServerBackends.Llm.Client
+{
+    public enum ErrorCode
+    {
+        Success,
+        InvalidRequest,
+        Unauthorized,
+        RateLimited,
+        ServiceUnavailable,
+        Timeout,
+        InternalError
+    }
+}
