@@ -343,7 +343,7 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
 
             var uriBuilder = new UriBuilder(quotaServiceBaseUrl)
             {
-                Path = "internal/subscriptions/resolve",
+                Path = ServicePath("internal/subscriptions/resolve"),
                 Query = query
             };
             var requestUri = uriBuilder.Uri;
@@ -403,6 +403,10 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
             }) ?? throw new InvalidOperationException("Quota service returned null.");
     }
 
+    // The base URL may carry a path of its own; the endpoint path is appended to it.
+    private string ServicePath(string endpointPath) =>
+        new Uri(quotaServiceBaseUrl).AbsolutePath.TrimEnd('/') + "/" + endpointPath;
+
     private async Task<QuotaCheckResult> FetchQuotaAsync(
         QuotaCheckRequest request,
         CancellationToken cancellationToken = default)
@@ -411,7 +415,7 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
 
         var uriBuilder = new UriBuilder(quotaServiceBaseUrl)
         {
-            Path = "internal/ratelimit/quota-check",
+            Path = ServicePath("internal/ratelimit/quota-check"),
             Query = $"subscriptionId={Uri.EscapeDataString(request.SubscriptionId!)}" +
                         $"&vaultGuid={Uri.EscapeDataString(request.VaultGuid!)}" +
                         $"&featureId={Uri.EscapeDataString(request.FeatureId!)}" +
@@ -566,7 +570,7 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
         var httpClient = await lazyHttpClient.Value;
         var uriBuilder = new UriBuilder(quotaServiceBaseUrl)
         {
-            Path = "internal/ratelimit/usage-report"
+            Path = ServicePath("internal/ratelimit/usage-report")
         };
 
         using var response = await httpClient.PostAsync(
