@@ -496,6 +496,16 @@ namespace CyviRel.EOTPlugin.OleDb
                 // enumeration throws, the cache is left partly filled.
                 CachedOleProvidersList.Clear();
 
+                if (!OperatingSystem.IsWindows())
+                {
+                    // No OLE DB and no registry here: the ODBC drivers are those unixODBC has, and
+                    // MSDASQL stands for the ODBC path that DataSourceConnection opens through them.
+                    CachedOdbcDriversList.Clear();
+                    CachedOdbcDriversList.AddRange(GetUnixOdbcDrivers());
+                    if (CachedOdbcDriversList.Count > 0) CachedOleProvidersList["MSDASQL"] = "ODBC drivers through unixODBC (MSDASQL)";
+                    return;
+                }
+
                 using (var reader = OleDbEnumerator.GetRootEnumerator())
                 {
                     while(reader.Read())
@@ -524,6 +534,29 @@ namespace CyviRel.EOTPlugin.OleDb
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The ODBC drivers unixODBC has, as "odbcinst -q -d" lists them (one "[name]" a line).
+        /// </summary>
+        private static IEnumerable<string> GetUnixOdbcDrivers()
+        {
+            string output;
+            try
+            {
+                using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("odbcinst", "-q -d") { RedirectStandardOutput = true, UseShellExecute = false }))
+                {
+                    output = process.StandardOutput.ReadToEnd();
+                    process.WaitForExit();
+                }
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // unixODBC is not installed.
+                return Enumerable.Empty<string>();
+            }
+
+            return output.Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith("[") && line.EndsWith("]")).Select(line => line.Substring(1, line.Length - 2));
         }
     }
 }

@@ -126,9 +126,9 @@ namespace CyviRel.EOTPlugin.OleDb
             {
                 case Cmd.RefreshProviderList: // Command handler
                     {
-                        // forceReload makes the installed provider list be read again instead of
+                        // update makes the installed provider list be read again instead of
                         // reused. The count is shown in the message.
-                        var count = ConnectionString.GetInstalledOleProvidersList(forceReload:true).Count();
+                        var count = ConnectionString.GetInstalledOleProvidersList(update:true).Count();
                         var r = new CyviRel.VAF.Configuration.Domain.ConfigurationDomainCommandResponse();
                         r.Directives.Add(new CyviRel.VAF.Configuration.Domain.ClientDirective.ShowMessage
                         {
@@ -219,7 +219,7 @@ namespace CyviRel.EOTPlugin.OleDb
             var target = config.Declaration.ObjectTypeId;
             // An object type id of -1 counts as no target, the same as a missing id.
             if (!target.HasValue || target.Value == -1)
-                throw new Exception(Strings.ErrorTargetObjectTypeNotValid);
+                throw new Exception(string.Format(Strings.ErrorTargetObjectTypeNotValid, target));
 
             List<DataItem> data;
             int itemCount;
@@ -255,7 +255,7 @@ namespace CyviRel.EOTPlugin.OleDb
                         colMapped = "Object ID";
                         break;
 
-                    case ColumnMappingType.PropertyValue:
+                    case ColumnMappingType.Property:
                         var pDef = operationContext.TransactionVault.PropertyDefOperations.GetPropertyDef(col.TargetPropertyDefId.Value);
                         // The label shows the property definition id and name, for example "(1020)
                         // Customer".

@@ -17,7 +17,7 @@ namespace CyviRel.EOTPlugin.OleDb
         public IEnumerable<ValueOption> GetOptions(IConfigurationRequestContext context)
         {
            // Custom entries are excluded, so only drivers found on this machine are listed.
-           var odbcDriverList = ConnectionString.GetInstalledOdbcDriversList(includeCustom: false);
+           var odbcDriverList = ConnectionString.GetInstalledOdbcDriversList();
 
             foreach (var item in odbcDriverList)
             {

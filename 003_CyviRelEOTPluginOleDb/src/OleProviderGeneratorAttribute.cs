@@ -23,7 +23,7 @@ namespace CyviRel.EOTPlugin.OleDb
 
             // Installed providers are sorted by display name, while the stored value is the
             // provider key.
-            var oleProviders = ConnectionString.GetInstalledOleProvidersList(includeCustom: false).OrderBy(pair => pair.Value);
+            var oleProviders = ConnectionString.GetInstalledOleProvidersList().OrderBy(pair => pair.Value);
 
             foreach (var item in oleProviders)
             {
