@@ -828,7 +828,7 @@ namespace CyviRel.DataTransport.BlobStorage
 				
 				foreach (var localBlobFolder in BlobLocalFolders)
 				{
-					uploads.AddRange(UploadMarkerFileToDirectory(markerFileName, directories, maxConcurrentUploads, localBlobFolder));
+					uploads.AddRange(UploadMarkerFileToDirectory(markerFileName, directories, maxConcurrentUploads, localBlobFolder, uploadedMarkerFiles));
 				}	
 
 				try
@@ -866,7 +866,7 @@ namespace CyviRel.DataTransport.BlobStorage
 			}
 		}
 
-		private IEnumerable<Task<bool>> UploadMarkerFileToDirectory(string markerFileName, IReadOnlyList<string> directories, SemaphoreSlim maxConcurrentUploads, string localFolder)
+		private IEnumerable<Task<bool>> UploadMarkerFileToDirectory(string markerFileName, IReadOnlyList<string> directories, SemaphoreSlim maxConcurrentUploads, string localFolder, List<BlobClient> uploadedMarkerFiles)
 		{
 			string searchFolderName = localFolder;
 
@@ -884,6 +884,7 @@ namespace CyviRel.DataTransport.BlobStorage
 				{
 					var midName = dir + markerFileName;
 					var markerFileToUpload = this.PluginOptions.Container.GetBlobClient(midName);
+					uploadedMarkerFiles.Add(markerFileToUpload);
 
 					maxConcurrentUploads.Wait();
 
@@ -1600,6 +1601,13 @@ namespace CyviRel.DataTransport.BlobStorage
 			if (this.EventLogWriter != null)
 			{
 				this.EventLogWriter.Invoke(message, source, type);
+				return;
+			}
+
+			if (!OperatingSystem.IsWindows())
+			{
+				// No event log off Windows: the entry goes to the standard error stream.
+				Console.Error.WriteLine("{0} [{1}]: {2}", source, type, message);
 				return;
 			}
 

@@ -183,6 +183,12 @@ namespace CyviRel.DataTransport
         {
             string logName = "Application";
             string sourceName = "CyviRel Transport Plugin";
+            if (!OperatingSystem.IsWindows())
+            {
+                // No event log off Windows: the entry goes to the standard error stream.
+                Console.Error.WriteLine("{0} [Error]: {1}", sourceName, message);
+                return;
+            }
             // SourceExists and CreateEventSource need administrator rights when the source is
             // missing; failing there throws out of the catch block and hides the original
             // exception.
