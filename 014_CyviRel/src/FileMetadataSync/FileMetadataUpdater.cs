@@ -177,16 +177,16 @@ namespace CyviRel.FileMetadataSync
             }
             finally
             {
-                if (localVaultInstance != null)
+                if (localVaultInstance != null && System.Runtime.InteropServices.Marshal.IsComObject(localVaultInstance))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(localVaultInstance); }
 
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(vault); }
 
-                if (objVer != null)
+                if (objVer != null && System.Runtime.InteropServices.Marshal.IsComObject(objVer))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(objVer); }
 
-                if (objectPropertyOps != null)
+                if (objectPropertyOps != null && System.Runtime.InteropServices.Marshal.IsComObject(objectPropertyOps))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(objectPropertyOps); }
             }
         }
@@ -209,19 +209,19 @@ namespace CyviRel.FileMetadataSync
             }
             finally
             {
-                if (localVaultInstance != null)
+                if (localVaultInstance != null && System.Runtime.InteropServices.Marshal.IsComObject(localVaultInstance))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(localVaultInstance); }
 
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(vault); }
 
-                if (objVer != null)
+                if (objVer != null && System.Runtime.InteropServices.Marshal.IsComObject(objVer))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(objVer); }
 
-                if (metadataRefs != null)
+                if (metadataRefs != null && System.Runtime.InteropServices.Marshal.IsComObject(metadataRefs))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(metadataRefs); }
 
-                if (objectPropertyOps != null)
+                if (objectPropertyOps != null && System.Runtime.InteropServices.Marshal.IsComObject(objectPropertyOps))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(objectPropertyOps); }
             }
         }
@@ -271,13 +271,13 @@ namespace CyviRel.FileMetadataSync
             }
             finally
             {
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(vault); }
 
-                if (localVaultInstance != null)
+                if (localVaultInstance != null && System.Runtime.InteropServices.Marshal.IsComObject(localVaultInstance))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(localVaultInstance); }
 
-                if (properties != null)
+                if (properties != null && System.Runtime.InteropServices.Marshal.IsComObject(properties))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(properties); }
             }
         }

@@ -30,8 +30,8 @@ namespace CyviRel.Common.Settings
         protected static readonly Dictionary<SettingsGroup, GroupDefinition> supportedSettingGroups =
             new Dictionary<SettingsGroup, GroupDefinition>()
             {
-                { SettingsGroup.VaultSettings, new GroupDefinition(MFNamedValueType.MFSystemSettings, "CyviRel.Settings", "configuration") },
-                { SettingsGroup.ClientSettings, new GroupDefinition(MFNamedValueType.MFSystemSettings, "CyviRel.Settings", "client") }
+                { SettingsGroup.VaultSettings, new GroupDefinition(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", "configuration") },
+                { SettingsGroup.ClientSettings, new GroupDefinition(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", "client") }
             };
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace CyviRel.Common.Settings
             }
             finally
             {
-                if (namedValueStorage != null)
+                if (namedValueStorage != null && System.Runtime.InteropServices.Marshal.IsComObject(namedValueStorage))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(namedValueStorage);
                 }
@@ -130,7 +130,7 @@ namespace CyviRel.Common.Settings
             }
             finally
             {
-                if (namedValueStorage != null)
+                if (namedValueStorage != null && System.Runtime.InteropServices.Marshal.IsComObject(namedValueStorage))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(namedValueStorage);
                 }

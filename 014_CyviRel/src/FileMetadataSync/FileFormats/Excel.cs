@@ -107,10 +107,10 @@ namespace CyviRel.FileMetadataSync.FileFormats
             }
             finally
             {
-                if (availableProperties != null)
+                if (availableProperties != null && System.Runtime.InteropServices.Marshal.IsComObject(availableProperties))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(availableProperties); }
 
-                if (objectPropertyOps != null)
+                if (objectPropertyOps != null && System.Runtime.InteropServices.Marshal.IsComObject(objectPropertyOps))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(objectPropertyOps); }
             }
         }
@@ -140,7 +140,7 @@ namespace CyviRel.FileMetadataSync.FileFormats
             }
             finally
             {
-                if (availableProperties != null)
+                if (availableProperties != null && System.Runtime.InteropServices.Marshal.IsComObject(availableProperties))
                 { System.Runtime.InteropServices.Marshal.ReleaseComObject(availableProperties); }
             }
         }
