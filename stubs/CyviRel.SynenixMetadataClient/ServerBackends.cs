@@ -7,7 +7,7 @@ using System.Net;
 namespace CyviRel.ServerBackends.Common.Model
 {
 	/// <summary>Object version as the service sees it.</summary>
-	public class ObjVer
+	public partial class ObjVer
 	{
 		public int Type { get; set; }
 		public int Id { get; set; }

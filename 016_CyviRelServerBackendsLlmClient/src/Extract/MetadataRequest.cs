@@ -8,9 +8,7 @@ namespace CyviRel.ServerBackends.Llm.Client.Extract
     public class MetadataRequest
     {
         public string RequestId { get; set; }
-        public int ObjectType { get; set; }
-        public int ObjectId { get; set; }
-        public int ObjectVersion { get; set; }
+        public CyviRel.ServerBackends.Common.Model.ObjVer ObjVer { get; set; }
         public ProcessingMode ProcessingMode { get; set; }
         public List<ExtractFile> Files { get; set; } = new List<ExtractFile>();
         public List<PropertyDescription> Properties { get; set; } = new List<PropertyDescription>();
