@@ -327,9 +327,9 @@ namespace CyviRel {
     /// <summary>Field number for the "Platform" field.</summary>
     public const int PlatformFieldNumber = 1;
     /// <summary>
-    /// APPPLATFORM_Any is the implicit default, so a request that names no platform arrives as Any.
+    /// None is the implicit default, so a request that names no platform arrives as None.
     /// </summary>
-    private global::CyviRel.ExtApplicationPlatform platform_ = global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any;
+    private global::CyviRel.ExtApplicationPlatform platform_ = global::CyviRel.ExtApplicationPlatform.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ExtApplicationPlatform Platform {
       get { return platform_; }
@@ -358,7 +358,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) hash ^= Platform.GetHashCode();
+      if (Platform != global::CyviRel.ExtApplicationPlatform.None) hash ^= Platform.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -372,7 +372,7 @@ namespace CyviRel {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb1::CodedOutputStream output) {
-      if (Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) {
+      if (Platform != global::CyviRel.ExtApplicationPlatform.None) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Platform);
       }
@@ -384,7 +384,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) {
+      if (Platform != global::CyviRel.ExtApplicationPlatform.None) {
         size += 1 + pb1::CodedOutputStream.ComputeEnumSize((int) Platform);
       }
       if (_unknownFields != null) {
@@ -398,7 +398,7 @@ namespace CyviRel {
       if (other == null) {
         return;
       }
-      if (other.Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) {
+      if (other.Platform != global::CyviRel.ExtApplicationPlatform.None) {
         Platform = other.Platform;
       }
       _unknownFields = pb1::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -624,7 +624,7 @@ namespace CyviRel {
     /// The default client type is the value the wire format omits. A request with no field 3
     /// decodes to it.
     /// </summary>
-    private global::CyviRel.ClientType clientType_ = global::CyviRel.ClientType.ClientType_WindowsDesktop;
+    private global::CyviRel.ClientType clientType_ = global::CyviRel.ClientType.WindowsDesktop;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ClientType ClientType {
       get { return clientType_; }
@@ -671,7 +671,7 @@ namespace CyviRel {
       int hash = 1;
       if (Vault.Length != 0) hash ^= Vault.GetHashCode();
       if (HostName.Length != 0) hash ^= HostName.GetHashCode();
-      if (ClientType != global::CyviRel.ClientType.ClientType_WindowsDesktop) hash ^= ClientType.GetHashCode();
+      if (ClientType != global::CyviRel.ClientType.WindowsDesktop) hash ^= ClientType.GetHashCode();
       // Null flags leave the hash unchanged. Any present flags message mixes in its own hash.
       if (clientflags_ != null) hash ^= Clientflags.GetHashCode();
       if (_unknownFields != null) {
@@ -695,7 +695,7 @@ namespace CyviRel {
         output.WriteRawTag(18);
         output.WriteString(HostName);
       }
-      if (ClientType != global::CyviRel.ClientType.ClientType_WindowsDesktop) {
+      if (ClientType != global::CyviRel.ClientType.WindowsDesktop) {
         output.WriteRawTag(24);
         output.WriteEnum((int) ClientType);
       }
@@ -719,7 +719,7 @@ namespace CyviRel {
       if (HostName.Length != 0) {
         size += 1 + pb1::CodedOutputStream.ComputeStringSize(HostName);
       }
-      if (ClientType != global::CyviRel.ClientType.ClientType_WindowsDesktop) {
+      if (ClientType != global::CyviRel.ClientType.WindowsDesktop) {
         size += 1 + pb1::CodedOutputStream.ComputeEnumSize((int) ClientType);
       }
       // A null flags message adds nothing, while a present but empty one still costs 2 bytes: the
@@ -746,7 +746,7 @@ namespace CyviRel {
       }
       // The default client type never overwrites here, so a merge cannot switch an already set
       // type back to the default.
-      if (other.ClientType != global::CyviRel.ClientType.ClientType_WindowsDesktop) {
+      if (other.ClientType != global::CyviRel.ClientType.WindowsDesktop) {
         ClientType = other.ClientType;
       }
       if (other.clientflags_ != null) {

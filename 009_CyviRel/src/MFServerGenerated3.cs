@@ -636,7 +636,7 @@ namespace CyviRel {
 
     /// <summary>Field number for the "Callimp" field.</summary>
     public const int CallimpFieldNumber = 1;
-    private global::CyviRel.CallImportance callimp_ = global::CyviRel.CallImportance.E_CALLIMP_NORMAL;
+    private global::CyviRel.CallImportance callimp_ = global::CyviRel.CallImportance.CallimpNormal;
 
     #endregion
 
@@ -668,7 +668,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (Callimp != global::CyviRel.CallImportance.E_CALLIMP_NORMAL) hash ^= Callimp.GetHashCode();
+      if (Callimp != global::CyviRel.CallImportance.CallimpNormal) hash ^= Callimp.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -682,7 +682,7 @@ namespace CyviRel {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (Callimp != global::CyviRel.CallImportance.E_CALLIMP_NORMAL) {
+      if (Callimp != global::CyviRel.CallImportance.CallimpNormal) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Callimp);
       }
@@ -694,7 +694,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public int CalculateSize() {
       int size = 0;
-      if (Callimp != global::CyviRel.CallImportance.E_CALLIMP_NORMAL) {
+      if (Callimp != global::CyviRel.CallImportance.CallimpNormal) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Callimp);
       }
       if (_unknownFields != null) {
@@ -708,7 +708,7 @@ namespace CyviRel {
       if (other == null) {
         return;
       }
-      if (other.Callimp != global::CyviRel.CallImportance.E_CALLIMP_NORMAL) {
+      if (other.Callimp != global::CyviRel.CallImportance.CallimpNormal) {
         Callimp = other.Callimp;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -1,3 +1,6 @@
+using System;
+using System.Net.Http;
+
 using Grpc.Core;
 using Grpc.Core.Interceptors;
 using Grpc.Net.Client;
