@@ -746,7 +746,7 @@ namespace CyviRel.DataTransport.BlobStorage
 					var packageBlobDirectory = localBlobFolder + directory;
 					
 					if (this.TryDeleteDirectoryTreeInContainer(
-						packageBlobDirectory,
+						packageBlobDirectory + "/",
 						this.PluginOptions.Container.GetBlobClient(packageBlobDirectory + "/" + readyFileName),
 						failIfReadyFileIsNotFound))
 					{
