@@ -71,17 +71,21 @@ namespace DalteTor
             return Host.CreateDefaultBuilder(args)
                 .ConfigureLogging(logging =>
                 {
-                    if (!EventLog.SourceExists("CyviRel Anonymous Service"))
+                    // The Windows event log exists only on Windows.
+                    if (OperatingSystem.IsWindows() && !EventLog.SourceExists("CyviRel Anonymous Service"))
                     {
                         EventLog.CreateEventSource("CyviRel Anonymous Service", "Application");
                     }
 
                     logging.ClearProviders();
                     logging.AddConsole();
-                    logging.AddEventLog(new EventLogSettings()
+                    if (OperatingSystem.IsWindows())
                     {
-                        SourceName = "CyviRel Anonymous Service",
-                    });
+                        logging.AddEventLog(new EventLogSettings()
+                        {
+                            SourceName = "CyviRel Anonymous Service",
+                        });
+                    }
                 })
                 .ConfigureWebHostDefaults(webBuilder =>
                         {
