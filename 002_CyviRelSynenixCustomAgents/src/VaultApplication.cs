@@ -510,9 +510,9 @@ namespace CyviRel.Synenix.Custom.Agents
             {
                 var analytics = new AnalyticsService(this);
                 analytics.Initialize(
-                    connectionString,
+                    globalProperties,
                     advancedConfig,
-                    globalProperties);
+                    connectionString);
 
                 this.analyticsService = analytics;
             }

@@ -73,7 +73,7 @@ namespace CyviRelAPI
 		public MFPropertySetByType SetByType { get; set; }
 		public string Reason { get; set; } = "";
 		public double Confidence { get; set; }
-		public string BatchId { get; set; } = "";
+		public Guid BatchId { get; set; }
 
 		public TypedValueMetadata Clone() => (TypedValueMetadata)MemberwiseClone();
 	}

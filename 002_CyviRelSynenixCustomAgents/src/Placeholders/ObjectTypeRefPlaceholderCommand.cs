@@ -35,7 +35,7 @@ namespace CyviRel.Synenix.Custom.Agents.Placeholders
             {
                 this.ObjTypeRef.Resolve(this.Vault, typeof(ObjType));
             }
-            if(!ObjTypeRef.Resolved) 
+            if(!ObjTypeRef.IsResolved) 
             {
                 templateIssues.Add(new UnresolvedObjTypeIssue(this.Level, this.Parameter));
             } else
@@ -62,11 +62,11 @@ namespace CyviRel.Synenix.Custom.Agents.Placeholders
             if(ObjType == null && cache?.Vault is not null)
             {
                 ObjTypeRef ??= new MFIdentifier(this.Parameter);
-                if (!ObjTypeRef.Resolved)
+                if (!ObjTypeRef.IsResolved)
                 {
                     ObjTypeRef.Resolve(cache.Vault, typeof(ObjType));
                 }
-                if (ObjTypeRef.Resolved)
+                if (ObjTypeRef.IsResolved)
                 {
                     ObjType = cache.Vault.ObjectTypeOperations.GetObjectType(ObjTypeRef.ID);
                 }

@@ -35,7 +35,7 @@ namespace CyviRel.Synenix.Custom.Agents.Placeholders
             {
                 this.PropDefRef.Resolve(this.Vault, typeof(PropertyDef));
             }
-            if (!PropDefRef.Resolved)
+            if (!PropDefRef.IsResolved)
             {
                 templateIssues.Add(new UnresolvedPropertyDefIssue(this.Level, this.Parameter));
             }
@@ -62,11 +62,11 @@ namespace CyviRel.Synenix.Custom.Agents.Placeholders
             if (PropertyDef == null && cache?.Vault is not null)
             {
                 PropDefRef ??= new MFIdentifier(this.Parameter);
-                if (!PropDefRef.Resolved)
+                if (!PropDefRef.IsResolved)
                 {
                     PropDefRef.Resolve(cache.Vault, typeof(PropertyDef));
                 }
-                if (PropDefRef.Resolved)
+                if (PropDefRef.IsResolved)
                 {
                     PropertyDef = cache.Vault.PropertyDefOperations.GetPropertyDef(PropDefRef.ID);
                 }
