@@ -27,7 +27,10 @@ namespace CyviRel.ServerBackends.Common.Model
 
 	public enum PropertyDataType
 	{
-		Text, Integer, Real, Date, Time, DateTime, Boolean, ValueListItem, MultiSelectValueListItem, MultiLineText
+		Text, Integer, Real, Date, Time, DateTime, Boolean, ValueListItem, MultiSelectValueListItem, MultiLineText,
+		// The LLM service's (012): FloatingPoint and Lookup in requests; Automatic (single-line text),
+		// FloatingPointNumber and Timestamp (a time of day) in suggestions.
+		Automatic, FloatingPoint, FloatingPointNumber, Lookup, MultiSelectLookup, Timestamp
 	}
 
 	public enum PropertyContentType

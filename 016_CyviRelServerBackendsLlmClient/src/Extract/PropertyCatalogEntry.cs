@@ -1,3 +1,4 @@
+using CyviRel.ServerBackends.Common.Model;
 using System.Collections.Generic;
 
 namespace CyviRel.ServerBackends.Llm.Client.Extract

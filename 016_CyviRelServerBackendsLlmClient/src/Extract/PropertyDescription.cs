@@ -1,3 +1,5 @@
+using CyviRel.ServerBackends.Common.Model;
+
 namespace CyviRel.ServerBackends.Llm.Client.Extract
 {
     /// <summary>
