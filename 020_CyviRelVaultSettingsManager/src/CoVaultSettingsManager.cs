@@ -115,9 +115,9 @@ namespace CyviRel.VaultSettingsManager
             {
                 // The clone is released before the caller's vault; the clone came from the
                 // original.
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-                if (vaultOriginal != null)
+                if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
             }
         }
@@ -157,9 +157,9 @@ namespace CyviRel.VaultSettingsManager
             }
             finally
             {
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-                if (vaultOriginal != null)
+                if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
             }
         }
@@ -190,9 +190,9 @@ namespace CyviRel.VaultSettingsManager
             }
             finally
             {
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-                if (vaultOriginal != null)
+                if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
             }
         }
@@ -226,9 +226,9 @@ namespace CyviRel.VaultSettingsManager
             }
             finally
             {
-                if (vault != null)
+                if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-                if (vaultOriginal != null)
+                if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
             }
         }
@@ -344,13 +344,13 @@ namespace CyviRel.VaultSettingsManager
 			}
 			finally
 			{
-				if (vault != null)
+				if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-				if (vaultOriginal != null)
+				if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
 				// The NamedValues argument is released here too, so the caller gives up ownership
 				// of it.
-				if (namedValues != null)
+				if (namedValues != null && System.Runtime.InteropServices.Marshal.IsComObject(namedValues))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(namedValues);
 			}
 		}
@@ -372,17 +372,17 @@ namespace CyviRel.VaultSettingsManager
 			}
 			finally
 			{
-				if (vault != null)
+				if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-				if (vaultOriginal != null)
+				if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
-				if (guids != null)
+				if (guids != null && System.Runtime.InteropServices.Marshal.IsComObject(guids))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(guids);
-				if (names != null)
+				if (names != null && System.Runtime.InteropServices.Marshal.IsComObject(names))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(names);
-				if (rules != null)
+				if (rules != null && System.Runtime.InteropServices.Marshal.IsComObject(rules))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(rules);
-				if (rules2 != null)
+				if (rules2 != null && System.Runtime.InteropServices.Marshal.IsComObject(rules2))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(rules2);
 			}
 		}
@@ -402,15 +402,15 @@ namespace CyviRel.VaultSettingsManager
 			}
 			finally
 			{
-				if (vault != null)
+				if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-				if (vaultOriginal != null)
+				if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
-				if (guids != null)
+				if (guids != null && System.Runtime.InteropServices.Marshal.IsComObject(guids))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(guids);
-				if (rules != null)
+				if (rules != null && System.Runtime.InteropServices.Marshal.IsComObject(rules))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(rules);
-				if (versions != null)
+				if (versions != null && System.Runtime.InteropServices.Marshal.IsComObject(versions))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(versions);
 			}
 		}
@@ -438,9 +438,9 @@ namespace CyviRel.VaultSettingsManager
 			}
 			finally
 			{
-				if (vault != null)
+				if (vault != null && System.Runtime.InteropServices.Marshal.IsComObject(vault))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vault);
-				if (vaultOriginal != null)
+				if (vaultOriginal != null && System.Runtime.InteropServices.Marshal.IsComObject(vaultOriginal))
 					System.Runtime.InteropServices.Marshal.ReleaseComObject(vaultOriginal);
 			}
 		}

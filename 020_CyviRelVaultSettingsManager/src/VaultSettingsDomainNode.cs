@@ -5,7 +5,7 @@ namespace CyviRel.VaultSettingsManager
     using CyviRel.VAF.Configuration.Domain;
     using CyviRel.VAF.Configuration.Domain.ClientDirective;
     using CyviRel.VAF.Configuration.JsonEditor;
-    using CyviRel.VAF.Configuration.SecurityAttribute;
+    using static CyviRel.VAF.Configuration.SecurityAttribute;
     using CyviRel.VAF.Configuration.UiDashboards;
     using CyviRel.VaultSettingsManager.JsonTargets;
     using CyviRel.VaultSettingsManager.Resources;
@@ -240,7 +240,7 @@ namespace CyviRel.VaultSettingsManager
             // mode.
             if (namedValues.Names.Count > 0) 
             {
-                this.namedValueStorage.SetNamedValues(CyviRelAPI.MFNamedValueType.MFNamedValueTypeNone, "CyviRel.Settings", namedValues);
+                this.namedValueStorage.SetNamedValues(CyviRelAPI.MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", namedValues);
             }
 
             // Passwords are removed from the returned copy only; the values written above still
@@ -297,10 +297,10 @@ namespace CyviRel.VaultSettingsManager
 
             // But before saving, check if the column mappings are invalid and throw an error with </br> to see in nicely in dialog
             Schema.VaultSettings.CopilotColumnMappings.ColumnMappingsValidator.ThrowIfInvalidOnSave(
-                                          featureFlagCFO715: isColumnMappingsSyncOn,
+                                          flagEnabled: isColumnMappingsSyncOn,
                                           vault: context.Vault,
-                                          oldColumnMappings: oldColumnMappings,
-                                          newColumnMappings: newColumnMappings);
+                                          oldNode: oldColumnMappings,
+                                          newNode: newColumnMappings);
 
             // Update the settings
             var namedValues = new CyviRelAPI.NamedValues();
@@ -319,7 +319,7 @@ namespace CyviRel.VaultSettingsManager
                     // configuration string, so a save costs an extra validation pass whenever this
                     // target is written.
                     targetJson["IsErrorFound"] = Schema.VaultSettings.CopilotColumnMappings.ColumnMappingsValidator.GetIsErrorFound( isColumnMappingsSyncOn,
-                        validate: () => this.Validate(context, configuration));
+                        allFindings: () => this.Validate(context, configuration));
                 }
 
                 namedValues[target.Key] = targetJson.ToString();
@@ -327,7 +327,7 @@ namespace CyviRel.VaultSettingsManager
             
             // All targets are written in one call under the shared namespace, so the stores are
             // updated together.
-            this.namedValueStorage.SetNamedValues(CyviRelAPI.MFNamedValueType.MFNamedValueTypeNone, "CyviRel.Settings", namedValues);
+            this.namedValueStorage.SetNamedValues(CyviRelAPI.MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", namedValues);
         }
 
         /// <inheritdoc />
@@ -693,7 +693,7 @@ namespace CyviRel.VaultSettingsManager
                 foreach (var node in enabledAndPartitioned)
                 {
                     string message = $"In \"Additional Options\", the number of parallel indexers cannot be greater than one (index {node.Name}).";
-                    ValidationFinding f = new ValidationFinding(ValidationFindingType.Error, nameof(AdditionalOptions.PartitionCount), message);
+                    ValidationFinding f = new ValidationFinding(ValidationFindingType.Error, nameof(Schema.VaultSettings.Search.Indexing.AdditionalOptions.AdditionalOptionsNode.PartitionCount), message);
                     validationFindings.Add(f);
                 }
             }

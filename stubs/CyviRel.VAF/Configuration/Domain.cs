@@ -116,7 +116,7 @@ namespace CyviRel.VAF.Configuration.Domain
 	public partial class VaultExtensionMethodCall
 	{
 		public string Method { get; set; }
-		public string Params { get; set; }
+		public string[] Params { get; set; }
 	}
 
 	/// <summary>A command source that calls a vault extension method.</summary>

@@ -45,8 +45,8 @@ namespace CyviRel.VAF.Configuration
 			set { id = value; IsResolved = true; }
 		}
 
-		/// <summary>The ID, or -1 when unresolved.</summary>
-		public int UnsafeID => IsResolved ? id : -1;
+		/// <summary>The ID, or null when unresolved.</summary>
+		public int? UnsafeID => IsResolved ? id : (int?)null;
 
 		/// <summary>Turns an identifier given as a number into an ID.</summary>
 		public void SetAsID()
@@ -80,7 +80,7 @@ namespace CyviRel.VAF.Configuration
 		/// <summary>Resolves the identifier as a property definition; returns the ID or -1.</summary>
 		public int ResolveID(IVault vault, bool throwIfNotFound)
 		{
-			return Resolve(vault, typeof(PropertyDef), throwIfNotFound).UnsafeID;
+			return Resolve(vault, typeof(PropertyDef), throwIfNotFound).UnsafeID ?? -1;
 		}
 
 		private bool Matches(string guid, string name)

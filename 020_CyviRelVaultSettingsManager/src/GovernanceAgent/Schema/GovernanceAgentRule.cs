@@ -39,6 +39,9 @@ namespace CyviRel.VaultSettingsManager.GovernanceAgent.Schema
 		Boolean
 	}
 
+#if GOVERNANCE_AGENT_RULE_REPEATS
+	// The classes below repeat GovernanceAgentConfiguration.cs and GovernanceAgentConditionValue.cs
+	// (another operator set); that copy is built, so these stay out of the build (see README).
 	/// <summary>
 	/// A single Governance Agent rule.
 	/// </summary>
@@ -326,4 +329,5 @@ namespace CyviRel.VaultSettingsManager.GovernanceAgent.Schema
 			return false;
 		}
 	}
+#endif
 }

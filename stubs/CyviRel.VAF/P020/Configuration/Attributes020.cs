@@ -100,24 +100,49 @@ namespace CyviRel.VAF.Configuration
 	}
 }
 
+// Namespaces the schema files import; what they use lives in the namespaces above, so each holds
+// only a marker.
+namespace CyviRel.VAF.Configuration.JsonAdaptor
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.JsonSchema
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.JsonConfEditing
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.DynamicList
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.Domain.ConfigurationStorage
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.Domain.Views
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.JsonEditor.Categorization
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Configuration.JsonEditor.ValueEditors.Reference
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Core.ConfigurationStoragePersistence
+{
+	internal static class NamespaceMarker { }
+}
+namespace CyviRel.VAF.Common.JsonConfiguration
+{
+	internal static class NamespaceMarker { }
+}
 namespace CyviRel.VAF.Configuration.UiDashboards
 {
-	/// <summary>A call of a vault extension method that a dashboard button makes.</summary>
-	public partial class VaultExtensionMethodCall
-	{
-		public string Method { get; set; }
-		public string[] Params { get; set; }
-	}
+	internal static class NamespaceMarker { }
 }
-
-// Namespaces the schema files import; their types live in the namespaces above.
-namespace CyviRel.VAF.Configuration.JsonAdaptor { }
-namespace CyviRel.VAF.Configuration.JsonSchema { }
-namespace CyviRel.VAF.Configuration.JsonConfEditing { }
-namespace CyviRel.VAF.Configuration.DynamicList { }
-namespace CyviRel.VAF.Configuration.Domain.ConfigurationStorage { }
-namespace CyviRel.VAF.Configuration.Domain.Views { }
-namespace CyviRel.VAF.Configuration.JsonEditor.Categorization { }
-namespace CyviRel.VAF.Configuration.JsonEditor.ValueEditors.Reference { }
-namespace CyviRel.VAF.Core.ConfigurationStoragePersistence { }
-namespace CyviRel.VAF.Common.JsonConfiguration { }

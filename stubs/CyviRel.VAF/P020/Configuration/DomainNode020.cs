@@ -22,11 +22,4 @@ namespace CyviRel.VAF.Configuration.AdminConfigurations
 		DomainStatusSummary GetStatusSummary(IConfigurationRequestContext context);
 		IEnumerable<CustomDomainCommand> GetCommands(IConfigurationRequestContext context);
 	}
-
-	/// <summary>The status of a domain as its summary shows it.</summary>
-	public partial class DomainStatusSummary
-	{
-		public string Status { get; set; }
-		public string Message { get; set; }
-	}
 }

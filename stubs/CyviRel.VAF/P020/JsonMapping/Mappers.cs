@@ -47,17 +47,46 @@ namespace CyviRel.VAF.Configuration.JsonMapping.Mappers
 		}
 	}
 
-	/// <summary>Flags enums: the configuration holds the names ("A, B"), the target the combined number.</summary>
-	public class FlagsObjectMapper : EnumMapper
+	/// <summary>Flags enums: the configuration holds an object of the flags ({ "Read": true }), the target the combined number.</summary>
+	public class FlagsObjectMapper : ConvertingMapperBase
 	{
 		public override bool CanMap(DataMemberInfo dm, JsonMappingAttribute mapAttr)
 			=> dm.UnderlyingType.IsEnum && dm.UnderlyingType.GetCustomAttribute<FlagsAttribute>() != null;
 
+		protected override JToken ConvertToTarget(JToken value, JsonValueMapping mapping)
+			=> new JValue(JsonConfFlagConverter.ToNumber(mapping.Member.UnderlyingType, value));
+
 		protected override JToken ConvertToSource(JToken value, JsonValueMapping mapping)
+			=> JsonConfFlagConverter.ToObject(mapping.Member.UnderlyingType, JsonConfFlagConverter.ToNumber(mapping.Member.UnderlyingType, value));
+	}
+
+	/// <summary>
+	/// Metadata structure identifiers: the configuration holds an ID or alias, the target the ID the
+	/// alias resolves to in the vault (an alias that does not resolve is kept).
+	/// </summary>
+	public class MFIdentifierToIDMapper : ConvertingMapperBase
+	{
+		private readonly CyviRelAPI.Vault vault;
+
+		public MFIdentifierToIDMapper(CyviRelAPI.Vault vault) { this.vault = vault; }
+
+		public override bool CanMap(DataMemberInfo dm, JsonMappingAttribute mapAttr) => dm.UnderlyingType == typeof(MFIdentifier);
+
+		protected override JToken ConvertToTarget(JToken value, JsonValueMapping mapping)
 		{
-			var e = EnumValues.Parse(mapping.Member.UnderlyingType, value);
-			return e == null ? value : new JValue(e.ToString());
+			if (value.Type != JTokenType.String && value.Type != JTokenType.Integer)
+				return value;
+			var id = value.ToObject<MFIdentifier>();
+			var attribute = mapping.Member.GetAttributes<MetadataStructureAttribute>().FirstOrDefault();
+			Type type = attribute is MFObjTypeAttribute || attribute is MFValueListAttribute ? typeof(CyviRelAPI.ObjType)
+				: attribute is MFClassAttribute ? typeof(CyviRelAPI.ObjectClass)
+				: attribute is MFValueListItemAttribute ? typeof(CyviRelAPI.ValueListItem)
+				: typeof(CyviRelAPI.PropertyDef);
+			id.Resolve(vault, type);
+			return id.IsResolved ? new JValue(id.ID) : value;
 		}
+
+		protected override JToken ConvertToSource(JToken value, JsonValueMapping mapping) => value;
 	}
 
 	/// <summary>

@@ -27,7 +27,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.ConverterUnloadLimitInBytes")]
         [DataMember(Name = "converterUnloadLimitInBytes", EmitDefaultValue = false, Order = 99)]
         [JsonConfIntegerEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_ConverterUnloadLimitInBytes", DefaultValue = 52428800, Min = 0)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public int? ConverterUnloadLimitInBytes { get; set; }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion
         /// </summary>
         [DataMember(Name = "cad", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Cad")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         [Feature("CE2293_CadFilePreviewSupport")]
         public CadNode Cad { get; set; }
 
@@ -46,27 +46,27 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion
         /// </summary>
         [DataMember(Name = "email", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Email")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public EmailNode Email { get; set; }
 
         [DataMember(Name = "excel", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Excel")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public ExcelNode Excel { get; set; }
 
         [DataMember(Name = "image", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Image")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public ImageNode Image { get; set; }
 
         [DataMember(Name = "pdf", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Pdf")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public PdfNode Pdf { get; set; }
 
         [DataMember(Name = "powerPoint", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_PowerPoint")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public PowerPointNode PowerPoint { get; set; }
 
         /// <summary>

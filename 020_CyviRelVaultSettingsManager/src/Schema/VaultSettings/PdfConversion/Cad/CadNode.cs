@@ -18,7 +18,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Cad
         [JsonMapping("ClientJson", "$.PDFConverter.Cad.EnableNonPreviewConversion")]
         [DataMember(Name = "enableNonPreviewConversion", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Cad_EnableNonPreviewConversion", DefaultValue = false)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public bool? EnableNonPreviewConversion { get; set; }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Cad
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.Cad.MaxSourceFileSizeInBytes")]
         [DataMember(Name = "maxSourceFileSizeInBytes", EmitDefaultValue = false, Order = 99)]
         [JsonConfIntegerEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Cad_MaxSourceFileSizeInBytes", DefaultValue = 52428800, Min = 0)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public int? MaxSourceFileSizeInBytes { get; set; }
     }
 }

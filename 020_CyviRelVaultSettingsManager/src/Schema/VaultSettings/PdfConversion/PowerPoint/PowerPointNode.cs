@@ -40,7 +40,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.PowerP
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.PowerPoint.UpdateOnlyCyviRelFieldsOnFileMetadataSync")]
         [DataMember(Name = "updateOnlyCyviRelFieldsOnFileMetadataSync", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Powerpoint_UpdateOnlyCyviRelFieldsOnFileMetadataSync", DefaultValue = true)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public bool UpdateOnlyCyviRelFieldsOnFileMetadataSync { get; set; }
     }
 }

@@ -30,7 +30,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Visio
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.Visio.MaxSourceFileSizeInBytes")]
         [DataMember(Name = "maxSourceFileSizeInBytes", EmitDefaultValue = false, Order = 99)]
         [JsonConfIntegerEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Visio_MaxSourceFileSizeInBytes", DefaultValue = 10485760, Min = 0)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public int? MaxSourceFileSizeInBytes { get; set; }
     }
 }

@@ -33,7 +33,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Word
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.Word.MaxSourceFileSizeInBytes")]
         [DataMember(Name = "maxSourceFileSizeInBytes", EmitDefaultValue = false, Order = 99)]
         [JsonConfIntegerEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Word_MaxSourceFileSizeInBytes", DefaultValue = 26214400, Min = 0)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public int? MaxSourceFileSizeInBytes { get; set; }
 
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.Word.PreconvertNumbers")]
@@ -54,7 +54,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Word
         [DataMember(Name = "hyphenateEnabled", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Word_HyphenateEnabled", DefaultValue = false,
             ShowWhen = ".parent._children{.key == 'hyphenateEnabled' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public bool? HyphenateEnabled { get; set; }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Word
         [DataMember(Name = "hyphenateOptions", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Word_HyphenateOptions",
             ShowWhen = ".parent._children{ .key === 'hyphenateEnabled' && .value === true }" )]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public HyphenateOptionsNode HyphenateOptions { get; set; }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Word
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.Word.UpdateOnlyCyviRelFieldsOnFileMetadataSync")]
         [DataMember(Name = "updateOnlyCyviRelFieldsOnFileMetadataSync", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Word_UpdateOnlyCyviRelFieldsOnFileMetadataSync", DefaultValue = true)]
-        [Security(ChangeBy = Security.UserLevel.Admin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
         public bool UpdateOnlyCyviRelFieldsOnFileMetadataSync { get; set; }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Client.HomeScreen.Su
             IsRequired = true,
             ClearOnCopy = true)]
         [JsonMapping("RegistryJson", "$.HomeScreen.Subvaults[*].ArrayElementGuid")]
-        [JsonValueMapper(typeof(ArrayElementGuidMapper), "ServerJson")]
+        [JsonValueMapper(typeof(ArrayElementGuidMapper), "RegistryJson")]
         public string ArrayElementGuid { get; set; } = Guid.NewGuid().ToString();
     }
 }

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using CyviRel.VAF.Configuration;
+using CyviRel.VAF.Configuration.JsonMapping;
+using CyviRel.VaultSettingsManager.Schema.VaultSettings.Notifications.Templates.PushRule;
+
+namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Notifications.Templates.PushRule.PushSection
+{
+	/// <summary>
+	/// One section of a push template.
+	/// </summary>
+	[DataContract]
+	public class PushSectionNode
+	{
+		[DataMember(Name = "section", EmitDefaultValue = false, Order = 1)]
+		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Notifications_NotificationTemplates_PushRule_Section")]
+		public SectionTypes Section { get; set; }
+		[DataMember(Name = "content", EmitDefaultValue = false, Order = 2)]
+		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Notifications_NotificationTemplates_PushRule_Content")]
+		public string Content { get; set; }
+	}
+}
