@@ -76,6 +76,7 @@ namespace CyviRelAPI
 			lock (Store.Sync)
 			{
 				var o = CheckedOutVersionOf(objVer);
+				Store.OnObjectCheckedIn(Vault, o);
 				o.CheckedOutTo = 0;
 				return Store.ToObjectVersion(o, o.Latest);
 			}
@@ -129,6 +130,7 @@ namespace CyviRelAPI
 					}
 				o.Versions.Add(v);
 				o.CheckedOutTo = bCheckIn ? 0 : Vault.CurrentLoggedInUserID;
+				if (bCheckIn) Store.OnObjectCheckedIn(Vault, o);
 				Store.Objects[VaultStore.Key(objType, o.ObjID.ID)] = o;
 				return Store.ToOVAP(Vault, o, v);
 			}

@@ -9,6 +9,7 @@ namespace CyviRel.VAF.Configuration
 		Information = 0,
 		Warning = 1,
 		Error = 2,
+		Failure = 2,
 		Exception = 3,
 		Critical = 4,
 	}
