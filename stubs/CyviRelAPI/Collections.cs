@@ -82,7 +82,7 @@ namespace CyviRelAPI
 		}
 
 		/// <summary>The value of the property, or null.</summary>
-		public PropertyValue SearchForPropertyEx(int propertyDef, bool throwIfNotFound)
+		public PropertyValue SearchForPropertyEx(int propertyDef, bool option)
 		{
 			return items.FirstOrDefault(p => p.PropertyDef == propertyDef);
 		}

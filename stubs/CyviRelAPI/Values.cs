@@ -72,7 +72,7 @@ namespace CyviRelAPI
 	{
 		public MFPropertySetByType SetByType { get; set; }
 		public string Reason { get; set; } = "";
-		public double Confidence { get; set; }
+		public decimal Confidence { get; set; }
 		public Guid BatchId { get; set; }
 
 		public TypedValueMetadata Clone() => (TypedValueMetadata)MemberwiseClone();
@@ -249,7 +249,7 @@ namespace CyviRelAPI
 
 	public partial class PropertyValueWithMetadataArray : OneBasedCollection<PropertyValueWithMetadata>
 	{
-		public PropertyValueWithMetadata SearchForPropertyEx(int propertyDef, bool searchAll)
+		public PropertyValueWithMetadata SearchForPropertyEx(int propertyDef, bool option)
 		{
 			return items.FirstOrDefault(p => p.PropertyDef == propertyDef);
 		}
