@@ -14,6 +14,7 @@ using PRIVITOR.Utils;
 
 using CyviRelAPI;
 using CyviRel.Web.Service.Registry;
+using SourceObjectFile = CyviRel.Web.Service.Structs.SourceObjectFile;
 
 namespace PRIVITOR.RestHandlers {
     public partial class ObjectHandler : RestHandler{

@@ -1,0 +1,3 @@
+function OnNewShellUI( shellUI ) {
+	shellUI.Events.Register( "Started", function() { } );
+}
