@@ -1,12 +1,20 @@
 // Stand-in for the metadata service client library's request/response models (only the members its callers use).
 using System;
 using System.Collections.Generic;
-using CyviRel.ServerBackends.Common;
+using CyviRel.SynenixMetadataClient.Model;
 using CyviRel.ServerBackends.Common.Model;
 using CyviRel.ServerBackends.RateLimiter.Client;
 
 namespace CyviRel.SynenixMetadataClient.Model
 {
+	/// <summary>Common response fields.</summary>
+	public class BaseResponse
+	{
+		public bool Success { get; set; }
+		public string Message { get; set; }
+		public int HttpStatusCode { get; set; }
+	}
+
 	/// <summary>Describes a property the service is to suggest values for.</summary>
 	public class PropertyDescription
 	{
@@ -202,12 +210,12 @@ namespace CyviRel.SynenixMetadataClient.Model.ValueList
 
 	public class StartValueListOperationResponse : BaseResponse
 	{
-		public string OperationId { get; set; }
+		public Guid OperationId { get; set; }
 	}
 
 	public class ValueListIndexRequest
 	{
-		public string OperationId { get; set; }
+		public Guid OperationId { get; set; }
 		public List<ValueListItem> ValueListItems { get; set; }
 	}
 
@@ -217,7 +225,7 @@ namespace CyviRel.SynenixMetadataClient.Model.ValueList
 
 	public class EndValueListOperationRequest
 	{
-		public string OperationId { get; set; }
+		public Guid OperationId { get; set; }
 		public string VaultApplicationVersion { get; set; }
 	}
 
@@ -238,3 +246,14 @@ namespace CyviRel.SynenixMetadataClient.Model.RateLimiting
 		public Statistics Status { get; set; }
 	}
 }
+
+// Namespaces the callers import while using nothing from them.
+namespace CyviRel.SynenixMetadataClient.Service { internal static class NamespaceMarker { } }
+namespace CyviRel.SynenixMetadataClient.Helper { internal static class NamespaceMarker { } }
+namespace CyviRel.SynenixMetadataClient.Exceptions { internal static class NamespaceMarker { } }
+namespace CyviRel.SynenixMetadataClient.Model.Request { internal static class NamespaceMarker { } }
+namespace CyviRel.SynenixMetadataClient.Model.Response { internal static class NamespaceMarker { } }
+namespace CyviRel.ServerBackends.Common { internal static class NamespaceMarker { } }
+namespace CyviRel.AiCloud.Model.ExceptionModels { internal static class NamespaceMarker { } }
+namespace CyviRel.AiCloud.HttpClient.Requests { internal static class NamespaceMarker { } }
+namespace Core.Models.ContentResearchEngine { internal static class NamespaceMarker { } }

@@ -39,17 +39,6 @@ namespace CyviRel.ServerBackends.Common.Model
 	}
 }
 
-namespace CyviRel.ServerBackends.Common
-{
-	/// <summary>Common response fields.</summary>
-	public class BaseResponse
-	{
-		public bool Success { get; set; }
-		public string Message { get; set; }
-		public int HttpStatusCode { get; set; }
-	}
-}
-
 namespace CyviRel.ServerBackends.Client.Http
 {
 	public class HttpClientConfiguration

@@ -134,7 +134,7 @@ namespace CyviRel.SynenixMetadataClient
 
 		private readonly object sync = new object();
 		private readonly Dictionary<string, BatchEntry> batches = new Dictionary<string, BatchEntry>();
-		private string currentOperationId;
+		private Guid? currentOperationId;
 		private readonly List<ValueListItem> pendingItems = new List<ValueListItem>();
 
 		/// <summary>Value-list items by list id, as last synchronized.</summary>
@@ -260,9 +260,9 @@ namespace CyviRel.SynenixMetadataClient
 		{
 			lock (sync)
 			{
-				currentOperationId = Guid.NewGuid().ToString("N");
+				currentOperationId = Guid.NewGuid();
 				pendingItems.Clear();
-				return new StartValueListOperationResponse { Success = true, HttpStatusCode = 200, OperationId = currentOperationId };
+				return new StartValueListOperationResponse { Success = true, HttpStatusCode = 200, OperationId = currentOperationId.Value };
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace CyviRel.SynenixMetadataClient
 			}
 		}
 
-		internal EndValueListOperationResponse EndValueListOperation(string operationId)
+		internal EndValueListOperationResponse EndValueListOperation(Guid operationId)
 		{
 			lock (sync)
 			{

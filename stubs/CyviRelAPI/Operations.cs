@@ -237,7 +237,7 @@ namespace CyviRelAPI
 		}
 
 		/// <summary>Overrides the last modifier and/or the modification time of the checked-out version.</summary>
-		public ObjectVersion SetLastModificationInfoAdmin(ObjVer objVer, bool updateLastModifierOfObject, TypedValue userId,
+		public ObjectVersionAndProperties SetLastModificationInfoAdmin(ObjVer objVer, bool updateLastModifierOfObject, TypedValue userId,
 			bool updateLastModificationDateOfObject, TypedValue serverDate)
 		{
 			lock (Store.Sync)
@@ -255,7 +255,7 @@ namespace CyviRelAPI
 					v.Properties.SetProperty(pv);
 					v.LastModifiedUtc = Convert.ToDateTime(serverDate.Value);
 				}
-				return Store.ToObjectVersion(o, v);
+				return Store.ToOVAP(Vault, o, v);
 			}
 		}
 

@@ -113,7 +113,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 				// a time zone offset of 0.
 				var pollIntervalHours = config?.MonitoringInterval ?? 2;
 				var timeZoneOffset = config?.TimeZoneOffset ?? 0;
-				ExecutionMode = new AmbMonitoringModeComponent(pollIntervalHours, timeZoneOffset);
+				// The monitoring mode (AmbMonitoringModeComponent) is left out of the build (see the
+				// README), so a continuous configuration runs in finite mode.
+				Logger?.Warn($"Continuous mode ({pollIntervalHours}, {timeZoneOffset}) is not available; running in finite mode.");
+				ExecutionMode = new AmbFiniteModeComponent();
 			}
 			else
 			{
@@ -168,7 +171,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 		public virtual void IncrementJobCount(uint count)
 		{
 			// Any run state other than Evaluation counts toward the scenario totals.
-			if (AmbState.RunState == RunStateEnum.Evaluation)
+			if (AmbState.RunState == RunStateEnum.Evaluating)
 			{
 				AmbState.AmbEvaluationState.IncrementJobTotal(count, Logger);
 			}
@@ -184,7 +187,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 		/// </summary>
 		public virtual void IncrementJobActual(uint count)
 		{
-			if (AmbState.RunState == RunStateEnum.Evaluation)
+			if (AmbState.RunState == RunStateEnum.Evaluating)
 			{
 				AmbState.AmbEvaluationState.IncrementJobActual(count, Logger);
 			} else
@@ -557,7 +560,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 		public override DateTime? GetRetrievalCompleteTimestamp(ObjectType objectType)
 		{
 			// The state that is read follows the current run state, as in IncrementJobCount.
-			var scenarioState = State.RunState == RunStateEnum.Evaluation ? State.EvaluationState : State.ScenarioState;
+			var scenarioState = State.RunState == RunStateEnum.Evaluating ? State.EvaluationState : State.ScenarioState;
 
 			var searchCompleteTime = scenarioState.TargetStates.ManagedRetrievalCompletionTime;
 			// The managed retrieval time takes precedence, and the last-modified retrieval time is

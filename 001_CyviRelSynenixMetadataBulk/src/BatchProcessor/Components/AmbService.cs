@@ -1772,7 +1772,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
         {
             loggingContext?.Trace($"Using actor without metametadata.");
             var result = actor.Act(vault, instanceModel, mdrCombined, ovap, loggingContext, batchId, job.JobId);
-            if (result == ActOutcome.Updated || result == ActOutcome.Queued)
+            if (result == ActOutcome.ModifiedSync || result == ActOutcome.Queued)
             {
                 if (instanceModel.State.ScenarioState is ScenarioState state)
                 {
@@ -1809,7 +1809,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
         private static JobVaultState ToVaultState(ActOutcome outcome) =>
             outcome switch
             {
-                ActOutcome.Updated or ActOutcome.Queued => JobVaultState.Modified,
+                ActOutcome.ModifiedSync or ActOutcome.Queued => JobVaultState.Modified,
                 ActOutcome.NoChange => JobVaultState.UpToDate,
                 _ => JobVaultState.NotUpdated
             };
@@ -1819,7 +1819,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
         {
             loggingContext?.Trace($"Using actor with metametadata.");
             var result = actor.Act(vault, instanceModel, mdrCombined, ovap, loggingContext, batchId, job.JobId);
-            if (result == ActOutcome.Updated || result == ActOutcome.Queued)
+            if (result == ActOutcome.ModifiedSync || result == ActOutcome.Queued)
             {
                 if (instanceModel.State.ScenarioState is ScenarioState state)
                 {
@@ -2204,7 +2204,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
             if (ambConfig == null)
                 return new List<int>();
 
-            var configuredProps = Application.ValueListSynchronizer.GetConfiguredValueListProperties(ambConfig);
+            var configuredProps = Application.ValueListSynchronizer.GetConfiguredValueListProperties(new[] { ambConfig });
             return ValueListMatchingHelper.GetMissingValueListIds(
                 syncedIds, configuredProps, ApplicationContext.PermanentVault, instanceModel.Logger);
         }

@@ -10,7 +10,7 @@ using CyviRelAPI;
 using CyviRel.BatchProcessor.Components.ExecutionMode;
 using CyviRel.BatchProcessor.Components.Interfaces;
 using CyviRel.BatchProcessor.Models.EvaluationItems.AppActions;
-using Application = CyviRel.SynenixMetadataBulk.BatchProcessor.Application;
+using Application = CyviRel.SynenixMetadataBulk.Application;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Components.State;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Configuration;
 using CyviRel.SynenixMetadataClient.Exceptions;
@@ -226,7 +226,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components.ExecutionModes
                 };
                 // Condition is "checked out != false", applied to both evaluation and scenario
                 // searches.
-                check.TypedValue.SetValue(MFDatatype.MFDatatypeBoolean, false);
+                check.TypedValue.SetValue(MFDataType.MFDatatypeBoolean, false);
 
                 await GetAndProcessVaultManagedObjects(operationContext as MFIdsOperationContext, instanceModel, state, evaluationState, scenarioState, searchParams, new[] { check });
             });
