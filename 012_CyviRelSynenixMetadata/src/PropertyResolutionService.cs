@@ -71,7 +71,7 @@ namespace CyviRel.SynenixMetadata
 
 			var matchResult = matcher.FindBestMatch(property?.Name, cachedCatalog);
 			// No name match means a new property; later cases need a matched definition id.
-			if (matchResult.Kind == MatchKind.None)
+			if (matchResult.Kind == PropertyMatchKind.None)
 			{
 				return new PropertyClassification(PropertyResolutionCase.NewProperty, null, resolvedClassId, matchResult.Kind);
 			}
@@ -131,7 +131,7 @@ namespace CyviRel.SynenixMetadata
 		/// Creates a property definition for the accepted property; the vault assigns its id and GUID.
 		/// </summary>
 		internal virtual int CreatePropertyDefinition(IVault vault, AcceptedProperty property)
-			=> propertyManagement.CreatePropertyDefinition(vault, property.Name, (MFDataType)property.DataType);
+			=> propertyManagement.CreatePropertyDefinition(vault, property.Name, (MFDataType)property.DataType, null);
 
 		/// <summary>
 		/// Persists (or extends) the configuration for a property: sets the instruction, merges the

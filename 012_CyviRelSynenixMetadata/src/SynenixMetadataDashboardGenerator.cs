@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using CyviRel.SynenixMetadata.Configuration;
 using CyviRel.SynenixMetadata.Dashboard.Models;
-using CyviRel.SynenixMetadata.Models.Response;
 using CyviRel.SynenixMetadata.Properties;
 using CyviRel.AIVaultAppFramework.Dashboards.Logging;
 using CyviRel.Extensibility;

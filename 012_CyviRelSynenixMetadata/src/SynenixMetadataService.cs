@@ -318,7 +318,7 @@ namespace CyviRel.SynenixMetadata
                 discoveryEnabled, transactionVault, allowedGroup, loggedInUserId);
             // Any state other than Eligible blocks the promotion; a blocked attempt is still
             // recorded for analytics with its duration, and the caller receives an empty response.
-            if (eligibility != DiscoveryEligibilityEvaluator.EligibilityState.Eligible)
+            if (eligibility != DiscoveryEligibility.Enabled)
             {
                 stopwatch.Stop();
                 analytics

@@ -21,5 +21,15 @@ namespace CyviRel.SynenixMetadata.AutoMetadata
         /// </summary>
         public static readonly string QueueId = SynenixMetadataApplication.AutoPostCheckinTaskQueueId;
         public static readonly string TaskType = "TaskType.SynenixMetadataAutoPostCheckin";
+
+        public AutoMetadataTaskBatchProcessor(
+            Vault vault,
+            TaskQueueManager taskQueueManager,
+            TaskProcessorJobHandler jobHandler,
+            int maxConcurrentJobs,
+            System.Threading.CancellationToken cancellationToken)
+            : base(vault, taskQueueManager, QueueId, TaskType, jobHandler, maxConcurrentJobs, cancellationToken)
+        {
+        }
     }
 }

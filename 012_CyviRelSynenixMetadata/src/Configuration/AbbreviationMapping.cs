@@ -19,7 +19,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "The short form as it appears in property names, for example \"PO\".",
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string Abbreviation { get; set; }
 
         [DataMember(Name = "expansion")]
@@ -28,7 +28,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "The full term the abbreviation stands for, for example \"Purchase Order\".",
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string Expansion { get; set; }
     }
 }

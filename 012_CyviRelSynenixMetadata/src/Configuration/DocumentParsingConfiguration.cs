@@ -27,7 +27,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             DefaultValue = false,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public bool Enabled { get; set; }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             IsRequired = false,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string BaseUrl { get; set; }
 
         [DataMember(Name = "renderPageImages")]
@@ -51,7 +51,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             DefaultValue = false,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public bool RenderPageImages { get; set; }
 
         [DataMember(Name = "noStore")]
@@ -61,7 +61,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             DefaultValue = false,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public bool NoStore { get; set; }
 
         [DataMember(Name = "mode")]
@@ -71,7 +71,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             DefaultValue = ParsingMode.Accurate,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public ParsingMode Mode { get; set; } = ParsingMode.Accurate;
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Min = 0,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public uint HttpTimeout { get; set; } = 600;
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             IsRequired = false,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public List<string> SupportedExtensions { get; set; } = new List<string> {
             "pdf", "docx", "doc", "pptx", "ppt", "xlsx", "xls", "png", "jpg", "jpeg", "tiff"
         };

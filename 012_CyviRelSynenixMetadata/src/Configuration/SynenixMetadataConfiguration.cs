@@ -53,7 +53,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Max = 32,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public int AutomaticMaxConcurrentJobs { get; set; } = 4;
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Max = 1,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public double FactThreshold { get; set; } = 0.8;
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Max = DefaultMaxInstructionLengthInChars,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public int MaxInstructionLengthInChars { get; set; } = DefaultMaxInstructionLengthInChars;
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Min = 0,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public uint HttpTimeout { get; set; } = 600;
 
         [DataMember(Name = "userGroup")]
@@ -113,7 +113,7 @@ namespace CyviRel.SynenixMetadata.Configuration
 
         )]
         [MFUserGroup(Required = false, AllowEmpty = true)]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public MFIdentifier UserGroupData { get; set; } = new MFIdentifier();
 
         [DataMember(Name = "automaticAMForNewDoc")]
@@ -123,7 +123,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "When set to \"Yes\", the CyviRel Metadata Agent automatically extracts and saves metadata suggestions for newly uploaded or created document objects (version 1 only) in the background after the document is checked in for the first time. Only empty property fields are updated, and only with high-confidence values - pre-existing metadata is never changed. Applies only to documents uploaded or created after this setting is set to \"Yes\".",
             DefaultValue = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public bool AutomaticMetadataForNewDocuments { get; set; } = true;
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "Limits additional property suggestions to the members of this user group. Defaults to \"All internal users\". To include external users, select \"All internal and external users\". This setting has no effect unless \"Enable Additional Property Suggestions\" is turned on."
         )]
         [MFUserGroup(Required = false, AllowEmpty = true)]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public MFIdentifier AllowedUserGroupForAdditionalPropertySuggestions { get; set; } = new MFIdentifier(1);
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Max = MaxAllowedNewPropertiesToSuggest,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public int MaxNewPropertiesToSuggest { get; set; } = DefaultNewPropertiesToSuggest;
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Max = 1,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public double DuplicateNameSimilarityThreshold { get; set; } = 0.85;
 
         [DataMember(Name = "duplicateAliasSimilarityThreshold")]
@@ -186,7 +186,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Max = 1,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public double DuplicateAliasSimilarityThreshold { get; set; } = 0.95;
 
         [DataMember(Name = "abbreviationMap", IsRequired = false)]
@@ -197,7 +197,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = true,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public List<AbbreviationMapping> AbbreviationMap { get; set; } = new List<AbbreviationMapping>();
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             ChildName = "Property Configuration",
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public List<PropertyConfiguration> AdditionalPropertyConfigurations { get; set; } = new List<PropertyConfiguration>();
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             IsRequired = false,
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string Endpoint { get; set; }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "The API key for the CyviRel Synenix Cloud Service.",
             Hidden = true
         )]
-        [Security(IsPassword = true, ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(IsPassword = true, ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string ApiKey { get; set; }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = true,
             DefaultValue = ProcessingMode.Default
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public ProcessingMode ContentProcessingMode { get; set; }
         public enum ProcessingMode
         {
@@ -264,7 +264,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = true,
             DefaultValue = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public bool UseNewRateLimiting { get; set; } = true;
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = true,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string SubscriptionServiceBaseUrl { get; set; } = "https://subscriptions.api.service.example/";
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = true,
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public string SubscriptionFeatureId { get; set; } = "137";
 
         [DataMember(Name = "logConfig")]
@@ -299,7 +299,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "The configuration to use for logging.",
             IsRequired = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin, ViewBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin, ViewBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public NLogLoggingConfiguration LoggingConfiguration { get; set; } = new NLogLoggingConfiguration();
 
         [DataMember(Name = "classProperty")]
@@ -315,7 +315,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = false,
             HelpText = "Select the property to use to configure \"Class Restrictions\". The value selected here must match the classification property that is set in the CyviRel Smart Classifier."
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public MFIdentifier ClassificationProperty { get; set; }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             DefaultValue = 10 * 1024 * 1024, // 10MB
             Max = 50 * 1024 * 1024 // 50MB
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public int ImagesModeMaxSizeInBytes { get; set; } = 10 * 1024 * 1024; // 10MB
 
 
@@ -339,7 +339,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             HelpText = "Sends eligible documents to the LLM service as native PDF files for metadata suggestions. Applies to PDF documents only; other file types use standard processing. The service automatically falls back to standard processing if a document is ineligible or the Enhanced Mode request fails. Disabled by default.",
             Hidden = true
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public DocumentParsingConfiguration DocumentParsing { get; set; } = new DocumentParsingConfiguration();
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             Hidden = true,
             DefaultValue = false
         )]
-        [Security(ChangeBy = Security.UserLevel.SystemAdmin)]
+        [Security(ChangeBy = SecurityAttribute.UserLevel.SystemAdmin)]
         public bool EnableAdditionalPropertySuggestions { get; set; } = false;
 
         /// <summary>

@@ -25,6 +25,15 @@ namespace CyviRel.SynenixMetadata.Dashboard
 
 		public static readonly string TaskType = "TaskType.SynenixMetadataDashboardSync";
 
+		public DashboardSyncTaskBatchProcessor(
+			Vault vault,
+			TaskQueueManager taskQueueManager,
+			TaskProcessorJobHandler jobHandler,
+			System.Threading.CancellationToken cancellationToken)
+			: base(vault, taskQueueManager, QueueId, TaskType, jobHandler, 1, cancellationToken)
+		{
+		}
+
 		public string CreateDashboardSyncTask(IEnumerable<ExtractMetadataResult> data)
 		{
 			// Serialized as UTF-8 JSON of the whole result set, so the task payload grows with the

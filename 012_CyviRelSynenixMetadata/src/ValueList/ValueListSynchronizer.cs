@@ -375,5 +375,14 @@ namespace CyviRel.SynenixMetadata.ValueList
         /// Task type id to queue change processing.
         /// </summary>
         public static readonly string TaskType = $"TaskType.SynenixMetadataValueListSync";
+
+        public ValueListSyncTaskBatchProcessor(
+            CyviRelAPI.Vault vault,
+            TaskQueueManager taskQueueManager,
+            TaskProcessorJobHandler jobHandler,
+            CancellationToken cancellationToken)
+            : base(vault, taskQueueManager, QueueId, TaskType, jobHandler, 1, cancellationToken)
+        {
+        }
     }
 }

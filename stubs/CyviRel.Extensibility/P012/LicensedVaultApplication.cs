@@ -4,6 +4,7 @@
 using System.Linq;
 using CyviRel.Extensibility.Applications;
 using CyviRel.VAF;
+using CyviRel.VAF.Core;
 
 namespace CyviRel.Extensibility.Framework.Applications
 {

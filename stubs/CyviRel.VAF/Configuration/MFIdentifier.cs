@@ -27,8 +27,8 @@ namespace CyviRel.VAF.Configuration
 		/// <summary>The alias, GUID or name given (empty when given as an ID).</summary>
 		public string Alias { get; set; } = "";
 
-		/// <summary>The GUID, when the identifier was given as one.</summary>
-		public Guid Guid => Guid.TryParse(Alias, out var g) ? g : Guid.Empty;
+		/// <summary>The GUID, when the identifier was given as one (else null).</summary>
+		public string Guid => System.Guid.TryParse(Alias, out _) ? Alias : null;
 
 		public bool IsResolved { get; private set; }
 		public bool Resolved => IsResolved;
@@ -48,10 +48,11 @@ namespace CyviRel.VAF.Configuration
 		/// <summary>The ID, or null when unresolved.</summary>
 		public int? UnsafeID => IsResolved ? id : (int?)null;
 
-		/// <summary>Turns an identifier given as a number into an ID.</summary>
-		public void SetAsID()
+		/// <summary>Turns an identifier given as a number into an ID; true when the identifier is an ID (not an alias, GUID or name).</summary>
+		public bool SetAsID()
 		{
 			if (!IsResolved && int.TryParse(Alias, out var parsed)) ID = parsed;
+			return IsResolved && (string.IsNullOrEmpty(Alias) || int.TryParse(Alias, out _));
 		}
 
 		/// <summary>Resolves the identifier as a <paramref name="type"/> (PropertyDef, ObjType, ObjectClass, ValueListItem…) in the vault.</summary>
@@ -85,7 +86,7 @@ namespace CyviRel.VAF.Configuration
 
 		private bool Matches(string guid, string name)
 		{
-			if (!string.IsNullOrEmpty(guid) && Guid.TryParse(Alias, out var a) && Guid.TryParse(guid, out var g) && a == g) return true;
+			if (!string.IsNullOrEmpty(guid) && System.Guid.TryParse(Alias, out var a) && System.Guid.TryParse(guid, out var g) && a == g) return true;
 			return string.Equals(name, Alias, StringComparison.OrdinalIgnoreCase);
 		}
 

@@ -1,6 +1,16 @@
 // Stand-in for the vault application framework's licensing: a licence that always refuses.
 // No key is made and nothing passes the check; the status is never "valid".
+using CyviRel.VAF.Core;
 using CyviRelAPI;
+
+namespace CyviRel.VAF.Core
+{
+	/// <summary>The content of a licence (in VAF.Core, where both 002 and 012 import it).</summary>
+	public partial class LicenseContentBase
+	{
+		public string LicenseKey { get; set; } = "";
+	}
+}
 
 namespace CyviRel.VAF
 {
@@ -10,11 +20,6 @@ namespace CyviRel.VAF
 		void Evaluate(Vault vault, bool refresh);
 	}
 
-	/// <summary>The content of a licence.</summary>
-	public partial class LicenseContentBase
-	{
-		public string LicenseKey { get; set; } = "";
-	}
 
 	/// <summary>Decodes licence keys with a main and an alternative key.</summary>
 	public partial class LicenseDecoder

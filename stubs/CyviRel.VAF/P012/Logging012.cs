@@ -1,5 +1,6 @@
 // Stand-in for the vault application framework's logging set-up (012's part): the log manager an
 // application installs and initializes with its vault, and shuts down when it stops.
+using System;
 using CyviRelAPI;
 
 namespace CyviRel.VAF.Configuration.Logging
@@ -29,5 +30,18 @@ namespace CyviRel.VAF.Configuration.Logging.NLog
 	/// <summary>The NLog-based logging implementation; here it writes to the in-memory log.</summary>
 	public partial class NLogLogManager : ILogManager
 	{
+	}
+}
+
+namespace CyviRel.VAF.Configuration.Logging
+{
+	public partial interface ILogger
+	{
+		void Error(Exception exception);
+	}
+
+	public partial class Logger
+	{
+		public void Error(Exception exception) => Error(exception, exception?.Message ?? "");
 	}
 }

@@ -4,7 +4,7 @@ using System;
 using CyviRelAPI;
 using Newtonsoft.Json;
 
-namespace CyviRel.VAF.Common
+namespace CyviRel.VAF
 {
 	public static partial class SharedSettingsHelper
 	{
@@ -16,6 +16,14 @@ namespace CyviRel.VAF.Common
 		{
 			var values = vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFSharedNamedValues, GetNamespace(applicationNamespace));
 			return values[key] is string json && json.Length > 0 ? JsonConvert.DeserializeObject<T>(json) : defaultValue;
+		}
+
+		/// <summary>Stores the value (as JSON) under the key; the other keys stay.</summary>
+		public static void Set<T>(Vault vault, string applicationNamespace, string key, T value)
+		{
+			var values = new NamedValues();
+			values[key] = JsonConvert.SerializeObject(value);
+			vault.NamedValueStorageOperations.SetNamedValues(MFNamedValueType.MFSharedNamedValues, GetNamespace(applicationNamespace), values);
 		}
 	}
 }
