@@ -85,6 +85,23 @@ namespace PRIVITOR.Tests
 			Assert.False((bool)(await Json("GET", "objects/0/2/history"))[0]["ObjectCheckedOut"]);
 		}
 
+		[Theory]
+		[InlineData("{\"FileRef\":\"ref-1\",\"Title\":\"a\",\"Extension\":\"txt\"}", HttpStatusCode.BadRequest, "Size must be specified")]
+		[InlineData("{\"FileRef\":\"ref-1\",\"Title\":\"a\",\"Extension\":\"txt\",\"Size\":1}", HttpStatusCode.InternalServerError, "Upload ref-1 not found.")]
+		[InlineData("{\"UploadID\":77,\"Title\":\"a\",\"Extension\":\"txt\",\"Size\":1}", HttpStatusCode.InternalServerError, "Upload 77 not found.")]
+		public async Task SyncCommitsANewFileFromTheUploadItNames(string upload, HttpStatusCode status, string message)
+		{
+			int version = (int)(await Json("PUT", "objects/102/1/checkedouttome", "{\"Value\":true}"))["ObjVer"]["Version"];
+			try
+			{
+				Assert.Contains(message, await app.Text("POST", $"objects/102/1/{version}/sync", "{\"NewFiles\":[" + upload + "]}", status));
+			}
+			finally
+			{
+				await app.Text("DELETE", $"objects/102/1/{version}");
+			}
+		}
+
 		[Fact]
 		public async Task PreviewOfAnObjectWithoutASingleFileIsEmptyOnlyWhenForced()
 		{
