@@ -26,6 +26,8 @@ namespace VaultServer
 				Services = { IRPCVaultExtensionMethods.BindService(new ExtensionMethodsService(host)) },
 				Ports = { new ServerPort("127.0.0.1", port, ServerCredentials.Insecure) },
 			};
+			foreach (var service in host.RpcServices)
+				server.Services.Add(service);
 			server.Start();
 			return new RpcServer(server);
 		}

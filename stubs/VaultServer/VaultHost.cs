@@ -35,6 +35,9 @@ namespace VaultServer
 
 		public ILogger Logger => logger;
 
+		/// <summary>gRPC services that parts add in <see cref="IHostedPart.Start"/>; the gRPC endpoint serves them beside the extension methods.</summary>
+		public IList<Grpc.Core.ServerServiceDefinition> RpcServices { get; } = new List<Grpc.Core.ServerServiceDefinition>();
+
 		/// <summary>Finds the <see cref="IHostedPart"/>s in the given assembly and starts them in name order; a failing part is logged and skipped.</summary>
 		public void StartParts(Assembly assembly)
 		{
