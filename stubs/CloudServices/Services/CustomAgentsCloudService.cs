@@ -2,8 +2,9 @@
 // endpoint (client-credentials grant), the management API that creates a client app for a
 // subscription, and the agent service (conversations and agent responses, as 004's
 // AgentServiceHttpClient calls them). The agent reads the property references "[Name (Type; ID)]"
-// in the prompt and answers a value for each property whose name labels a line "Name: value" in
-// the text files sent with the request (or in the prompt); token usage is counted from the request.
+// in the prompt and answers a value for each property whose name labels a value ("Name: value", up
+// to the end of the line or sentence) in the text files sent with the request, else in the prompt;
+// token usage is counted from the request.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -23,7 +24,6 @@ public sealed class CustomAgentsCloudService : ICloudService
     private const string Prefix = "/customagents";
     private static readonly TimeSpan TokenLifetime = TimeSpan.FromHours(1);
     private static readonly Regex PropertyReference = new(@"\[([^\[\]]+?) \(([^;()]+); (-?\d+)\)\]");
-    private static readonly Regex LabelledLine = new(@"^\s*([^:\r\n\[\]]{1,60}?)\s*:\s*(.+?)\s*$", RegexOptions.Multiline);
 
     /// <summary>A client app created through the management API.</summary>
     public sealed class ClientApp
@@ -208,22 +208,19 @@ public sealed class CustomAgentsCloudService : ICloudService
         group.MapGet("/test/requests", () => Results.Json(received.ToArray(), new JsonSerializerOptions(JsonSerializerDefaults.Web)));
     }
 
-    // One suggested value per property referenced in the prompt that a "Name: value" line names,
-    // looked for in the files first, then in the prompt.
+    // One suggested value per property referenced in the prompt whose name labels a value, looked
+    // for in the files first, then in the prompt.
     private static string Answer(string prompt, List<string> fileTexts)
     {
-        var lines = fileTexts.Append(prompt)
-            .SelectMany(text => LabelledLine.Matches(text))
-            .Select(match => (Label: match.Groups[1].Value.Trim(), Value: match.Groups[2].Value.Trim()))
-            .ToList();
-
+        var texts = fileTexts.Append(prompt).ToList();
         var suggestions = new JsonArray();
         var thoughts = new List<string>();
         foreach (var reference in PropertyReference.Matches(prompt).DistinctBy(match => match.Groups[3].Value))
         {
             var name = reference.Groups[1].Value.Trim();
-            var line = lines.FirstOrDefault(l => string.Equals(l.Label, name, StringComparison.OrdinalIgnoreCase));
-            if (line.Label is null)
+            var label = new Regex(@"(?<![\w])" + Regex.Escape(name) + @"\s*:[ \t]*(.+?)[ \t]*(?:\.(?=\s|$)|$)", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+            var value = texts.Select(text => label.Match(text)).FirstOrDefault(match => match.Success)?.Groups[1].Value;
+            if (string.IsNullOrEmpty(value))
             {
                 thoughts.Add($"No value found for '{name}'.");
                 continue;
@@ -232,10 +229,10 @@ public sealed class CustomAgentsCloudService : ICloudService
             suggestions.Add(new JsonObject
             {
                 ["property"] = int.Parse(reference.Groups[3].Value),
-                ["suggested_value"] = line.Value,
-                ["chain_of_thought"] = $"The line labelled '{line.Label}' gives the {reference.Groups[2].Value.Trim()} value."
+                ["suggested_value"] = value,
+                ["chain_of_thought"] = $"The text labels '{value}' as {name} ({reference.Groups[2].Value.Trim()})."
             });
-            thoughts.Add($"'{name}' = '{line.Value}'.");
+            thoughts.Add($"'{name}' = '{value}'.");
         }
 
         return new JsonObject
