@@ -23,7 +23,7 @@ namespace CyviRel {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CyviRel.CyvirelInterfacesTypesGenerated5Reflection.Descriptor.MessageTypes[50]; }
+      get { return global::CyviRel.CyvirelStructsGeneratedReflection.Descriptor.FindTypeByName<pbr::MessageDescriptor>("SearchDeletedConflictObjectsRequest"); }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -385,7 +385,7 @@ namespace CyviRel {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CyviRel.CyvirelInterfacesTypesGenerated5Reflection.Descriptor.MessageTypes[51]; }
+      get { return global::CyviRel.CyvirelStructsGeneratedReflection.Descriptor.FindTypeByName<pbr::MessageDescriptor>("SearchDeletedConflictObjectsResponse"); }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -12,7 +12,6 @@ namespace CyviRel
         /// among the unknown fields.
         /// </summary>
         private static readonly MessageParser<GetReplicationPackagesResponse> _parser = new MessageParser<GetReplicationPackagesResponse>(() => new GetReplicationPackagesResponse());
-        private Google.Protobuf.UnknownFieldSet _unknownFields;
         public const int ConnectionStringFieldNumber = 1;
         public const int VaultGuidFieldNumber = 2;
         private string vaultGuid_ = "";

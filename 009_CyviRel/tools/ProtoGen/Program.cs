@@ -35,34 +35,38 @@ namespace CyviRel.ProtoGen
 			string protoDir = Path.GetFullPath(args[1]);
 			string toolsDir = Path.GetFullPath(args[2]);
 			string outDir = Path.GetFullPath(args[3]);
-			string work = Path.Combine(outDir, "work");
-			if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+			string work = Path.Combine(outDir, "work-" + Environment.ProcessId);
 			Directory.CreateDirectory(work);
 
 			var embedded = sources.Select(ReadDescriptor).Where(d => d != null).ToList();
 			string oldPackage = embedded.Select(d => d.Package).Distinct().Single();
 
-			// The plain declarations, compiled by protoc to descriptors.
 			string protoc = Tool(toolsDir, "protoc");
 			string plugin = Tool(toolsDir, "grpc_csharp_plugin");
-			string include = Path.Combine(toolsDir, "build", "native", "include");
-			var plainFiles = Directory.GetFiles(protoDir, "*.proto").Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToList();
-			string plainSet = Path.Combine(work, "plain.pb");
-			Run(protoc, new[] { "-I" + protoDir, "-I" + include, "--descriptor_set_out=" + plainSet }.Concat(plainFiles));
-			var plain = FileDescriptorSet.Parser.ParseFrom(File.ReadAllBytes(plainSet)).File.ToList();
-
 			var common = new List<FileDescriptorProto>();
 			foreach (var d in new[] { TimestampReflection(), DescriptorReflection.Descriptor, Google.Api.HttpReflection.Descriptor, Google.Api.AnnotationsReflection.Descriptor })
 			{
 				common.Add(FileDescriptorProto.Parser.ParseFrom(d.SerializedData));
 			}
-			common.AddRange(plain);
 			var renamed = embedded.Select(d => Rename(d, oldPackage, Package)).ToList();
+			var familyA = renamed.Where(d => d.Name.StartsWith(FilePrefix + ".", StringComparison.Ordinal)).ToList();
+
+			// The plain declarations (which may use the embedded schema), compiled by protoc to descriptors.
+			var plainFiles = Directory.GetFiles(protoDir, "*.proto").Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal).ToList();
+			var plainIn = new FileDescriptorSet();
+			plainIn.File.AddRange(common);
+			plainIn.File.AddRange(familyA);
+			string plainInPath = Path.Combine(work, "plain-in.pb");
+			File.WriteAllBytes(plainInPath, plainIn.ToByteArray());
+			string plainSet = Path.Combine(work, "plain.pb");
+			Run(protoc, new[] { "--descriptor_set_in=" + plainInPath, "-I" + protoDir, "--descriptor_set_out=" + plainSet }.Concat(plainFiles));
+			var plain = FileDescriptorSet.Parser.ParseFrom(File.ReadAllBytes(plainSet)).File.ToList();
+			common.AddRange(plain);
 
 			// The two families redefine each other's messages, so protoc loads them one at a time.
 			var families = new List<(List<FileDescriptorProto> Files, List<string> Generate)>
 			{
-				(renamed.Where(d => d.Name.StartsWith(FilePrefix + ".", StringComparison.Ordinal)).ToList(), plainFiles),
+				(familyA, plainFiles),
 				(renamed.Where(d => !d.Name.StartsWith(FilePrefix + ".", StringComparison.Ordinal)).ToList(), new List<string>()),
 			};
 			var generated = new List<string>();
@@ -95,14 +99,20 @@ namespace CyviRel.ProtoGen
 			var plainOriginal = plain.ToDictionary(p => HolderName(p.Name), p => Rename(p, Package, oldPackage));
 
 			var emitted = new HashSet<string>(StringComparer.Ordinal);
+			var written = new HashSet<string>(StringComparer.Ordinal);
 			int kept = 0;
 			foreach (var path in generated)
 			{
 				string text = File.ReadAllText(path);
 				bool grpc = path.EndsWith("Grpc.cs", StringComparison.Ordinal);
 				var result = Filter(text, grpc, defined, nestedDefined, emitted, plainOriginal, ref kept);
-				if (result != null) File.WriteAllText(Path.Combine(outDir, Path.GetFileNameWithoutExtension(path) + ".g.cs"), result);
+				if (result == null) continue;
+				// Files are rewritten only when they change, so a build running beside this one keeps its inputs.
+				string target = Path.Combine(outDir, Path.GetFileNameWithoutExtension(path) + ".g.cs");
+				written.Add(target);
+				if (!File.Exists(target) || File.ReadAllText(target) != result) File.WriteAllText(target, result);
 			}
+			foreach (var stale in Directory.GetFiles(outDir, "*.g.cs").Where(f => !written.Contains(f))) File.Delete(stale);
 			Directory.Delete(work, true);
 			Console.WriteLine($"ProtoGen: {kept} generated types kept from {generated.Count} files");
 			return 0;

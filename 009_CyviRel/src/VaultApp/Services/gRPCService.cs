@@ -1,6 +1,5 @@
 using Grpc.Core;
 using CyviRel;
-using CyviRel.Server;
 using CyviRelAPI;
 using VaultApp.GrpcServices;
 using System.Threading.Tasks;

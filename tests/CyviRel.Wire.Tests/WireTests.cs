@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+
+using DaltaDex.BL.Common;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using Grpc.Core;
+
+using CyviRel;
+
+using static CyviRel.ClientLib;
+
+namespace CyviRel.Wire.Tests
+{
+	public class WireTests
+	{
+		static NamedValue Header(string name, string text)
+		{
+			return new NamedValue { Name = name, Value = new TypedValue { Type = Datatype.Text, Data = new TypedValueUnion { Text = text } } };
+		}
+
+		/// <summary>A Grpc.Core server on 127.0.0.1 with a free port, serving the given services.</summary>
+		sealed class LocalServer : IDisposable
+		{
+			readonly Server server;
+			public int Port { get; }
+
+			public LocalServer(params ServerServiceDefinition[] services)
+			{
+				server = new Server();
+				foreach (ServerServiceDefinition service in services) server.Services.Add(service);
+				Port = server.Ports.Add("127.0.0.1", 0, ServerCredentials.Insecure);
+				server.Start();
+			}
+
+			public void Dispose() => server.ShutdownAsync().Wait();
+		}
+
+		sealed class EchoExtensionMethods : IRPCVaultExtensionMethods.IRPCVaultExtensionMethodsBase
+		{
+			public override Task<ExecuteAnonymousExtensionMethodResponse> ExecuteAnonymousExtensionMethod(ExecuteAnonymousExtensionMethodRequest request, ServerCallContext context)
+			{
+				ExecuteAnonymousExtensionMethodResponse response = new ExecuteAnonymousExtensionMethodResponse { ResponseBody = request.RequestBody };
+				response.ResponseHttpHeaders.Add(Header("X-Path", request.Vault + "/" + request.MethodIdentifier + "?" + request.HttpPath + " " + request.HttpMethod));
+				response.ResponseHttpHeaders.AddRange(request.HttpHeaders);
+				return Task.FromResult(response);
+			}
+		}
+
+		sealed class BlockReader : IRPCObjectOperations.IRPCObjectOperationsBase
+		{
+			public override Task<DownloadFile_ReadBlockResponse> DownloadFile_ReadBlock(DownloadFile_ReadBlockRequest request, ServerCallContext context)
+			{
+				byte[] block = Enumerable.Range(0, (int)request.BlockSize).Select(i => (byte)(request.Offset + i)).ToArray();
+				return Task.FromResult(new DownloadFile_ReadBlockResponse { Data = ByteString.CopyFrom(block) });
+			}
+		}
+
+		sealed class Version : IRPCQueryVersion.IRPCQueryVersionBase
+		{
+			public override Task<QueryVersionResponse> QueryVersion(QueryVersionRequest request, ServerCallContext context)
+			{
+				return Task.FromResult(new QueryVersionResponse { ServerVersion = 42, OldestCompatibleClientVersion = 7 });
+			}
+		}
+
+		[Fact]
+		public void GeneratedAndHandKeptMessagesRoundTripTogether()
+		{
+			// ExecuteAnonymousExtensionMethodRequest, NamedValue and TypedValue are generated; TypedValueUnion is hand-kept.
+			ExecuteAnonymousExtensionMethodRequest request = new ExecuteAnonymousExtensionMethodRequest
+			{
+				Vault = "{11111111-2222-3333-4444-555555555555}",
+				MethodIdentifier = "Sample.Method",
+				HttpPath = "a=1",
+				HttpMethod = "GET",
+				RequestBody = ByteString.CopyFromUtf8("body"),
+			};
+			request.HttpHeaders.Add(Header("Accept", "text/plain"));
+
+			ExecuteAnonymousExtensionMethodRequest parsed = ExecuteAnonymousExtensionMethodRequest.Parser.ParseFrom(request.ToByteArray());
+
+			Assert.Equal(request, parsed);
+			Assert.Equal("text/plain", parsed.HttpHeaders.Single().Value.Data.Text);
+			Assert.Equal(Datatype.Text, parsed.HttpHeaders.Single().Value.Type);
+		}
+
+		static object Sample(FieldDescriptor field)
+		{
+			switch (field.FieldType)
+			{
+				case FieldType.String: return "x";
+				case FieldType.Bytes: return ByteString.CopyFromUtf8("x");
+				case FieldType.Bool: return true;
+				case FieldType.Double: return 1.5;
+				case FieldType.Float: return 1.5f;
+				case FieldType.Int64: case FieldType.SInt64: case FieldType.SFixed64: return 3L;
+				case FieldType.UInt64: case FieldType.Fixed64: return 3UL;
+				case FieldType.Int32: case FieldType.SInt32: case FieldType.SFixed32: return 3;
+				case FieldType.UInt32: case FieldType.Fixed32: return 3U;
+				case FieldType.Enum: return Enum.ToObject(field.EnumType.ClrType, 1);
+				default: return Activator.CreateInstance(field.MessageType.ClrType);
+			}
+		}
+
+		[Fact]
+		public void EveryMessageWithAKnownSchemaMatchesItsDescriptor()
+		{
+			List<string> faults = new List<string>();
+			int checkedTypes = 0;
+			foreach (Type type in typeof(TypedValueUnion).Assembly.GetTypes().Where(t => typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract))
+			{
+				MessageDescriptor descriptor;
+				try
+				{
+					descriptor = (MessageDescriptor)type.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+				}
+				catch (TargetInvocationException e) when (e.InnerException is ArgumentOutOfRangeException || (e.InnerException is TypeInitializationException t && t.TypeName.StartsWith("CyviRel.IRPC", StringComparison.Ordinal)))
+				{
+					// Indices into the plain declarations of the schema files without a descriptor, and the
+					// IRPC family's descriptors, which give seven of the built classes other fields (README).
+					continue;
+				}
+				if (descriptor.File.Name.EndsWith(".structs.generated.proto", StringComparison.Ordinal) || descriptor.File.Name.EndsWith(".enums.generated.proto", StringComparison.Ordinal))
+				{
+					continue;
+				}
+				checkedTypes++;
+				if (descriptor.ClrType != type)
+				{
+					faults.Add(type.Name + ": descriptor of " + descriptor.Name);
+					continue;
+				}
+				foreach (FieldDescriptor field in descriptor.Fields.InDeclarationOrder())
+				{
+					FieldInfo number = type.GetField(field.PropertyName + "FieldNumber", BindingFlags.Public | BindingFlags.Static);
+					if (number == null || (int)number.GetValue(null) != field.FieldNumber)
+					{
+						faults.Add(type.Name + "." + field.PropertyName + ": field number " + number?.GetValue(null) + ", schema " + field.FieldNumber);
+						continue;
+					}
+					if (field.IsMap) continue;
+
+					// One field set: it must travel under its schema number and come back.
+					IMessage message = (IMessage)Activator.CreateInstance(type);
+					object value = Sample(field);
+					if (field.IsRepeated) ((System.Collections.IList)field.Accessor.GetValue(message)).Add(value);
+					else field.Accessor.SetValue(message, value);
+					byte[] bytes = message.ToByteArray();
+					List<int> numbers = new List<int>();
+					CodedInputStream input = new CodedInputStream(bytes);
+					for (uint tag = input.ReadTag(); tag != 0; tag = input.ReadTag())
+					{
+						numbers.Add(WireFormat.GetTagFieldNumber(tag));
+						input.SkipLastField();
+					}
+					if (numbers.Count != 1 || numbers[0] != field.FieldNumber || !descriptor.Parser.ParseFrom(bytes).Equals(message))
+					{
+						faults.Add(type.Name + "." + field.PropertyName + ": written as " + string.Join(",", numbers) + ", schema " + field.FieldNumber);
+					}
+				}
+				IMessage empty = (IMessage)Activator.CreateInstance(type);
+				if (!descriptor.Parser.ParseFrom(empty.ToByteArray()).Equals(empty) || JsonFormatter.Default.Format(empty) != "{ }")
+				{
+					faults.Add(type.Name + ": round trip");
+				}
+			}
+			Assert.True(checkedTypes > 1000, "checked " + checkedTypes);
+			Assert.True(faults.Count == 0, string.Join("\n", faults));
+		}
+
+		[Fact]
+		public void BoundObjectOperationsServiceAnswersItsTypedClient()
+		{
+			using (LocalServer server = new LocalServer(IRPCObjectOperations.BindService(new BlockReader())))
+			{
+				Channel channel = new Channel("127.0.0.1", server.Port, ChannelCredentials.Insecure);
+				IRPCObjectOperations.IRPCObjectOperationsClient client = new IRPCObjectOperations.IRPCObjectOperationsClient(channel);
+
+				DownloadFile_ReadBlockResponse response = client.DownloadFile_ReadBlock(new DownloadFile_ReadBlockRequest { DownloadId = 1, BlockSize = 4, Offset = 10 });
+				Assert.Equal(new byte[] { 10, 11, 12, 13 }, response.Data.ToByteArray());
+
+				// Calls the implementation does not override answer Unimplemented.
+				RpcException e = Assert.Throws<RpcException>(() => client.UploadTempFile(new UploadTempFileRequest()));
+				Assert.Equal(StatusCode.Unimplemented, e.StatusCode);
+				channel.ShutdownAsync().Wait();
+			}
+		}
+
+		[Fact]
+		public void CyviRelClientReachesALocalServer()
+		{
+			using (LocalServer server = new LocalServer(IRPCVaultExtensionMethods.BindService(new EchoExtensionMethods())))
+			using (CyviRelClient client = new CyviRelClient("http://127.0.0.1:" + server.Port, false, null))
+			{
+				ExecuteAnonymousExtensionMethodRequest request = new ExecuteAnonymousExtensionMethodRequest
+				{
+					Vault = "{V}",
+					MethodIdentifier = "M",
+					HttpPath = "q=1",
+					HttpMethod = "POST",
+					RequestBody = ByteString.CopyFromUtf8("payload"),
+				};
+				request.HttpHeaders.Add(Header("Accept", "*/*"));
+
+				ExecuteAnonymousExtensionMethodResponse response = client.VaultExtensionMethodsClient.ExecuteAnonymousExtensionMethod(request);
+
+				Assert.Equal("payload", response.ResponseBody.ToStringUtf8());
+				Assert.Equal(new[] { "X-Path={V}/M?q=1 POST", "Accept=*/*" }, response.ResponseHttpHeaders.Select(h => h.Name + "=" + h.Value.Data.Text));
+			}
+		}
+
+		[Fact]
+		public void MFGrpcClientCallsThroughItsChannel()
+		{
+			using (LocalServer server = new LocalServer(IRPCQueryVersion.BindService(new Version())))
+			{
+				MFGrpcClient client = new MFGrpcClient(new Uri("http://127.0.0.1:" + server.Port));
+
+				QueryVersionResponse response = client.QueryVersionClient.QueryVersion(new QueryVersionRequest());
+
+				Assert.Equal(42UL, response.ServerVersion);
+				Assert.Equal(7UL, response.OldestCompatibleClientVersion);
+				Assert.NotNull(client.ObjectOperationsClient);
+			}
+		}
+	}
+}
