@@ -338,7 +338,8 @@ namespace VaultServer.Parts
 		/// </summary>
 		public string Route(IExternalObjectTypeService service, string input)
 		{
-			var call = JsonConvert.DeserializeObject<ExternalObjectTypeExtensionMethods.Call>(input);
+			var call = JsonConvert.DeserializeObject<ExternalObjectTypeExtensionMethods.Call>(input ?? "")
+				?? throw new ArgumentException("The input is {\"instanceId\", \"method\", \"inputs\"}.");
 			var inputs = call.Inputs ?? new Dictionary<string, object>();
 			string instance = call.InstanceId ?? "";
 			switch (call.Method)
