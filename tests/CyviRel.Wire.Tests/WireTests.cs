@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Threading.Tasks;
 
 using DaltaDex.BL.Common;
@@ -169,6 +170,67 @@ namespace CyviRel.Wire.Tests
 				}
 			}
 			Assert.True(checkedTypes > 1000, "checked " + checkedTypes);
+			Assert.True(faults.Count == 0, string.Join("\n", faults));
+		}
+
+		/// <summary>Records the methods a service binds.</summary>
+		sealed class RecordingBinder : ServiceBinderBase
+		{
+			public readonly List<string> Methods = new List<string>();
+			public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, UnaryServerMethod<TRequest, TResponse> handler) => Methods.Add(method.FullName);
+			public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, ClientStreamingServerMethod<TRequest, TResponse> handler) => Methods.Add(method.FullName);
+			public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, ServerStreamingServerMethod<TRequest, TResponse> handler) => Methods.Add(method.FullName);
+			public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, DuplexStreamingServerMethod<TRequest, TResponse> handler) => Methods.Add(method.FullName);
+		}
+
+		/// <summary>Records the unary calls a client makes.</summary>
+		sealed class RecordingInvoker : CallInvoker
+		{
+			public readonly List<string> Methods = new List<string>();
+			public override TResponse BlockingUnaryCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options, TRequest request)
+			{
+				Methods.Add(method.FullName);
+				return default(TResponse);
+			}
+			public override AsyncUnaryCall<TResponse> AsyncUnaryCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options, TRequest request) => throw new NotSupportedException();
+			public override AsyncServerStreamingCall<TResponse> AsyncServerStreamingCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options, TRequest request) => throw new NotSupportedException();
+			public override AsyncClientStreamingCall<TRequest, TResponse> AsyncClientStreamingCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options) => throw new NotSupportedException();
+			public override AsyncDuplexStreamingCall<TRequest, TResponse> AsyncDuplexStreamingCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options) => throw new NotSupportedException();
+		}
+
+		[Fact]
+		public void EveryServiceBaseBindsAndEveryClientCallsItsMethods()
+		{
+			ModuleBuilder module = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("Implementations"), AssemblyBuilderAccess.Run).DefineDynamicModule("Implementations");
+			List<string> faults = new List<string>();
+			int services = 0, calls = 0;
+			foreach (Type service in typeof(TypedValueUnion).Assembly.GetTypes().Where(t => t.IsAbstract && t.IsSealed && t.GetNestedType(t.Name + "Base") != null))
+			{
+				services++;
+				Type baseType = service.GetNestedType(service.Name + "Base");
+				Type implementation = module.DefineType(service.FullName + "Impl", TypeAttributes.Public, baseType).CreateType();
+				RecordingBinder binder = new RecordingBinder();
+				service.GetMethod("BindService", new[] { typeof(ServiceBinderBase), baseType }).Invoke(null, new[] { binder, Activator.CreateInstance(implementation) });
+				ServerServiceDefinition definition = (ServerServiceDefinition)service.GetMethod("BindService", new[] { baseType }).Invoke(null, new[] { Activator.CreateInstance(implementation) });
+
+				// The methods the server answers: each unary one, called through the typed client, reaches the same path.
+				Type clientType = service.GetNestedType(service.Name + "Client");
+				RecordingInvoker invoker = new RecordingInvoker();
+				object client = Activator.CreateInstance(clientType, (CallInvoker)invoker);
+				foreach (MethodInfo call in clientType.GetMethods().Where(m => m.GetParameters().Length == 2 && m.GetParameters()[1].ParameterType == typeof(CallOptions) && typeof(IMessage).IsAssignableFrom(m.ReturnType)))
+				{
+					call.Invoke(client, new[] { Activator.CreateInstance(call.GetParameters()[0].ParameterType), new CallOptions() });
+				}
+				string prefix = "/CyviRel." + service.Name + "/";
+				if (binder.Methods.Count == 0 || binder.Methods.Any(m => !m.StartsWith(prefix, StringComparison.Ordinal) && !m.StartsWith("/VaultApp.GrpcServices.", StringComparison.Ordinal)))
+				{
+					faults.Add(service.Name + ": binds " + string.Join(",", binder.Methods.Take(3)));
+				}
+				List<string> notBound = invoker.Methods.Except(binder.Methods).ToList();
+				if (notBound.Count > 0) faults.Add(service.Name + ": client calls methods not bound: " + string.Join(",", notBound));
+				calls += invoker.Methods.Count;
+			}
+			Assert.True(services >= 67 && calls > 600, "services " + services + ", calls " + calls);
 			Assert.True(faults.Count == 0, string.Join("\n", faults));
 		}
 
