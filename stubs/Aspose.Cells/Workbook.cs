@@ -38,10 +38,13 @@ namespace Aspose.Cells
 		public WorksheetCollection Worksheets { get; }
 		public WorkbookSettings Settings { get; }
 
-		/// <summary>Recalculates every formula of the workbook.</summary>
+		private bool calculated;
+
+		/// <summary>Recalculates every formula of the workbook; a save then keeps the calculated values.</summary>
 		public void CalculateFormula(CalculationOptions options)
 		{
 			book.RecalculateAllFormulas();
+			calculated = true;
 		}
 
 		/// <summary>Saves the workbook to a file; an unlicensed library adds its evaluation sheet.</summary>
@@ -49,7 +52,7 @@ namespace Aspose.Cells
 		{
 			if (!License.IsLicensed && !book.Worksheets.Contains(EvaluationSheetName))
 				book.Worksheets.Add(EvaluationSheetName).Cell(1, 1).Value = "Created with an unlicensed spreadsheet library (evaluation mode).";
-			book.SaveAs(file);
+			book.SaveAs(file, new SaveOptions { EvaluateFormulasBeforeSaving = calculated });
 		}
 	}
 

@@ -1,0 +1,122 @@
+using System.Linq;
+using CyviRelAPI;
+using Newtonsoft.Json.Linq;
+using VaultServer.Parts;
+
+namespace CyviRel.VaultSettingsManager.Tests
+{
+	/// <summary>The settings manager's other calls, on the one the vault server created.</summary>
+	public class SettingsManagerTests
+	{
+		private static IVaultSettingsManager Manager => Part020.SettingsManager;
+
+		private static CyviRelAPI.Vault Session(Host host) => host.Server.Vault.CloneAs(1);
+
+		// J20.8: client settings are the stored client branch; admin-client settings the MFAdmin branch.
+		[Fact]
+		public void ClientAndAdminClientSettingsComeFromTheirBranches()
+		{
+			using var host = new Host();
+			host.Store.SetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", new NamedValues
+			{
+				["client"] = "{\"MFClient\":{\"Search\":{\"AdvancedSearchPropertiesEnabled\":true}}}",
+				["configuration"] = "{\"MFAdmin\":{\"SensitiveInfo\":{\"Hide\":true}},\"MFServer\":{\"ScriptTimeoutInSeconds\":5}}",
+			});
+			Assert.True((bool)JObject.Parse(Manager.GetClientSettingsEx(Session(host), 1, ResolveLoginAccount.StartingFromVault)).SelectToken("MFClient.Search.AdvancedSearchPropertiesEnabled"));
+			var admin = JObject.Parse(Manager.GetAdminClientSettingsEx(Session(host), 1, ResolveLoginAccount.AtServerOnly));
+			Assert.True((bool)admin.SelectToken("MFAdmin.SensitiveInfo.Hide"));
+			Assert.Null(admin["MFServer"]);
+		}
+
+		// J20.9 + J20.5: the licences taken into use decide the members the schema shows.
+		[Fact]
+		public void LicencesTakenIntoUseShowLicensedMembers()
+		{
+			using var host = new Host();
+			JToken EventLogMembers() => JObject.Parse(host.Run("VaultSettings", "GetConfigurationSchema"))["Members"].Single(m => (string)m["Key"] == "eventLog")["Members"];
+			Assert.Contains(EventLogMembers(), m => (string)m["Key"] == "UserActionLogNodeEmpty");
+			Assert.DoesNotContain(EventLogMembers(), m => (string)m["Key"] == "userActionLogSettings");
+
+			Manager.SetLicenseForProductFeature((long)ProductFeature.Title21CFRPart11, true);
+			Assert.DoesNotContain(EventLogMembers(), m => (string)m["Key"] == "userActionLogSettings");
+			Manager.TakeLicensedProductFeaturesInUse();
+			Assert.Contains(EventLogMembers(), m => (string)m["Key"] == "userActionLogSettings");
+			Assert.DoesNotContain(EventLogMembers(), m => (string)m["Key"] == "UserActionLogNodeEmpty");
+		}
+
+		// J20.9: an enabled Synenix index needs the Synenix licence.
+		[Fact]
+		public void SynenixIndexNeedsTheLicence()
+		{
+			using var host = new Host();
+			var conf = new JObject
+			{
+				["synenix"] = new JObject { ["synenixRegion"] = "Europe", ["synenixApiKey"] = "k" },
+				["search"] = new JObject { ["indexes"] = new JArray(new JObject { ["name"] = "AI", ["serviceType"] = "SynenixSearch", ["enabled"] = true }) },
+			}.ToString();
+			string Findings() => host.Run("VaultSettings", "Validate", conf);
+			Assert.Contains("license", Findings());
+			Manager.SetLicenseForProductFeature((long)ProductFeature.SynenixInsights, true);
+			Manager.TakeLicensedProductFeaturesInUse();
+			Assert.DoesNotContain("license", Findings());
+		}
+
+		// J20.10: metadata card rules taken in from a namespace change go out to replication and come back.
+		[Fact]
+		public void MetadataCardRulesRoundTripThroughReplication()
+		{
+			using var host = new Host();
+			var changed = new NamedValues { ["Require customer"] = "{\"rule\":{\"when\":\"class=2\",\"require\":1001}}" };
+			Manager.NotifyMetadataCardConfigurationNamespaceUpdatedEx(Session(host), 1, ResolveLoginAccount.StartingFromVault, "CyviRel.MetadataCardConfiguration", changed);
+			Assert.ThrowsAny<System.Exception>(() => Manager.NotifyMetadataCardConfigurationNamespaceUpdatedEx(host.Server.Vault.CloneAs(2), 2, ResolveLoginAccount.StartingFromVault, "CyviRel.MetadataCardConfiguration", changed));
+
+			NamedValues guids = new NamedValues(), names = new NamedValues(), rules = new NamedValues(), rules2 = new NamedValues();
+			Manager.GetMetadataCardConfigurationRules(Session(host), guids, names, rules, rules2);
+			string key = guids.Names.Single();
+			Assert.Equal("Require customer", names[key]);
+			Assert.Contains("1001", (string)rules[key]);
+
+			var versions = new NamedValues { [key] = 7 };
+			rules[key] = "{\"name\":\"Replicated\",\"when\":\"class=3\"}";
+			Manager.SetAllMetadataCardConfigurationRules(Session(host), guids, rules, versions);
+			NamedValues names2 = new NamedValues(), rules3 = new NamedValues();
+			Manager.GetMetadataCardConfigurationRules(Session(host), new NamedValues(), names2, rules3, new NamedValues());
+			Assert.Equal("Replicated", names2[key]);
+			Assert.Contains("class=3", (string)rules3[key]);
+		}
+
+		// J20.11: indexers get only the shared low-latency indexes, with the allow-listed members.
+		[Fact]
+		public void IndexConfigurationsForIndexingAreProjected()
+		{
+			using var host = new Host();
+			host.Store.SetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", new NamedValues
+			{
+				["indices"] = new JObject
+				{
+					["Indices"] = new JArray(
+						new JObject { ["Name"] = "Smart", ["ServiceType"] = "SmartSearch", ["ConfigurationType"] = "shared", ["SmartSearchOptions"] = new JObject { ["ServiceUri"] = "https://s" }, ["PartitionCount"] = 4 },
+						new JObject { ["Name"] = "Old", ["ServiceType"] = "Idol", ["ConfigurationType"] = "shared" },
+						new JObject { ["Name"] = "Own", ["ServiceType"] = "SynenixSearch", ["ConfigurationType"] = "dedicated" }),
+				}.ToString(),
+			});
+			var projected = JObject.Parse(Manager.GetIndexConfigurationsForIndexing(Session(host)));
+			var index = (JObject)((JArray)projected["Indices"]).Single();
+			Assert.Equal("Smart", (string)index["Name"]);
+			Assert.Equal("https://s", (string)index.SelectToken("SmartSearchOptions.ServiceUri"));
+			Assert.Null(index["PartitionCount"]);
+		}
+
+		// J20.13: column mappings are limited to 15, and a property is mapped only once.
+		[Fact]
+		public void ColumnMappingsAreLimitedAndUnique()
+		{
+			using var host = new Host();
+			var mappings = new JArray(Enumerable.Range(0, 16).Select(_ => new JObject { ["PropertyDef"] = "PD.Keywords" }));
+			var conf = new JObject { ["copilotColumnMapping"] = new JObject { ["speColumnMappings"] = mappings }, ["search"] = new JObject { ["indexes"] = new JArray() } };
+			var findings = JArray.Parse(host.Run("VaultSettings", "Validate", conf.ToString())).Select(f => (string)f["Description"]).ToList();
+			Assert.Contains(findings, d => d.Contains("At most 15"));
+			Assert.Contains(findings, d => d.Contains("\"Keywords\" is mapped more than once"));
+		}
+	}
+}
