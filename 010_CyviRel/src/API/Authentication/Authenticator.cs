@@ -424,6 +424,10 @@ namespace CyviRel.API.Authentication
 			CyviRelAPI.CyviRelVersion version = app.GetAPIVersion();
 
 			string installDir = null;
+			// Off Windows there is no registry: the program's own folder is the install folder.
+			if (!OperatingSystem.IsWindows())
+				installDir = AppContext.BaseDirectory;
+			else
 			using (Microsoft.Win32.RegistryKey localMachine = Microsoft.Win32.RegistryKey.OpenBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Microsoft.Win32.RegistryView.Registry64))
 			{
 				// The install folder is read from the 64-bit registry view under the running API
@@ -437,7 +441,7 @@ namespace CyviRel.API.Authentication
 
 			// Get the passwordless authentication plugin.
 			System.Type tAuthPlugin = System.Reflection.Assembly
-				.LoadFrom(Path.Combine(installDir, "Bin\\anycpu", pluginInfo.AssemblyName + ".dll"))
+				.LoadFrom(Path.Combine(installDir, "Bin", "anycpu", pluginInfo.AssemblyName + ".dll"))
 				.GetTypes().Single((t) => typeof(CyviRel.AuthenticationProviders.IClientAuthentication).IsAssignableFrom(t));
 
 			// Get the configuration and fix it.

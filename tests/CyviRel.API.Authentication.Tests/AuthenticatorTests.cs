@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using CyviRelAPI;
+
+namespace CyviRel.API.Authentication.Tests
+{
+	/// <summary>The authenticator against the vault server stand-in built from 010's example seeds (Sales, Human Resources).</summary>
+	public class AuthenticatorTests : IDisposable
+	{
+		private const string Sales = "{A1C3E5F7-2B4D-4E6F-8A1C-3E5F7A9B1D2E}", Hr = "{B2D4F6A8-3C5E-4F7A-9B2D-4F6A8C0E2F3A}";
+		private static int nextEndpoint = 4000;
+		private readonly ServerStore server;
+		private readonly Authenticator authenticator;
+
+		public AuthenticatorTests()
+		{
+			var endpoint = Interlocked.Increment(ref nextEndpoint).ToString();
+			var dir = AppContext.BaseDirectory;
+			server = ServerStore.Load(Path.Combine(dir, "sales.json"), Path.Combine(dir, "hr.json")).Register("127.0.0.1", endpoint);
+			authenticator = new Authenticator("127.0.0.1", endpoint, "ncacn_ip_tcp", AuthenticatorSide.Client);
+		}
+
+		public void Dispose() => server.Unregister();
+
+		[Fact]
+		public void RightPasswordConnectsThroughPluginThenDirectlyAndListsTheUsersVaults()
+		{
+			var result = authenticator.Connect("alice", "alice-pw", new ConnectionData());
+
+			Assert.Equal(new[] { "LDAP", null }, result.Results.Select(r => r.Plugin));
+			Assert.Equal(MFAuthType.MFAuthTypeSpecificCyviRelUser, result.Results.Last().AuthType);
+			Assert.All(result.Results, r => Assert.Equal(MFServerConnection.MFServerConnectionAuthenticated, r.ConnectionType));
+			Assert.False(result.Anonymous);
+			// The plug-in served CyviRel accounts, so the direct Windows login was left out.
+			Assert.False(authenticator.IncludeWindowsLogin);
+			Assert.Equal(new[] { Sales, Hr }, result.Vaults.Select(v => v.GUID));
+			Assert.Same(result.Results.First(), result.ActiveResult);
+
+			var bob = new Authenticator(authenticator.ServerAddress, authenticator.Endpoint, "ncacn_ip_tcp", AuthenticatorSide.Client)
+				.Connect("bob", "bob-pw", new ConnectionData());
+			Assert.Equal(new[] { Sales }, bob.Vaults.Select(v => v.GUID));
+		}
+
+		[Fact]
+		public void WrongPasswordThrowsWithTheErrorOfEveryLogin()
+		{
+			var e = Assert.Throws<CombinedAuthenticationException>(() => authenticator.Connect("alice", "wrong", new ConnectionData()));
+
+			Assert.Equal(3, e.Exceptions.Count());
+			Assert.Equal(string.Join("\n\n", Enumerable.Repeat("Login failed for alice: the user name or password is incorrect.", 3)), e.Message);
+			// The failed plug-in login put the direct Windows login back.
+			Assert.True(authenticator.IncludeWindowsLogin);
+		}
+
+		[Fact]
+		public void DomainUserFailsThePluginAndConnectsAsWindowsUser()
+		{
+			var result = authenticator.Connect("CORP\\carol", "carol-pw", new ConnectionData());
+
+			var only = Assert.Single(result.Results);
+			Assert.Equal(MFAuthType.MFAuthTypeSpecificWindowsUser, only.AuthType);
+			Assert.Equal(("carol", "CORP"), (only.Username, only.Domain));
+			Assert.Equal(new[] { Sales }, result.Vaults.Select(v => v.GUID));
+		}
+
+		[Fact]
+		public void LogInReturnsTheVaultAsTheUser()
+		{
+			var result = authenticator.Connect("alice", "alice-pw", new ConnectionData());
+
+			var vault = result.LogIn(Hr.ToLowerInvariant());
+
+			Assert.Equal("Human Resources", vault.Name);
+			Assert.Equal("alice", vault.SessionInfo.AccountName);
+			Assert.Equal("Holiday policy", vault.ObjectOperations.GetLatestObjectVersionAndProperties(new ObjID { Type = 0, ID = 1 }, true).VersionData.Title);
+		}
+
+		[Fact]
+		public void LogInToAVaultOutsideTheConnectionThrows()
+		{
+			var result = authenticator.Connect("bob", "bob-pw", new ConnectionData());
+
+			var e = Assert.Throws<CombinedAuthenticationException>(() => result.LogIn(Hr));
+			Assert.Equal("The vault is not available through this connection.", e.Message);
+		}
+	}
+}
