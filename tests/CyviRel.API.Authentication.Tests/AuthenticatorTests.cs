@@ -66,6 +66,24 @@ namespace CyviRel.API.Authentication.Tests
 		}
 
 		[Fact]
+		public void PluginForWindowsAccountsIsTriedAfterTheOtherPluginFails()
+		{
+			// Configured for the server side only: the client passes the data on unchanged.
+			server.AuthenticationPlugins.Add(new ServerAuthenticationPlugin
+			{
+				Info = new PluginInfo { Name = "LDAP (Windows)", AssemblyName = "CyviRel.AuthenticationProviders.LDAP" },
+				AccountType = MFLoginAccountType.MFLoginAccountTypeWindows,
+			});
+
+			var result = authenticator.Connect("CORP\\carol", "carol-pw", new ConnectionData());
+
+			Assert.Equal(new[] { "LDAP (Windows)", null }, result.Results.Select(r => r.Plugin));
+			Assert.Equal(MFAuthType.MFAuthTypeSpecificWindowsUser, result.Results.Last().AuthType);
+			Assert.False(authenticator.IncludeCyviRelLogin);
+			Assert.True(authenticator.IncludeWindowsLogin);
+		}
+
+		[Fact]
 		public void LogInReturnsTheVaultAsTheUser()
 		{
 			var result = authenticator.Connect("alice", "alice-pw", new ConnectionData());
