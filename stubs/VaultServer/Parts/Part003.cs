@@ -13,8 +13,6 @@ using CyviRel.Extensibility.ExternalObjectTypes;
 using CyviRel.Extensibility.Framework;
 using CyviRel.Extensibility.Framework.ExternalObjectTypes;
 using CyviRel.VAF.Configuration;
-using CyviRel.VAF.Configuration.Domain;
-using CyviRel.VAF.Configuration.Interfaces.Domain;
 using CyviRelAPI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -80,9 +78,6 @@ namespace VaultServer.Parts
 
 		private IOperationContext OperationContext => new Context { TransactionVault = this.vault, PermanentVault = this.vault };
 
-		public IExternalObjectTypeService Service(string guid) =>
-			this.Services.FirstOrDefault(s => s.Guid == Guid.Parse(guid)) ?? throw new ArgumentException("No external object type service " + guid + ".");
-
 		private string StoredConfiguration(IExternalObjectTypeService service, string instance)
 		{
 			var values = this.vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, ConfigurationNamespace(service));
@@ -100,7 +95,7 @@ namespace VaultServer.Parts
 			}
 		}
 
-		/// <summary>Stores an instance's configuration (after upgrading it from its object type's old settings) and refreshes the object type.</summary>
+		/// <summary>Stores an instance's configuration and refreshes its object type.</summary>
 		public void SaveConfiguration(IExternalObjectTypeService service, string instance, string json)
 		{
 			var config = service.ParseConfiguration(json);
@@ -108,13 +103,6 @@ namespace VaultServer.Parts
 			values[instance] = JsonConvert.SerializeObject(config);
 			this.vault.NamedValueStorageOperations.SetNamedValues(MFNamedValueType.MFConfigurationValue, ConfigurationNamespace(service), values);
 			this.Refresh(service, instance, config);
-		}
-
-		/// <summary>Refreshes every enabled instance.</summary>
-		public void RefreshAll()
-		{
-			foreach (var (service, instance, config) in this.Instances().ToList())
-				this.Refresh(service, instance, config);
 		}
 
 		/// <summary>
