@@ -38,8 +38,6 @@ namespace CyviRel.Extensibility.Framework.ExternalObjectTypes
 
 		string GetCustomInfoMessage(ConfiguredInstanceData<ExternalObjectTypeConfiguration> connection);
 
-		ConfigurationDomain.Capabilities GetServiceSubDomainCapabilities();
-
 		List<IConfigurationDomainCommand> GetServiceCommands(IOperationContext operationContext);
 
 		List<IConfigurationDomainCommand> GetServiceSubDomainCommands(string instance);
