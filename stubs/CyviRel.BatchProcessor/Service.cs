@@ -24,6 +24,13 @@ using Newtonsoft.Json;
 
 namespace CyviRel.BatchProcessor.Components
 {
+	/// <summary>Settings of the batch processors of a server.</summary>
+	public static partial class BatchProcessorSettings
+	{
+		/// <summary>The period of the services' status and resume timers, in milliseconds.</summary>
+		public static int CheckIntervalMs { get; set; } = 30000;
+	}
+
 	/// <summary>The service of the configured instances of a batch processor.</summary>
 	public abstract partial class BatchProcessorService<TConfig> : IService, IMetadataTaskHandler, IConcurrentQueueHost, IDisposable
 		where TConfig : class, IBatchConfiguration, new()
@@ -35,8 +42,8 @@ namespace CyviRel.BatchProcessor.Components
 		protected readonly object lockObject = new object();
 		protected volatile bool disposed;
 
-		/// <summary>The period of the service's timers, in milliseconds.</summary>
-		protected int checkIntervalMs = 30000;
+		/// <summary>The period of the service's timers, in milliseconds (<see cref="BatchProcessorSettings.CheckIntervalMs"/>).</summary>
+		protected int checkIntervalMs = BatchProcessorSettings.CheckIntervalMs;
 
 		protected ulong elapsedSeconds;
 		protected Timer nodeStatusCheck;
@@ -225,6 +232,12 @@ namespace CyviRel.BatchProcessor.Components
 			OnConfigurationCreate(operationContext, instanceId, configuration);
 			return instanceId;
 		}
+
+		/// <summary>Whether the instance is configured.</summary>
+		public bool HasInstance(string instanceId) => instanceId != null && configurationIds.ContainsKey(instanceId);
+
+		/// <summary>The IDs of the configured instances.</summary>
+		public IList<string> InstanceIds() => configurationIds.Keys.OrderBy(k => k, StringComparer.Ordinal).ToList();
 
 		/// <summary>Removes an instance.</summary>
 		public void RemoveConfiguration(IOperationContext operationContext, string instanceId)

@@ -303,8 +303,20 @@ namespace CyviRelAPI
 
 	public partial class Expression
 	{
+		private int dataPropertyValuePropertyDef;
+
 		public MFExpressionType Type { get; set; }
-		public int DataPropertyValuePropertyDef { get; set; }
+
+		/// <summary>The property of a property value expression (setting it makes the expression one).</summary>
+		public int DataPropertyValuePropertyDef
+		{
+			get { return dataPropertyValuePropertyDef; }
+			set
+			{
+				dataPropertyValuePropertyDef = value;
+				if (Type == MFExpressionType.MFExpressionTypeUninitialized) Type = MFExpressionType.MFExpressionTypePropertyValue;
+			}
+		}
 		public MFParentChildBehavior DataPropertyValueParentChildBehavior { get; set; }
 		public MFStatusType DataStatusValueType { get; set; }
 

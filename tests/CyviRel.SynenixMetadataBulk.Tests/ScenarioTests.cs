@@ -1,0 +1,30 @@
+using System;
+using System.Threading.Tasks;
+using CyviRel.SynenixMetadataBulk.BatchProcessor.Components;
+using CyviRel.BatchProcessor.Components.State;
+
+namespace SynenixMetadataBulk.Tests
+{
+	public class ScenarioTests
+	{
+		private static AmbInstanceModel Model(Servers s) => (AmbInstanceModel)s.Application.BatchProcessor.InstanceModelManager.GetInstanceModel(Servers.InstanceId);
+
+		[Fact]
+		public async Task StartWritesTheSuggestedValuesOntoTheObjectsWithAPaidSubscription()
+		{
+			await using var s = await Servers.StartAsync(Servers.PaidSubscription);
+			Assert.True(await s.WaitAsync(() => s.Application.ValueListSynchronizer.State.LastOperationCompleted > DateTime.MinValue, TimeSpan.FromSeconds(60)), "value lists synced\n" + Servers.Log());
+
+			s.Command("Start");
+
+			Assert.True(await s.WaitAsync(() => s.ValueOf(1, 1008) == "2" && s.ValueOf(2, 1008) == "1", TimeSpan.FromSeconds(60)),
+				"document types written\n" + Servers.Log(120));
+			Assert.Equal("250.75", s.ValueOf(1, 1004));
+			Assert.Null(s.ValueOf(3, 1008));
+			var model = Model(s);
+			Assert.True(await s.WaitAsync(() => model.State.ScenarioState.CompletionTime > DateTime.MinValue, TimeSpan.FromSeconds(30)), "scenario finished\n" + Servers.Log(120));
+			Assert.Equal(1, model.AmbState.AmbScenarioState.MetadataBatches.BatchesLocal.Count);
+			Assert.Equal(3u, model.AmbState.AmbScenarioState.MetadataBatches.JobsActual);
+		}
+	}
+}
