@@ -146,6 +146,14 @@ namespace CyviRel.EOT.OleDb.Tests
 		}
 
 		[Fact]
+		public void A_configuration_saved_through_the_admin_route_is_read_at_once()
+		{
+			var saved = JObject.Parse(Call("SaveConfiguration", inputs: new { configuration = Configuration(select: "SELECT id, name, city FROM customers WHERE id <= 5") }));
+			Assert.True((bool)saved["saved"]);
+			Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Customers().Select(o => o.ExternalID));
+		}
+
+		[Fact]
 		public void The_admin_commands_refresh_the_provider_list_and_preview_the_first_rows()
 		{
 			var serviceCommands = JArray.Parse(Call("GetCommands", instance: ""));
