@@ -441,7 +441,7 @@ namespace CyviRel.SynenixMetadata
 		private bool IsAvailable(PropertyConfiguration propertyConfiguration, int classId, int userId)
 		{
 			if (propertyConfiguration.ClassRestrictions != null && propertyConfiguration.ClassRestrictions.Count > 0
-				&& !propertyConfiguration.ClassRestrictions.Any(c => c != null && c.ID == classId))
+				&& !propertyConfiguration.ClassRestrictions.Any(c => c != null && c.IsResolved && c.ID == classId))
 				return false;
 			if (propertyConfiguration.UserAvailability == PropertyConfiguration.UserAvailabilityType.LimitedToTestGroup)
 				return UserGroupMembershipValidator.IsUserAuthorized(Vault, CustomConfiguration.UserGroupData, userId);

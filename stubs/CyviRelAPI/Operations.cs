@@ -453,6 +453,7 @@ namespace CyviRelAPI
 			{
 				var pd = Copy(propertyDefAdmin.PropertyDef);
 				pd.ID = Math.Max(1000, Store.PropertyDefs.Keys.DefaultIfEmpty(0).Max() + 1);
+				if (string.IsNullOrEmpty(pd.GUID)) pd.GUID = Guid.NewGuid().ToString("B").ToUpperInvariant();
 				Store.PropertyDefs[pd.ID] = pd;
 				Store.SemanticAliases[pd.ID] = new SemanticAliases { Value = propertyDefAdmin.SemanticAliases?.Value ?? "" };
 				return GetPropertyDefAdmin(pd.ID);

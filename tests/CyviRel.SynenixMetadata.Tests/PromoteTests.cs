@@ -1,0 +1,79 @@
+using System.Linq;
+using CyviRelAPI;
+using Newtonsoft.Json.Linq;
+using VaultServer.Parts;
+
+namespace SynenixMetadata.Tests
+{
+	public class PromoteTests : IClassFixture<VaultFixture>
+	{
+		private readonly VaultFixture fixture;
+
+		public PromoteTests(VaultFixture fixture) { this.fixture = fixture; }
+
+		// J12.2: an accepted new property (a discovered, transient suggestion) is created in the vault
+		// and added to the configuration, with its instruction and the class as its restriction.
+		[Fact]
+		public void PromotingAnAcceptedNewPropertyCreatesIt()
+		{
+			var suggestions = (JArray)fixture.Call(Part012.GetMetadataSuggestionsMethod, new { objectType = 0, objectId = 1 })["suggestions"];
+			var proposal = suggestions.Single(s => (string)s["term"] == "Invoice number");
+			var customData = (JObject)proposal["customData"];
+			Assert.Equal("true", (string)customData["synenix.newProperty"]);
+
+			var response = fixture.Call(Part012.PromoteAcceptedPropertiesMethod, new
+			{
+				objectType = 0,
+				classId = 2,
+				acceptedProperties = new[]
+				{
+					new
+					{
+						transientId = int.Parse((string)customData["synenix.propertyDefId"]),
+						name = (string)customData["suggestedName"],
+						dataType = int.Parse((string)customData["suggestedDataType"]),
+						value = (string)proposal["value"],
+						instruction = (string)customData["instruction"]
+					}
+				}
+			});
+
+			var result = response["results"].Single();
+			Assert.Equal("promoted", (string)result["status"]);
+			var created = fixture.Vault.PropertyDefOperations.GetPropertyDef((int)result["realPropertyDefId"]);
+			Assert.Equal("Invoice number", created.Name);
+			Assert.Equal(MFDataType.MFDatatypeText, created.DataType);
+
+			// The configuration now declares it and holds its instruction.
+			var storage = "43c6920941ff8d30171b7159035f2ec5.497182e08e3c4903b22a14f35e422aed.497182e08e3c4903b22a14f35e422aed";
+			var configuration = JObject.Parse((string)fixture.Vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, storage)["active"]);
+			Assert.Contains(configuration["declaration"]["suggestions"], s => (string)s["property"] == created.GUID);
+			Assert.Contains(configuration["customConfiguration"]["propertyConfigurations"],
+				c => (string)c["property"] == created.GUID && (string)c["instruction"] == (string)customData["instruction"]);
+		}
+
+		// A promotion is blocked when additional property suggestions are not allowed for the user.
+		[Fact]
+		public void PromotionIsBlockedForAUserOutsideTheAllowedGroup()
+		{
+			fixture.Vault.Store.UserGroups[5] = new UserGroup { ID = 5, Name = "Discoverers" };
+			var service = fixture.Part.Application;
+			var provider = typeof(CyviRel.SynenixMetadata.SynenixMetadataService)
+				.GetProperty("ActiveProvider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			var configuration = ((CyviRel.SynenixMetadata.SynenixMetadataProvider)provider.GetValue(fixture.Part.Service)).CustomConfiguration;
+			var allowed = configuration.AllowedUserGroupForAdditionalPropertySuggestions;
+			configuration.AllowedUserGroupForAdditionalPropertySuggestions = new CyviRel.VAF.Configuration.MFIdentifier(5);
+			try
+			{
+				var response = JToken.Parse(fixture.Host.ExecuteExtensionMethod(Part012.PromoteAcceptedPropertiesMethod,
+					"{\"objectType\":0,\"classId\":2,\"acceptedProperties\":[{\"transientId\":-9,\"name\":\"Order reference\",\"dataType\":1,\"value\":\"X\"}]}", 2));
+				Assert.Empty(response["results"]);
+				Assert.DoesNotContain(fixture.Vault.PropertyDefOperations.GetPropertyDefs().Cast<PropertyDef>(), p => p.Name == "Order reference");
+			}
+			finally
+			{
+				configuration.AllowedUserGroupForAdditionalPropertySuggestions = allowed;
+			}
+		}
+	}
+}
