@@ -117,6 +117,19 @@ namespace CyviRel.VaultSettingsManager.Tests
 			var findings = JArray.Parse(host.Run("VaultSettings", "Validate", conf.ToString())).Select(f => (string)f["Description"]).ToList();
 			Assert.Contains(findings, d => d.Contains("At most 15"));
 			Assert.Contains(findings, d => d.Contains("\"Keywords\" is mapped more than once"));
+
+			// With metadata property sync on, a save of invalid mappings is refused.
+			System.Environment.SetEnvironmentVariable("CYVIREL_FEATURE_CFO715_MetadataPropertiesSync", "ON");
+			try
+			{
+				var ex = Assert.ThrowsAny<System.Exception>(() => host.Run(0, "VaultSettings", "SaveConfiguration", conf.ToString()));
+				Assert.Contains("not saved", ex.Message);
+				Assert.False(host.Store.GetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings").Contains("specopilot"));
+			}
+			finally
+			{
+				System.Environment.SetEnvironmentVariable("CYVIREL_FEATURE_CFO715_MetadataPropertiesSync", null);
+			}
 		}
 	}
 }
