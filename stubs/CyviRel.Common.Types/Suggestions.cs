@@ -4,7 +4,7 @@ using System;
 
 namespace CyviRel.Common.Types
 {
-	/// <summary>A suggested property value (<see cref="PropertyValue.Value"/> is null for a new value item).</summary>
+	/// <summary>A suggested property value.</summary>
 	[Serializable]
 	public class PropertyValueSuggestion : PropertyValue
 	{
@@ -19,11 +19,12 @@ namespace CyviRel.Common.Types
 			Reason = reason;
 		}
 
-		/// <summary>A new value item named <paramref name="newValueName"/> to create for the property.</summary>
+		/// <summary>A new value item named <paramref name="newValueName"/> to create for the property (its value: the name as text).</summary>
 		public PropertyValueSuggestion(int propertyDef, string newValueName, float confidence, bool isTrustedByDefault, bool createsNewValue, string reason)
 		{
 			DisplayValue = newValueName;
 			PropertyDef = propertyDef;
+			Value = TypedValue.Text(newValueName);
 			Confidence = confidence;
 			IsTrustedByDefault = isTrustedByDefault;
 			CreatesNewValue = createsNewValue;
