@@ -89,6 +89,26 @@ namespace CyviRel.FileMetadataSync.Tests
 			Assert.Equal(40L, ((SettingsNode)((SettingsNode)((FileMetadataUpdater)Part014.Updater).LoadSettings(host.Vault, false)).GetNode("Excel")).GetValue<long>("CalculationStackSize", 30));
 		}
 
+		// J14.2: Word documents carry the references as custom document properties.
+		[Fact]
+		public void WritesPropertiesIntoAWordDocument()
+		{
+			SaveStackSize(30);
+			string source = Path.Combine(dir, "in.docx"), destination = Path.Combine(dir, "out.docx");
+			using (var doc = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Create(source, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+			{
+				doc.AddMainDocumentPart().Document = new DocumentFormat.OpenXml.Wordprocessing.Document(new DocumentFormat.OpenXml.Wordprocessing.Body());
+				var part = doc.AddCustomFilePropertiesPart();
+				part.Properties = new DocumentFormat.OpenXml.CustomProperties.Properties(new DocumentFormat.OpenXml.CustomProperties.CustomDocumentProperty(
+					new DocumentFormat.OpenXml.VariantTypes.VTLPWSTR("old")) { FormatId = "{D5CDD505-2E9C-101B-9397-08002B2CF9AE}", PropertyId = 2, Name = "CyviRel_Keywords" });
+			}
+			Assert.Equal(new[] { "CyviRel_Keywords" }, Part014.Updater.GetCyviRelMetadataRefs(source, true).ToArray());
+			var request = new JObject { ["type"] = 0, ["id"] = 2, ["source"] = source, ["destination"] = destination };
+			Assert.Equal("true", host.ExecuteExtensionMethod(Part014.WriteMetadataMethod, request.ToString(), 1));
+			using (var doc = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(destination, false))
+				Assert.Equal("warehouse; schedule", doc.CustomFilePropertiesPart.Properties.Elements<DocumentFormat.OpenXml.CustomProperties.CustomDocumentProperty>().Single().InnerText);
+		}
+
 		// J14.3: vault settings come from the named-value storage, client settings through the
 		// settings manager's extension method.
 		[Fact]

@@ -14,7 +14,7 @@ namespace CyviRel.FileMetadataSync.FileFormats
     /// <summary>
     /// Word and PowerPoint documents (Office Open XML) hold their CyviRel metadata references as
     /// custom document properties named "CyviRel_*"; updating one sets its text to the property's
-    /// value.
+    /// value as text.
     /// </summary>
     public abstract class OfficeCustomProperties : IFileUpdater
     {
@@ -43,7 +43,7 @@ namespace CyviRel.FileMetadataSync.FileFormats
             // Like the workbook, the source stays as it is; the copy is kept only when a value changed.
             File.Copy(srcFile, dstFile, true);
             bool changed = false;
-            NamedValues available = properties.GetPropertiesForEmbeddedMetadataUpdate(MFMetadataSyncFormat.MFMetadataSyncFormatMFFormat);
+            NamedValues available = properties.GetPropertiesForEmbeddedMetadataUpdate(MFMetadataSyncFormat.MFMetadataSyncFormatText);
             using (var package = Open(dstFile, true))
             {
                 foreach (var property in References(package))
