@@ -1,0 +1,140 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using CyviRel.BatchProcessor.Components.State;
+using CyviRel.SynenixMetadataBulk.BatchProcessor.Components;
+using CyviRel.SynenixMetadataBulk.BatchProcessor.Configuration;
+using CyviRel.SynenixMetadataClient;
+using CyviRel.VAF.AppTasks;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace SynenixMetadataBulk.Tests
+{
+	/// <summary>The jobs of 001 in the vault server, on a vault whose subscription is unpaid.</summary>
+	public class JobTests : IClassFixture<UnpaidVaultFixture>
+	{
+		private readonly Servers s;
+		private readonly UnpaidVaultFixture fixture;
+
+		public JobTests(UnpaidVaultFixture fixture)
+		{
+			this.fixture = fixture;
+			s = fixture.Servers;
+		}
+
+		private AmbInstanceModel Model => (AmbInstanceModel)s.Application.BatchProcessor.InstanceModelManager.GetInstanceModel(Servers.InstanceId);
+
+		private async Task WaitForValueListsAsync()
+		{
+			Assert.True(await s.WaitAsync(() => s.Application.ValueListSynchronizer.State.LastOperationCompleted > DateTime.MinValue, TimeSpan.FromSeconds(60)), "value lists synced\n" + Servers.Log());
+		}
+
+		// J1.1
+		[Fact]
+		public void StartUpRegistersTheQueuesAndRunsTheDeferredTasks()
+		{
+			var taskManager = s.Application.TaskManager;
+			Assert.True(taskManager.IsQueueRegistered(CyviRel.SynenixMetadataBulk.Application.BroadcastQueueId));
+			Assert.True(taskManager.IsQueueRegistered(CyviRel.SynenixMetadataBulk.Application.ConcurrentTaskQueueId));
+			Assert.True(s.Application.IsQuotaGateActive, "quota client set up from the vault settings and the resolved subscription");
+			Assert.Equal("sub-001", s.Application.SubscriptionId);
+			Assert.True(s.Application.ValueListSynchronizer.State.NextTaskActivation > fixture.StartedUtc, "value-list sync queued");
+			Assert.Contains(s.Application.Services, service => service?.GetType() == typeof(CyviRel.SynenixMetadataBulk.Subscription.SubscriptionStatusService));
+		}
+
+		// J1.2
+		[Fact]
+		public async Task EvaluateCountsTheObjectsTheSearchFindsAndEstimatesTheJobs()
+		{
+			s.Command("Evaluate");
+
+			Assert.True(await s.WaitAsync(() => Model.State.EvaluationState.ManagedRetrievalCompletionTime > DateTime.MinValue, TimeSpan.FromSeconds(20)), Servers.Log());
+			Assert.Equal(RunStateEnum.Evaluating, Model.State.RunState);
+			Assert.Equal(3, Model.State.EvaluationState.Count);
+			Assert.Equal(3u, Model.AmbState.AmbEvaluationState.MetadataBatches.JobsTotal);
+			Assert.Contains("Evaluation", s.Dashboard());
+
+			s.Command("StopEvaluation");
+			Assert.Equal(RunStateEnum.Idle, Model.State.RunState);
+			Assert.Equal(0, Model.State.EvaluationState.Count);
+		}
+
+		// J1.3 (rule: no batch without an allowed quota), J1.7
+		[Fact]
+		public async Task StartCreatesNoBatchWhileTheSubscriptionIsUnpaid()
+		{
+			await WaitForValueListsAsync();
+			s.Command("Start");
+
+			Assert.True(await s.WaitAsync(() => Model.State.ScenarioState.ManagedRetrievalCompletionTime > DateTime.MinValue, TimeSpan.FromSeconds(20)), Servers.Log());
+			Assert.True(await s.WaitAsync(() => s.Application.BatchProcessor.InstanceModelManager.GetInstanceModel(Servers.InstanceId).State.RunState != RunStateEnum.Running, TimeSpan.FromSeconds(20)), Servers.Log());
+			Assert.Empty(Model.AmbState.AmbScenarioState.MetadataBatches.BatchesLocal);
+			Assert.Null(s.ValueOf(1, 1008));
+			Assert.True((await s.GetSubscriptionAsync("sub-001")).GetProperty("quotaChecks").GetInt32() > 0, "quota checked at the subscription service");
+			Assert.Contains(CyviRel.VAF.Configuration.Logging.LogManager.Entries, e => e.Message.Contains("Quota HardDenied for 150"));
+		}
+
+		// J1.4
+		[Fact]
+		public async Task ValueListsAreSentToTheMetadataService()
+		{
+			await WaitForValueListsAsync();
+
+			var service = SynenixMetadataHttpClient.GetService("http://127.0.0.1/metadata-service/metadata");
+			Assert.Equal(new[] { "Contract", "Invoice", "Memo" }, service.ValueLists[Servers.DocumentTypeList].Select(i => i.Name).OrderBy(n => n));
+			Assert.Equal(3, s.Application.ValueListSynchronizer.State.ItemsIndexedComplete[Servers.DocumentTypeList]);
+			Assert.True(s.Application.ValueListSynchronizer.State.NextTaskActivation > DateTime.UtcNow.AddHours(23), "next sync in 24 h");
+		}
+
+		// J1.5
+		[Fact]
+		public void DashboardsRenderTheSummaryAndTheInstance()
+		{
+			var summary = s.Admin(new { action = "dashboard" });
+			Assert.Contains("Invoices", summary);
+			Assert.Contains("Value List Synchronization", summary);
+			Assert.Contains("Metadata Agent Inquiry Usage", summary);
+
+			var instance = s.Dashboard();
+			Assert.Contains("Scenario", instance);
+			Assert.Contains("Evaluation", instance);
+			Assert.Contains("Invoices", instance);
+		}
+
+		// J1.6
+		[Fact]
+		public void ConfigurationIsSavedAndValidated()
+		{
+			var config = JObject.Parse(JsonConvert.SerializeObject(new AmbConfiguration()));
+			config["displayName"] = "Second";
+			config["enabled"] = false;
+			config["scenarioSynenixMetadataBulkConfiguration"] = JObject.Parse(@"{ ""propertiesAndStrategies"": [ { ""property"": ""PD.Amount"" } ] }");
+			var id = JObject.Parse(s.Admin(new { action = "save", configuration = config.ToString() }))["instanceId"].ToString();
+			Assert.Contains(id, JsonConvert.DeserializeObject<string[]>(s.Admin(new { action = "instances" })));
+
+			config["description"] = "Changed.";
+			s.Admin(new { action = "save", instanceId = id, configuration = config.ToString() });
+			var model = s.Application.BatchProcessor.InstanceModelManager.GetInstanceModel(id);
+			Assert.Equal("Changed.", ((AmbConfiguration)model.ConfigCanBeNull).Description);
+
+			config["displayName"] = "Renamed";
+			var renamed = Assert.ThrowsAny<Exception>(() => s.Admin(new { action = "save", instanceId = id, configuration = config.ToString() }));
+			Assert.Contains("Display name cannot be changed", renamed.Message);
+
+			config["displayName"] = "Second";
+			config["maxBatches"] = 0;
+			var limits = Assert.ThrowsAny<Exception>(() => s.Admin(new { action = "save", instanceId = id, configuration = config.ToString() }));
+			Assert.Contains("MaxBatch, JobsPerBatch, and FilesPerJob", limits.Message);
+		}
+
+		// J1.8
+		[Fact]
+		public async Task NodeStatusIsBroadcastAndAnsweredEveryCheck()
+		{
+			var before = s.Application.StatusLastRequested;
+			Assert.True(await s.WaitAsync(() => s.Application.StatusLastRequested > before, TimeSpan.FromSeconds(10)), Servers.Log());
+			Assert.Equal(s.Application.NodeStatus.ServerGuid, s.Vault.GetVaultServerAttachments().Single().ServerID);
+		}
+	}
+}
