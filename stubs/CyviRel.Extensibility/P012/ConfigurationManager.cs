@@ -94,9 +94,11 @@ namespace CyviRel.Extensibility.ConfigurationManagement
 
 		private void ResolveIdentifier(MFIdentifier identifier, MemberInfo member, string instance, List<ValidationFinding> findings)
 		{
+			var attribute = member?.GetCustomAttributes(typeof(MetadataStructureAttribute), true).FirstOrDefault();
+			if (attribute is MFValueListItemAttribute listItem)
+				identifier.ValueList = Convert.ToInt32(listItem.ValueList);
 			if (identifier.IsResolved || string.IsNullOrEmpty(identifier.Alias))
 				return;
-			var attribute = member?.GetCustomAttributes(typeof(MetadataStructureAttribute), true).FirstOrDefault();
 			Type type = attribute is MFValueListItemAttribute ? typeof(ValueListItem)
 				: attribute is MFClassAttribute ? typeof(ObjectClass)
 				: attribute is MFObjTypeAttribute ? typeof(ObjType)
@@ -105,8 +107,6 @@ namespace CyviRel.Extensibility.ConfigurationManagement
 			if (type == null)
 				return;
 			identifier.Resolve(applicationContext.PermanentVault, type);
-			if (attribute is MFValueListItemAttribute valueListItem)
-				identifier.ValueList = Convert.ToInt32(valueListItem.ValueList);
 			if (!identifier.IsResolved)
 				findings.Add(new ValidationFinding(ValidationFindingType.Error, instance, member?.Name, type.Name,
 					$"\"{identifier.Alias}\" could not be resolved."));
