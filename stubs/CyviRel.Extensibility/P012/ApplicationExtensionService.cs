@@ -93,6 +93,8 @@ namespace CyviRel.Extensibility.Framework.Applications
 			var findings = ConfigurationManager.ValidateAndResolveConfiguration(this, InstanceId, configuration).ToList();
 			findings.AddRange(RunCustomValidation(operationContext, InstanceId, configuration) ?? Enumerable.Empty<ValidationFinding>());
 			bool hasErrors = findings.Any(f => f.Type == ValidationFindingType.Error || f.Type == ValidationFindingType.Critical);
+			foreach (var finding in findings)
+				CyviRel.VAF.Configuration.Logging.LogManager.GetLogger(GetType()).Warn("Configuration finding: " + finding.ToString().Replace("{", "{{").Replace("}", "}}"));
 
 			var previous = CurrentProvider;
 			CurrentProvider = Construct(Name, configuration, hasErrors);

@@ -110,7 +110,6 @@ namespace VaultServer.Parts
 		/// <summary>Delivers the objects checked in since the last delivery to the service's indexers.</summary>
 		private void DeliverToIndexers(Vault vault)
 		{
-			var indexers = (Service as IObjectIndexerService)?.ObjectIndexers;
 			List<(string key, int version)> changed;
 			lock (indexLock)
 			{
@@ -118,7 +117,10 @@ namespace VaultServer.Parts
 				foreach (var (key, version) in changed)
 					indexedVersions[key] = version;
 			}
-			if (indexers == null || indexers.Count == 0 || changed.Count == 0)
+			if (changed.Count == 0)
+				return;
+			var indexers = (Service as IObjectIndexerService)?.ObjectIndexers;
+			if (indexers == null || indexers.Count == 0)
 				return;
 
 			foreach (var indexer in indexers)
