@@ -12,7 +12,10 @@ namespace SynenixMetadataBulk.Tests
 		[Fact]
 		public async Task StartWritesTheSuggestedValuesOntoTheObjectsWithAPaidSubscription()
 		{
-			await using var s = await Servers.StartAsync(Servers.PaidSubscription);
+			await using var s = await Servers.StartAsync(Servers.PaidSubscription,
+				@"{ ""autoRefreshScheduler"": { ""processOnlyModifiedDocuments"": true, ""autoRefreshIntervalDays"": 0, ""autoRefreshIntervalMinutes"": 5 } }");
+			var refused = Assert.ThrowsAny<Exception>(() => s.Command("Start"));
+			Assert.Contains("Value list properties are not yet synchronized", refused.Message);
 			Assert.True(await s.WaitAsync(() => s.Application.ValueListSynchronizer.State.LastOperationCompleted > DateTime.MinValue, TimeSpan.FromSeconds(60)), "value lists synced\n" + Servers.Log());
 
 			s.Command("Start");
@@ -25,6 +28,11 @@ namespace SynenixMetadataBulk.Tests
 			Assert.True(await s.WaitAsync(() => model.State.ScenarioState.CompletionTime > DateTime.MinValue, TimeSpan.FromSeconds(30)), "scenario finished\n" + Servers.Log(120));
 			Assert.Equal(1, model.AmbState.AmbScenarioState.MetadataBatches.BatchesLocal.Count);
 			Assert.Equal(3u, model.AmbState.AmbScenarioState.MetadataBatches.JobsActual);
+
+			// J1.8: the next run of the auto-refresh schedule starts once the interval since the last run has passed.
+			Assert.True(await s.WaitAsync(() => model.State.RunState == RunStateEnum.Idle, TimeSpan.FromSeconds(10)));
+			model.AmbState.AmbScenarioState.LastSuccessfulRunTimestampUtc = DateTime.UtcNow.AddMinutes(-10);
+			Assert.True(await s.WaitAsync(() => model.AmbState.AmbScenarioState.TriggerSource == "AutoRefresh", TimeSpan.FromSeconds(10)), Servers.Log(60));
 		}
 	}
 }
