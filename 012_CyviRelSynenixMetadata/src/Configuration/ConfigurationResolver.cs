@@ -46,7 +46,7 @@ namespace CyviRel.SynenixMetadata.Configuration
             try
             {
                 // Load Advanced Vault Settings
-                var settings = vault.NamedValueStorageOperations.GetNamedValues(CyviRelAPI.MFNamedValueType.MFVaultConfigurationValue, "CyviRel.Settings");
+                var settings = vault.NamedValueStorageOperations.GetNamedValues(CyviRelAPI.MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings");
                 // Without a "configuration" value only the add-on configuration is used.
                 if (settings.Contains("configuration"))
                 {
