@@ -34,5 +34,22 @@ namespace SynenixMetadataBulk.Tests
 			model.AmbState.AmbScenarioState.LastSuccessfulRunTimestampUtc = DateTime.UtcNow.AddMinutes(-10);
 			Assert.True(await s.WaitAsync(() => model.AmbState.AmbScenarioState.TriggerSource == "AutoRefresh", TimeSpan.FromSeconds(10)), Servers.Log(60));
 		}
+
+		// J1.8: a run the server was doing when it stopped is resumed when it starts again.
+		[Fact]
+		public async Task ARunningScenarioIsResumedAfterARestart()
+		{
+			await using var s = await Servers.StartAsync(Servers.UnpaidSubscription);
+			var model = Model(s);
+			model.State.RunState = RunStateEnum.Running;
+			model.State.ScenarioState.StartTime = DateTime.UtcNow;
+
+			await s.RestartAsync();
+
+			var resumed = Model(s);
+			Assert.NotSame(model, resumed);
+			Assert.True(await s.WaitAsync(() => resumed.State.ScenarioState.ManagedRetrievalCompletionTime > DateTime.MinValue, TimeSpan.FromSeconds(20)), Servers.Log());
+			Assert.Equal(3, resumed.State.ScenarioState.Count);
+		}
 	}
 }

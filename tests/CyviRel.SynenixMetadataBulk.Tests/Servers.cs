@@ -117,6 +117,17 @@ namespace SynenixMetadataBulk.Tests
 			return servers;
 		}
 
+		/// <summary>Stops the vault server and starts it again on the same vault (its named-value storage kept).</summary>
+		public async Task RestartAsync()
+		{
+			var store = Host.Store;
+			Host.Dispose();
+			Application.Uninitialize(null, null);
+			Host = new VaultHost(store);
+			new Part001().Start(Host);
+			await WaitAsync(() => Application.SubscriptionStatusService != null && StartupDone, TimeSpan.FromSeconds(20));
+		}
+
 		private bool StartupDone => ((CyviRel.SynenixMetadataBulk.BatchProcessor.Components.AmbService)Application.BatchProcessor).IsStartupComplete;
 
 		/// <summary>A paid subscription of the test vault (its serial number and API key).</summary>
