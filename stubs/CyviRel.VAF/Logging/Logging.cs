@@ -86,7 +86,10 @@ namespace CyviRel.VAF.Configuration.Logging
 
 		private void Log(LogLevel level, Exception ex, string message, object[] args)
 		{
-			var text = args != null && args.Length > 0 ? string.Format(message, args) : message;
+			// A message without placeholders (an interpolated piece) takes further arguments as more pieces of the message.
+			var text = args == null || args.Length == 0 ? message
+				: message != null && message.Contains("{0") ? string.Format(message, args)
+				: string.Concat(new object[] { message }.Concat(args));
 			if (ex != null) text += Environment.NewLine + ex;
 			LogManager.Write(level, name, text);
 		}
