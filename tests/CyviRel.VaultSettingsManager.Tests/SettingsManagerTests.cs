@@ -113,7 +113,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 		{
 			using var host = new Host();
 			var mappings = new JArray(Enumerable.Range(0, 16).Select(_ => new JObject { ["PropertyDef"] = "PD.Keywords" }));
-			var conf = new JObject { ["copilotColumnMapping"] = new JObject { ["speColumnMappings"] = mappings }, ["search"] = new JObject { ["indexes"] = new JArray() } };
+			var conf = new JObject { ["copilotColumnMapping"] = new JObject { ["speColumnMappings"] = mappings } };
 			var findings = JArray.Parse(host.Run("VaultSettings", "Validate", conf.ToString())).Select(f => (string)f["Description"]).ToList();
 			Assert.Contains(findings, d => d.Contains("At most 15"));
 			Assert.Contains(findings, d => d.Contains("\"Keywords\" is mapped more than once"));

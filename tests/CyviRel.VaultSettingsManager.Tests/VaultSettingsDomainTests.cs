@@ -23,7 +23,8 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Equal(55, (int)JObject.Parse(host.Run("VaultSettings", "GetConfiguration")).SelectToken("pdfConversion.excel.calculationStackSize"));
 			Assert.Equal(55, (int)JObject.Parse((string)Stored(host)["configuration"]).SelectToken("MFServer.PDFConverter.Excel.CalculationStackSize"));
 
-			var bad = new JObject { ["search"] = new JObject { ["activeMetadataIndex"] = "Nope", ["indexes"] = new JArray() } };
+			Assert.Equal("[]", host.Run("VaultSettings", "Validate"));
+			var bad = new JObject { ["search"] = new JObject { ["activeMetadataIndex"] = "Nope" } };
 			var findings = JArray.Parse(host.Run("VaultSettings", "Validate", bad.ToString()));
 			Assert.Contains(findings, f => ((string)f["Description"]).Contains("\"Nope\" does not exist"));
 
@@ -117,7 +118,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 					new JObject { ["hierarchyName"] = "H", ["lookupProp"] = "PD.Customer", ["hierarchyProp"] = "PD.Country" }) },
 				["notifications"] = new JObject { ["notificationTemplates"] = new JObject { ["emailRule"] = new JArray(
 					new JObject { ["rule"] = 1, ["sections"] = new JArray(new JObject { ["section"] = "Body" }, new JObject { ["section"] = "Body" }) }) } },
-				["search"] = new JObject { ["indexes"] = new JArray(), ["excludedObjectTypes"] = new JObject { ["excludedObjectTypesInEntireFileDataSearch"] = new JArray("NoSuchType") } },
+				["search"] = new JObject { ["excludedObjectTypes"] = new JObject { ["excludedObjectTypesInEntireFileDataSearch"] = new JArray("NoSuchType") } },
 			};
 			var findings = JArray.Parse(host.Run("VaultSettings", "Validate", conf.ToString())).Select(f => (string)f["Description"]).ToList();
 			Assert.Contains(findings, d => d.Contains("are not for same object type"));

@@ -14,7 +14,6 @@ using PRIVITOR.Utils;
 
 using CyviRelAPI;
 using CyviRel.Web.Service.Registry;
-using SourceObjectFile = CyviRel.Web.Service.Structs.SourceObjectFile;
 
 namespace PRIVITOR.RestHandlers {
     public partial class ObjectHandler : RestHandler{
@@ -601,9 +600,8 @@ namespace PRIVITOR.RestHandlers {
                         // Do nothing even if an exception occurs
                     }
                 }
-                // Releases the COM session object obtained above (when the session object is one).
-                if (Marshal.IsComObject(sInfo))
-                    Marshal.ReleaseComObject(sInfo);
+                // Releases the COM session object obtained above.
+                Marshal.ReleaseComObject(sInfo);
 
                 SetProperties(typeID, objectID, version, true, filteredProperties);
 

@@ -25,7 +25,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings
 		public global::CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.DatabaseNode Database { get; set; }
 		[DataMember(Name = "search", EmitDefaultValue = false, Order = 99)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Search")]
-		public global::CyviRel.VaultSettingsManager.Schema.VaultSettings.Search.SearchNode Search { get; set; }
+		public global::CyviRel.VaultSettingsManager.Schema.VaultSettings.Search.SearchNode Search { get; set; } = new global::CyviRel.VaultSettingsManager.Schema.VaultSettings.Search.SearchNode();
 		[DataMember(Name = "synenix", EmitDefaultValue = false, Order = 99)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Synenix")]
 		public global::CyviRel.VaultSettingsManager.Schema.VaultSettings.Synenix.SynenixNode Synenix { get; set; }

@@ -13,7 +13,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Search
 	{
 		[DataMember(Name = "indexes", EmitDefaultValue = false, Order = 1)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Search_Indexes", ChildName = "$$$__ChildLabel")]
-		public List<Indexing.IndexingNode> Indexes { get; set; }
+		public List<Indexing.IndexingNode> Indexes { get; set; } = new List<Indexing.IndexingNode>();
 		[DataMember(Name = "activeMetadataIndex", EmitDefaultValue = false, Order = 2)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Search_ActiveMetadataIndex")]
 		[JsonMapping("IndexJson", "$.ActiveMetadataIndex")]

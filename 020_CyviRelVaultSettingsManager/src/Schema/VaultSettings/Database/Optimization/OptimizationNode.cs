@@ -17,7 +17,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.Optimizatio
 		/// been set stays hidden, so the field only appears once it exists in the stored config.
 		/// </summary>
 		[DataMember(Name = "databaseDefragmentIndexesMode", EmitDefaultValue = false, Order = 1)]
-		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_DefragmentIndexesMode", DefaultValue = DefragmentIndexesMode.Default, ShowWhen = ".parent._children{.key == 'databaseDefragmentIndexesMode' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
+		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_DefragmentIndexesMode", DefaultValue = DefragmentIndexesMode.OnlyMajor, ShowWhen = ".parent._children{.key == 'databaseDefragmentIndexesMode' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLDefragmentIndexesMode")]
 		public DefragmentIndexesMode DefragmentIndexesMode { get; set; }
 
@@ -59,7 +59,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.Optimizatio
 		/// because EmitDefaultValue is false.
 		/// </summary>
 		[DataMember(Name = "databaseRebuildIndexesOnline", EmitDefaultValue = false, Order = 7)]
-		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_RebuildIndexesOnline", DefaultValue = RebuildIndexesOnline.Default, ShowWhen = ".parent._children{.key == 'databaseRebuildIndexesOnline' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
+		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_RebuildIndexesOnline", DefaultValue = RebuildIndexesOnline.OnlyIfNotOnAzureSql, ShowWhen = ".parent._children{.key == 'databaseRebuildIndexesOnline' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLRebuildIndexesOnline")]
 		public RebuildIndexesOnline RebuildIndexesOnline { get; set; }
 

@@ -39,7 +39,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.TranslatableTitles.T
         [DataMember(Name = "arrayElementGuid", EmitDefaultValue = false, Order = 99)]
         [JsonConfEditor(TypeEditor = "guid", Hidden = true, IsRequired = true, ClearOnCopy = true)]
         [JsonMappingAttribute("ServerJson", "$.MFServer.TranslatableTitles.TranslatedTitleProperties[*].ArrayElementGuid")]
-        [JsonValueMapper(typeof(ArrayElementGuidMapper), "ServerJson")]
+        [JsonValueMapper(typeof(Mappers.ArrayElementGuidMapper), "ServerJson")]
         public string ArrayElementGuid { get; set; } = Guid.NewGuid().ToString();
     }
 }
