@@ -6,7 +6,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Linq;
 
-namespace CyviRel.VaultSettingsManager
+namespace CyviRel.VaultSettingsManager.Mappers
 {
 	/// <summary>
 	/// Maps the identifier of an array element. The value is copied as it is; the mapping marks the

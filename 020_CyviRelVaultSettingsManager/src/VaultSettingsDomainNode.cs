@@ -693,7 +693,7 @@ namespace CyviRel.VaultSettingsManager
                 foreach (var node in enabledAndPartitioned)
                 {
                     string message = $"In \"Additional Options\", the number of parallel indexers cannot be greater than one (index {node.Name}).";
-                    ValidationFinding f = new ValidationFinding(ValidationFindingType.Error, nameof(Schema.VaultSettings.Search.Indexing.AdditionalOptions.AdditionalOptionsNode.PartitionCount), message);
+                    ValidationFinding f = new ValidationFinding(ValidationFindingType.Error, nameof(AdditionalOptions.PartitionCount), message);
                     validationFindings.Add(f);
                 }
             }

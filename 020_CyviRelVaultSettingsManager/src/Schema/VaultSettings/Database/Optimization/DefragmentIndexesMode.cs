@@ -32,5 +32,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.Optimizatio
 		/// </summary>
 		[JsonConfEditor(ResourceIdPrefix = "Database_Optimization_DefragmentIndexesMode_Default", Label = "$$$__Label")]
 		Default = 4,
+		[JsonConfEditor(ResourceIdPrefix = "Database_Optimization_DefragmentIndexesMode_OnlyMajor", Label = "$$$__Label")]
+		OnlyMajor = 5,
 	}
 }

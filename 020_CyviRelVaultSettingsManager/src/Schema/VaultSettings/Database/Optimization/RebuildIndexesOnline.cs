@@ -22,5 +22,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.Optimizatio
 		/// </summary>
 		[JsonConfEditor(ResourceIdPrefix = "Database_Optimization_RebuildIndexesOnline_Default", Label = "$$$__Label")]
 		Default = 2,
+		[JsonConfEditor(ResourceIdPrefix = "Database_Optimization_RebuildIndexesOnline_OnlyIfNotOnAzureSql", Label = "$$$__Label")]
+		OnlyIfNotOnAzureSql = 3,
 	}
 }
