@@ -158,7 +158,7 @@ namespace CyviRelAPI
 		{
 			if (version < 0) return Latest;
 			return Versions.FirstOrDefault(v => v.Version == version)
-				?? throw new VaultException("Version " + version + " of object " + ObjID + " not found.");
+				?? throw new VaultNotFoundException("Version " + version + " of object " + ObjID + " not found.");
 		}
 	}
 
@@ -166,6 +166,12 @@ namespace CyviRelAPI
 	public partial class VaultException : Exception
 	{
 		public VaultException(string message) : base(message) { }
+	}
+
+	/// <summary>Thrown for an object or object version the vault doesn't hold.</summary>
+	public partial class VaultNotFoundException : VaultException
+	{
+		public VaultNotFoundException(string message) : base(message) { }
 	}
 
 	/// <summary>The in-memory vault: metadata structure, objects, named values, users and extension methods.</summary>
@@ -197,7 +203,7 @@ namespace CyviRelAPI
 		public StoredObject GetObject(ObjID objID)
 		{
 			if (objID == null || !Objects.TryGetValue(Key(objID.Type, objID.ID), out var o))
-				throw new VaultException("Object " + objID + " not found.");
+				throw new VaultNotFoundException("Object " + objID + " not found.");
 			return o;
 		}
 

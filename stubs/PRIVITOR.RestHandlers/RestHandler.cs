@@ -154,7 +154,7 @@ namespace PRIVITOR.RestHandlers
 		{
 			int status = 500;
 			if (e is HttpException he) status = he.GetHttpCode();
-			else if (e is NotFoundException) status = 404;
+			else if (e is NotFoundException || e is CyviRelAPI.VaultNotFoundException) status = 404;
 			else if (e is ArgumentException || e is FormatException) status = 400;
 			var messages = new List<string>();
 			for (var x = e; x != null; x = x.InnerException) messages.Add(x.Message);

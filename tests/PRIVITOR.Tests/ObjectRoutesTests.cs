@@ -123,7 +123,7 @@ namespace PRIVITOR.Tests
 		{
 			var response = await app.Send("DELETE", "objects/101/2/latest?allVersions=true");
 			Assert.Equal(HttpStatusCode.NoContent, response.StatusCode);
-			await app.Text("GET", "objects/101/2/latest/title", expected: HttpStatusCode.InternalServerError);
+			Assert.Contains("Object 101-2 not found.", await app.Text("GET", "objects/101/2/latest/title", expected: HttpStatusCode.NotFound));
 		}
 
 		[Fact]
