@@ -600,8 +600,9 @@ namespace PRIVITOR.RestHandlers {
                         // Do nothing even if an exception occurs
                     }
                 }
-                // Releases the COM session object obtained above.
-                Marshal.ReleaseComObject(sInfo);
+                // Releases the COM session object obtained above (when the session object is one).
+                if (Marshal.IsComObject(sInfo))
+                    Marshal.ReleaseComObject(sInfo);
 
                 SetProperties(typeID, objectID, version, true, filteredProperties);
 
