@@ -510,9 +510,9 @@ namespace CyviRel.Synenix.Custom.Agents
             {
                 var analytics = new AnalyticsService(this);
                 analytics.Initialize(
-                    globalProperties,
+                    connectionString,
                     advancedConfig,
-                    connectionString);
+                    globalProperties);
 
                 this.analyticsService = analytics;
             }

@@ -25,11 +25,11 @@ namespace CyviRel.Synenix.Custom.Agents.Analytics
         }
 
         /// <summary>
-        /// Takes the global properties (a JSON object of strings), the advanced configuration (a
-        /// JSON object; <c>"Enabled": false</c> turns analytics off) and the connection string
-        /// (<c>Key=Value;…</c> with an <c>InstrumentationKey</c>).
+        /// Takes the connection string (<c>Key=Value;…</c> with an <c>InstrumentationKey</c>), the
+        /// advanced configuration (a JSON object; <c>"Enabled": false</c> turns analytics off) and
+        /// the global properties (a JSON object of strings).
         /// </summary>
-        public void Initialize(string globalProperties, string advancedConfig, string connectionString)
+        public void Initialize(string connectionString, string advancedConfig, string globalProperties)
         {
             var settings = (connectionString ?? string.Empty)
                 .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)

@@ -19,7 +19,7 @@ namespace CyviRel.Synenix.Custom.Agents.Placeholders
 
         public override ExpansionContextType[] AcceptsContextTypes
         {
-            get { return [ExpansionContextType.ObjVerRequired]; }
+            get { return [ExpansionContextType.ObjVerExRequired]; }
         }
         public override ExpansionContextType ContextType => ExpansionContextType.ObjVerRequired;
         protected override PlaceholderLevelType[] SupportedTypes => [PlaceholderLevelType.Root, PlaceholderLevelType.Changeable];

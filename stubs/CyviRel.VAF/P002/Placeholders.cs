@@ -18,11 +18,12 @@ using CyviRelAPI;
 
 namespace CyviRel.VAF.Placeholders
 {
-	/// <summary>What a command needs to run on: the vault alone, or object versions.</summary>
+	/// <summary>What a command needs to run on: the vault alone, or object versions (<see cref="ObjVerExRequired"/>: as <see cref="ObjVerEx"/>, which they are given as).</summary>
 	public enum ExpansionContextType
 	{
 		VaultRequired,
 		ObjVerRequired,
+		ObjVerExRequired,
 	}
 
 	/// <summary>Where a level stands in a chain: first on the template's object, after another level, or independent of its input.</summary>
@@ -316,7 +317,8 @@ namespace CyviRel.VAF.Placeholders
 					return "";
 				}
 				if (level.LevelType != PlaceholderLevelType.Fixed
-					&& !handler.AcceptsContextTypes.Contains(inputType) && !handler.AcceptsContextTypes.Contains(ExpansionContextType.VaultRequired))
+					&& !handler.AcceptsContextTypes.Contains(inputType) && !handler.AcceptsContextTypes.Contains(ExpansionContextType.VaultRequired)
+					&& !(inputType == ExpansionContextType.ObjVerRequired && handler.AcceptsContextTypes.Contains(ExpansionContextType.ObjVerExRequired)))
 				{
 					Issues.Add(new PlaceholderTemplateIssue(level, "The command does not accept its input (" + inputType + ")."));
 					return "";
