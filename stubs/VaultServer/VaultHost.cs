@@ -1,19 +1,29 @@
 // Stand-in for the vault server: holds the in-memory vault, starts the hosted parts and their vault
-// applications, runs their timers, and runs extension methods by name.
+// applications, runs their timers, runs extension methods by name, and serves the admin client's calls
+// to the applications it started.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using CyviRel.Extensibility.Applications;
+using CyviRel.Extensibility.Framework.Applications;
 using CyviRel.VAF;
+using CyviRel.VAF.Configuration.AdminConfigurations;
 using CyviRel.VAF.Configuration.Logging;
 using CyviRelAPI;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
 
 namespace VaultServer
 {
 	public class VaultHost : IDisposable
 	{
-		private readonly List<VaultApplicationBase> applications = new List<VaultApplicationBase>();
+		/// <summary>The admin client's calls to an application started here (see <see cref="Admin"/>).</summary>
+		public const string AdminExtensionMethod = "VaultServer.Admin";
+
+		private readonly List<object> applications = new List<object>();
 		private readonly List<Timer> timers = new List<Timer>();
 		private readonly ILogger logger = LogManager.GetLogger("VaultServer");
 
@@ -21,6 +31,7 @@ namespace VaultServer
 		{
 			Store = store;
 			Vault = new Vault(store, VaultSeed.DefaultUserId(store));
+			RegisterExtensionMethod(AdminExtensionMethod, Admin);
 		}
 
 		public VaultStore Store { get; }
@@ -28,7 +39,8 @@ namespace VaultServer
 		/// <summary>The server's own session (the seed's first vault administrator).</summary>
 		public Vault Vault { get; }
 
-		public IReadOnlyList<VaultApplicationBase> Applications => applications;
+		/// <summary>The applications started: vault applications and extensibility applications.</summary>
+		public IReadOnlyList<object> Applications => applications;
 
 		/// <summary>The parts started, by type name.</summary>
 		public IList<string> StartedParts { get; } = new List<string>();
@@ -65,6 +77,63 @@ namespace VaultServer
 			application.StartOperations(Vault);
 			lock (applications) applications.Add(application);
 			return application;
+		}
+
+		/// <summary>Starts an extensibility application as the server does: initializes it, which creates its services.</summary>
+		public T StartApplication<T>(T application, IApplicationContext context) where T : IApplication
+		{
+			application.Initialize(new OperationContext(Vault), context);
+			lock (applications) applications.Add(application);
+			return application;
+		}
+
+		/// <summary>
+		/// The admin client's side. Input {"application": the application's assembly name, "call", "configuration",
+		/// "command", "data"}; calls: "configuration" (the stored one), "validate" (→ the findings) and "save"
+		/// (validated first, refused on errors → {"saved", "findings"}) a "configuration", "dashboard" (HTML),
+		/// "command" (runs the command with the ID → its client directives) and "authenticationData" (hands the
+		/// sign-in's "data" to the application).
+		/// </summary>
+		private string Admin(Vault vault, string input)
+		{
+			var request = JObject.Parse(string.IsNullOrWhiteSpace(input) ? "{}" : input);
+			string name = (string)request["application"], call = (string)request["call"], json = request["configuration"]?.ToString();
+			object application;
+			lock (applications)
+				application = applications.FirstOrDefault(a => a.GetType().Assembly.GetName().Name == name)
+					?? throw new ArgumentException($"No application \"{name}\" is started.");
+			IList<CyviRel.VAF.Configuration.ValidationFinding> findings;
+			if (application is IApplication extensible)
+			{
+				var service = extensible.Services.OfType<IApplicationExtensionService>().Single();
+				var operation = new OperationContext(vault);
+				switch (call)
+				{
+					case "configuration": return JsonConvert.SerializeObject(service.GetConfiguration(operation));
+					case "validate":
+					case "save": findings = service.ValidateConfiguration(operation, json, call == "save"); break;
+					case "dashboard": return service.GetDashboardContent(operation, service.InstanceId);
+					default: throw new ArgumentException($"Unknown admin call \"{call}\" for {name}.");
+				}
+			}
+			else
+			{
+				// A configurable vault application (CyviRel.VAF.Extensions.ConfigurableVaultApplicationBase<T>).
+				dynamic app = application;
+				var context = new ConfigurationRequestContext { Vault = vault, CurrentUserID = vault.CurrentLoggedInUserID };
+				switch (call)
+				{
+					case "configuration": return JsonConvert.SerializeObject(app.LoadConfiguration(vault));
+					case "validate": findings = app.ValidateConfiguration(vault, json); break;
+					case "save": findings = app.SaveConfiguration(vault, json); break;
+					case "dashboard": return app.GetDashboardContent(context);
+					case "command": return JsonConvert.SerializeObject(((ClientOperations)app.ExecuteCommand(context, (string)request["command"])).Directives);
+					case "authenticationData": app.SetAuthenticationData(request["data"]?.ToString()); return "";
+					default: throw new ArgumentException($"Unknown admin call \"{call}\" for {name}.");
+				}
+			}
+			var saved = !findings.Any(f => f.Type >= CyviRel.VAF.Configuration.ValidationFindingType.Error);
+			return JsonConvert.SerializeObject(call == "save" ? new { saved, findings } : (object)findings, new StringEnumConverter());
 		}
 
 		/// <summary>Registers an extension method served by the host itself.</summary>
@@ -105,11 +174,17 @@ namespace VaultServer
 				timers.Clear();
 			}
 			lock (applications)
-				foreach (var app in applications)
+				foreach (var app in applications.OfType<VaultApplicationBase>())
 				{
 					try { app.UninitializeApplication(Vault); }
 					catch (Exception ex) { logger.Error(ex, "Stopping " + app.GetType().Name + " failed."); }
 				}
+		}
+
+		private sealed class OperationContext : IOperationContext
+		{
+			public OperationContext(Vault vault) { TransactionVault = vault; }
+			public Vault TransactionVault { get; }
 		}
 	}
 }

@@ -92,10 +92,14 @@ namespace SynenixCustomAgents.Tests
 
 		/// <summary>Calls an extension method through DalteTor; returns the method's output.</summary>
 		public async Task<JsonElement> CallAsync(string method, string body)
+			=> JsonDocument.Parse(await CallForTextAsync(method, body)).RootElement;
+
+		/// <summary>Calls an extension method through DalteTor; returns the method's output as text.</summary>
+		public async Task<string> CallForTextAsync(string method, string body)
 		{
 			var response = await Servers.Http.PostAsync($"anonymous/{Servers.VaultGuid}/{method}", new StringContent(body));
 			response.EnsureSuccessStatusCode();
-			return JsonDocument.Parse(await response.Content.ReadFromJsonAsync<string>()).RootElement;
+			return await response.Content.ReadFromJsonAsync<string>();
 		}
 
 		private static PropertyValue Value(MFBuiltInPropertyDef def, MFDataType type, object value)

@@ -21,6 +21,8 @@ namespace CyviRel.Extensibility.Framework.Applications
 		string InstanceId { get; }
 		IIntelligenceProvider CurrentProvider { get; }
 		IList<ValidationFinding> LoadConfigurationAndConstruct(IOperationContext operationContext);
+		object GetConfiguration(IOperationContext operationContext);
+		IList<ValidationFinding> ValidateConfiguration(IOperationContext operationContext, string configurationJson, bool save);
 		string GetDashboardContent(IOperationContext operationContext, string instance);
 		string ExecuteCustomExtensionMethod(IOperationContext operationContext, string instance, string method, Dictionary<string, object> inputs);
 		MetadataResult ExtractMetadata(IOperationContext operationContext, MetadataRequest request);
@@ -88,10 +90,8 @@ namespace CyviRel.Extensibility.Framework.Applications
 		/// </summary>
 		public IList<ValidationFinding> LoadConfigurationAndConstruct(IOperationContext operationContext)
 		{
-			var configuration = ConfigurationManager.LoadConfiguration<IntelligenceServiceConfiguration<TConfiguration>>(operationContext, this, InstanceId)
-				?? Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(GetDefaultConfigurationString(operationContext, InstanceId));
-			var findings = ConfigurationManager.ValidateAndResolveConfiguration(this, InstanceId, configuration).ToList();
-			findings.AddRange(RunCustomValidation(operationContext, InstanceId, configuration) ?? Enumerable.Empty<ValidationFinding>());
+			var configuration = LoadConfiguration(operationContext);
+			var findings = Validate(operationContext, configuration);
 			bool hasErrors = findings.Any(f => f.Type == ValidationFindingType.Error || f.Type == ValidationFindingType.Critical);
 			foreach (var finding in findings)
 				CyviRel.VAF.Configuration.Logging.LogManager.GetLogger(GetType()).Warn("Configuration finding: " + finding.ToString().Replace("{", "{{").Replace("}", "}}"));
@@ -100,6 +100,42 @@ namespace CyviRel.Extensibility.Framework.Applications
 			CurrentProvider = Construct(Name, configuration, hasErrors);
 			if (previous != null && !ReferenceEquals(previous, CurrentProvider))
 				previous.Dispose();
+			return findings;
+		}
+
+		/// <summary>The stored configuration, or the default one when none is stored.</summary>
+		private IntelligenceServiceConfiguration<TConfiguration> LoadConfiguration(IOperationContext operationContext)
+			=> ConfigurationManager.LoadConfiguration<IntelligenceServiceConfiguration<TConfiguration>>(operationContext, this, InstanceId)
+				?? Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(GetDefaultConfigurationString(operationContext, InstanceId));
+
+		public object GetConfiguration(IOperationContext operationContext) => LoadConfiguration(operationContext);
+
+		private List<ValidationFinding> Validate(IOperationContext operationContext, IntelligenceServiceConfiguration<TConfiguration> configuration)
+		{
+			var findings = ConfigurationManager.ValidateAndResolveConfiguration(this, InstanceId, configuration).ToList();
+			findings.AddRange(RunCustomValidation(operationContext, InstanceId, configuration) ?? Enumerable.Empty<ValidationFinding>());
+			return findings;
+		}
+
+		/// <summary>
+		/// Validates a configuration given as JSON as loading validates it; with <paramref name="save"/> and no
+		/// error findings it is stored (and the provider constructed from it).
+		/// </summary>
+		public IList<ValidationFinding> ValidateConfiguration(IOperationContext operationContext, string configurationJson, bool save)
+		{
+			IntelligenceServiceConfiguration<TConfiguration> configuration;
+			try
+			{
+				configuration = Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(configurationJson)
+					?? new IntelligenceServiceConfiguration<TConfiguration>();
+			}
+			catch (Newtonsoft.Json.JsonException ex)
+			{
+				return new List<ValidationFinding> { ValidationFinding.FromException(ex, Name) };
+			}
+			var findings = Validate(operationContext, configuration);
+			if (save && !findings.Any(f => f.Type >= ValidationFindingType.Error))
+				ConfigurationManager.SaveConfigurationData(operationContext, this, InstanceId, configurationJson);
 			return findings;
 		}
 

@@ -53,16 +53,7 @@ namespace CyviRel.VAF.Extensions
 		/// <summary>Validates and stores a configuration given as JSON; on errors nothing is stored and the findings are returned.</summary>
 		public IList<ValidationFinding> SaveConfiguration(Vault vault, string json)
 		{
-			TSecureConfiguration configuration;
-			try
-			{
-				configuration = JsonConvert.DeserializeObject<TSecureConfiguration>(json) ?? new TSecureConfiguration();
-			}
-			catch (JsonException ex)
-			{
-				return new List<ValidationFinding> { ValidationFinding.FromException(ex, "Configuration") };
-			}
-			var findings = (CustomValidation(vault, configuration) ?? Enumerable.Empty<ValidationFinding>()).ToList();
+			var findings = Validate(vault, json, out var configuration);
 			if (findings.Any(f => f.Type == ValidationFindingType.Error || f.Type == ValidationFindingType.Critical || f.Type == ValidationFindingType.Exception))
 				return findings;
 			var values = new NamedValues();
@@ -72,6 +63,23 @@ namespace CyviRel.VAF.Extensions
 			Configuration = configuration;
 			OnConfigurationUpdated(old, configuration);
 			return findings;
+		}
+
+		/// <summary>Checks a configuration given as JSON as saving checks it: it must read, then <see cref="CustomValidation"/>.</summary>
+		public IList<ValidationFinding> ValidateConfiguration(Vault vault, string json) => Validate(vault, json, out _);
+
+		private List<ValidationFinding> Validate(Vault vault, string json, out TSecureConfiguration configuration)
+		{
+			try
+			{
+				configuration = JsonConvert.DeserializeObject<TSecureConfiguration>(json) ?? new TSecureConfiguration();
+			}
+			catch (JsonException ex)
+			{
+				configuration = null;
+				return new List<ValidationFinding> { ValidationFinding.FromException(ex, "Configuration") };
+			}
+			return (CustomValidation(vault, configuration) ?? Enumerable.Empty<ValidationFinding>()).ToList();
 		}
 
 		/// <summary>Checks a configuration; no findings by default.</summary>

@@ -44,7 +44,7 @@ namespace VaultServer.Parts
 		{
 			var applicationContext = new ApplicationContext(host.Vault, CyviRel.VAF.Common.ApplicationDefinition.GuidOf(typeof(SynenixMetadataApplication).Assembly));
 			Application = new SynenixMetadataApplication();
-			Application.Initialize(new OperationContext(host.Vault), applicationContext);
+			host.StartApplication(Application, applicationContext);
 			Service = Application.Services.OfType<IApplicationExtensionService>().Single();
 
 			host.RegisterExtensionMethod(GetMetadataSuggestionsMethod, GetMetadataSuggestions);
