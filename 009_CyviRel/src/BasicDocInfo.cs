@@ -65,10 +65,10 @@ namespace CyviRel {
     /// <summary>Field number for the "ExtIdStatus" field.</summary>
     public const int ExtIdStatusFieldNumber = 2;
     /// <summary>
-    /// The enum default is Unknown; a field holding it is never written and is
+    /// The enum default is DefaultGenerated_DoNotSet; a field holding it is never written and is
     /// treated as unset by the hash and by merging.
     /// </summary>
-    private global::CyviRel.ExtIDStatus extIdStatus_ = global::CyviRel.ExtIDStatus.Unknown;
+    private global::CyviRel.ExtIDStatus extIdStatus_ = global::CyviRel.ExtIDStatus.DefaultGenerated_DoNotSet;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ExtIDStatus ExtIdStatus {
       get { return extIdStatus_; }
@@ -186,7 +186,7 @@ namespace CyviRel {
       int hash = 1;
       // Each nested message is hashed only when non-null, matching the presence checks in WriteTo.
       if (objId_ != null) hash ^= ObjId.GetHashCode();
-      if (ExtIdStatus != global::CyviRel.ExtIDStatus.Unknown) hash ^= ExtIdStatus.GetHashCode();
+      if (ExtIdStatus != global::CyviRel.ExtIDStatus.DefaultGenerated_DoNotSet) hash ^= ExtIdStatus.GetHashCode();
       if (ExtId.Length != 0) hash ^= ExtId.GetHashCode();
       if (ObjectGuid.Length != 0) hash ^= ObjectGuid.GetHashCode();
       if (flags_ != null) hash ^= Flags.GetHashCode();
@@ -213,7 +213,7 @@ namespace CyviRel {
         output.WriteRawTag(10);
         output.WriteMessage(ObjId);
       }
-      if (ExtIdStatus != global::CyviRel.ExtIDStatus.Unknown) {
+      if (ExtIdStatus != global::CyviRel.ExtIDStatus.DefaultGenerated_DoNotSet) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ExtIdStatus);
       }
@@ -258,7 +258,7 @@ namespace CyviRel {
         // tag byte.
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(ObjId);
       }
-      if (ExtIdStatus != global::CyviRel.ExtIDStatus.Unknown) {
+      if (ExtIdStatus != global::CyviRel.ExtIDStatus.DefaultGenerated_DoNotSet) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ExtIdStatus);
       }
       if (ExtId.Length != 0) {
@@ -303,7 +303,7 @@ namespace CyviRel {
         }
         ObjId.MergeFrom(other.ObjId);
       }
-      if (other.ExtIdStatus != global::CyviRel.ExtIDStatus.Unknown) {
+      if (other.ExtIdStatus != global::CyviRel.ExtIDStatus.DefaultGenerated_DoNotSet) {
         ExtIdStatus = other.ExtIdStatus;
       }
       if (other.ExtId.Length != 0) {

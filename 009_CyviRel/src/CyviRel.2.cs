@@ -58,7 +58,7 @@ public sealed class Expression : pb::IMessage<Expression> {
   /// When Type is at this default, it is never written on the wire. After a round-trip, an unset
   /// value and one set to this value cannot be told apart.
   /// </summary>
-  private global::CyviRel.ExpressionType type_ = global::CyviRel.ExpressionType.Uninitialized;
+  private global::CyviRel.ExpressionType type_ = global::CyviRel.ExpressionType.ExpressionTypeNoOperator;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::CyviRel.ExpressionType Type {
     get { return type_; }
@@ -119,7 +119,7 @@ public sealed class Expression : pb::IMessage<Expression> {
     var hash = 1;
     // Fields left at their default value are skipped, so default values do not change the hash.
     // Equals and WriteTo skip the same defaults, which keeps equal messages hashing alike.
-    if (Type != global::CyviRel.ExpressionType.Uninitialized) hash ^= Type.GetHashCode();
+    if (Type != global::CyviRel.ExpressionType.ExpressionTypeNoOperator) hash ^= Type.GetHashCode();
     if (data_ != null) hash ^= Data.GetHashCode();
     hash ^= indirectionLevels_.GetHashCode();
     if (_unknownFields != null) {
@@ -136,7 +136,7 @@ public sealed class Expression : pb::IMessage<Expression> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (Type != global::CyviRel.ExpressionType.Uninitialized) {
+    if (Type != global::CyviRel.ExpressionType.ExpressionTypeNoOperator) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Type);
     }
@@ -153,7 +153,7 @@ public sealed class Expression : pb::IMessage<Expression> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     var size = 0;
-    if (Type != global::CyviRel.ExpressionType.Uninitialized) {
+    if (Type != global::CyviRel.ExpressionType.ExpressionTypeNoOperator) {
       // The single byte counted here is tag 8 (field 1, varint). An enum's size follows its int
       // value, so a negative value takes the full ten-byte varint.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
@@ -177,7 +177,7 @@ public sealed class Expression : pb::IMessage<Expression> {
     }
     // Merging copies only non-default scalars from other. A field that other holds at its default
     // can never reset a value already set here.
-    if (other.Type != global::CyviRel.ExpressionType.Uninitialized) {
+    if (other.Type != global::CyviRel.ExpressionType.ExpressionTypeNoOperator) {
       Type = other.Type;
     }
     // A sub-message merges field by field into the existing instance rather than replacing it. One

@@ -54,7 +54,7 @@ namespace CyviRel {
             /// None is the default and is never written, so ImportMode None is indistinguishable on
             /// the wire from an absent field.
             /// </summary>
-            private global::CyviRel.ExternalGroupImportMode importMode_ = global::CyviRel.ExternalGroupImportMode.Undefined;
+            private global::CyviRel.ExternalGroupImportMode importMode_ = global::CyviRel.ExternalGroupImportMode.None;
 
             /// <summary>Field number for the "ExternalRepositoryName" field.</summary>
             public const int ExternalRepositoryNameFieldNumber = 10;
@@ -243,7 +243,7 @@ namespace CyviRel {
               if (OrganizationalUnit.Length != 0) hash ^= OrganizationalUnit.GetHashCode();
               if (acl_ != null) hash ^= Acl.GetHashCode();
               if (Aliases.Length != 0) hash ^= Aliases.GetHashCode();
-              if (ImportMode != global::CyviRel.ExternalGroupImportMode.Undefined) hash ^= ImportMode.GetHashCode();
+              if (ImportMode != global::CyviRel.ExternalGroupImportMode.None) hash ^= ImportMode.GetHashCode();
               if (ExternalRepositoryName.Length != 0) hash ^= ExternalRepositoryName.GetHashCode();
               if (ExternalRepositorySubjectId.Length != 0) hash ^= ExternalRepositorySubjectId.GetHashCode();
               if (_unknownFields != null) {
@@ -297,7 +297,7 @@ namespace CyviRel {
                 output.WriteRawTag(66);
                 output.WriteString(Aliases);
               }
-              if (ImportMode != global::CyviRel.ExternalGroupImportMode.Undefined) {
+              if (ImportMode != global::CyviRel.ExternalGroupImportMode.None) {
                 output.WriteRawTag(72);
                 output.WriteEnum((int) ImportMode);
               }
@@ -347,7 +347,7 @@ namespace CyviRel {
               if (Aliases.Length != 0) {
                 size += 1 + pb::CodedOutputStream.ComputeStringSize(Aliases);
               }
-              if (ImportMode != global::CyviRel.ExternalGroupImportMode.Undefined) {
+              if (ImportMode != global::CyviRel.ExternalGroupImportMode.None) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ImportMode);
               }
               if (ExternalRepositoryName.Length != 0) {
@@ -405,7 +405,7 @@ namespace CyviRel {
               if (other.Aliases.Length != 0) {
                 Aliases = other.Aliases;
               }
-              if (other.ImportMode != global::CyviRel.ExternalGroupImportMode.Undefined) {
+              if (other.ImportMode != global::CyviRel.ExternalGroupImportMode.None) {
                 ImportMode = other.ImportMode;
               }
               if (other.ExternalRepositoryName.Length != 0) {

@@ -374,7 +374,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
 
     /// <summary>Field number for the "repositoryGroupType" field.</summary>
     public const int RepositoryGroupTypeFieldNumber = 1;
-    private global::CyviRel.AccessControlSubjectType repositoryGroupType_ = global::CyviRel.AccessControlSubjectType.Empty;
+    private global::CyviRel.AccessControlSubjectType repositoryGroupType_ = global::CyviRel.AccessControlSubjectType.EMPTY;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.AccessControlSubjectType RepositoryGroupType {
       get { return repositoryGroupType_; }
@@ -429,7 +429,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
 
     /// <summary>Field number for the "internalGroupType" field.</summary>
     public const int InternalGroupTypeFieldNumber = 6;
-    private global::CyviRel.AccessControlSubjectType internalGroupType_ = global::CyviRel.AccessControlSubjectType.Empty;
+    private global::CyviRel.AccessControlSubjectType internalGroupType_ = global::CyviRel.AccessControlSubjectType.EMPTY;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.AccessControlSubjectType InternalGroupType {
       get { return internalGroupType_; }
@@ -486,12 +486,12 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (RepositoryGroupType != global::CyviRel.AccessControlSubjectType.Empty) hash ^= RepositoryGroupType.GetHashCode();
+      if (RepositoryGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) hash ^= RepositoryGroupType.GetHashCode();
       if (RepositoryName.Length != 0) hash ^= RepositoryName.GetHashCode();
       if (RepositoryDisplayName.Length != 0) hash ^= RepositoryDisplayName.GetHashCode();
       if (RepositoryGroupId.Length != 0) hash ^= RepositoryGroupId.GetHashCode();
       if (RepositoryGroupName.Length != 0) hash ^= RepositoryGroupName.GetHashCode();
-      if (InternalGroupType != global::CyviRel.AccessControlSubjectType.Empty) hash ^= InternalGroupType.GetHashCode();
+      if (InternalGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) hash ^= InternalGroupType.GetHashCode();
       if (InternalGroupId != 0) hash ^= InternalGroupId.GetHashCode();
       hash ^= members_.GetHashCode();
       if (_unknownFields != null) {
@@ -507,7 +507,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      if (RepositoryGroupType != global::CyviRel.AccessControlSubjectType.Empty) {
+      if (RepositoryGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) {
         output.WriteRawTag(8);
         output.WriteEnum((int) RepositoryGroupType);
       }
@@ -527,7 +527,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
         output.WriteRawTag(42);
         output.WriteString(RepositoryGroupName);
       }
-      if (InternalGroupType != global::CyviRel.AccessControlSubjectType.Empty) {
+      if (InternalGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) {
         output.WriteRawTag(48);
         output.WriteEnum((int) InternalGroupType);
       }
@@ -544,7 +544,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (RepositoryGroupType != global::CyviRel.AccessControlSubjectType.Empty) {
+      if (RepositoryGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RepositoryGroupType);
       }
       if (RepositoryName.Length != 0) {
@@ -559,7 +559,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
       if (RepositoryGroupName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(RepositoryGroupName);
       }
-      if (InternalGroupType != global::CyviRel.AccessControlSubjectType.Empty) {
+      if (InternalGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) InternalGroupType);
       }
       if (InternalGroupId != 0) {
@@ -577,7 +577,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
       if (other == null) {
         return;
       }
-      if (other.RepositoryGroupType != global::CyviRel.AccessControlSubjectType.Empty) {
+      if (other.RepositoryGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) {
         RepositoryGroupType = other.RepositoryGroupType;
       }
       if (other.RepositoryName.Length != 0) {
@@ -592,7 +592,7 @@ public sealed class RepositoryUserGroup : pb::IMessage<RepositoryUserGroup>
       if (other.RepositoryGroupName.Length != 0) {
         RepositoryGroupName = other.RepositoryGroupName;
       }
-      if (other.InternalGroupType != global::CyviRel.AccessControlSubjectType.Empty) {
+      if (other.InternalGroupType != global::CyviRel.AccessControlSubjectType.EMPTY) {
         InternalGroupType = other.InternalGroupType;
       }
       if (other.InternalGroupId != 0) {

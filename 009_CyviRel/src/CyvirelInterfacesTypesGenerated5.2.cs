@@ -184,11 +184,11 @@ namespace CyviRel {
     /// <summary>Field number for the "AclMode" field.</summary>
     public const int AclModeFieldNumber = 10;
     /// <summary>
-    /// The default is AclCreatingOrModifyingObject, the enum's zero name. Every "is
+    /// The default is ACL_CREATING_OR_MODIFYING_OBJECT rather than the enum's zero name. Every "is
     /// default" check below compares against this same value, so changing it here means changing
     /// those checks too.
     /// </summary>
-    private global::CyviRel.ACLEnforcingMode aclMode_ = global::CyviRel.ACLEnforcingMode.AclCreatingOrModifyingObject;
+    private global::CyviRel.ACLEnforcingMode aclMode_ = global::CyviRel.ACLEnforcingMode.ACL_CREATING_OR_MODIFYING_OBJECT;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ACLEnforcingMode AclMode {
       get { return aclMode_; }
@@ -253,7 +253,7 @@ namespace CyviRel {
       if (RemoveUnspecifiedProperties != false) hash ^= RemoveUnspecifiedProperties.GetHashCode();
       hash ^= remove_.GetHashCode();
       if (objectFlags_ != null) hash ^= ObjectFlags.GetHashCode();
-      if (AclMode != global::CyviRel.ACLEnforcingMode.AclCreatingOrModifyingObject) hash ^= AclMode.GetHashCode();
+      if (AclMode != global::CyviRel.ACLEnforcingMode.ACL_CREATING_OR_MODIFYING_OBJECT) hash ^= AclMode.GetHashCode();
       if (acl_ != null) hash ^= Acl.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -305,7 +305,7 @@ namespace CyviRel {
       }
       // AclMode is omitted whenever it equals the default. A reader therefore gets the default
       // back only because its own field initializer matches.
-      if (AclMode != global::CyviRel.ACLEnforcingMode.AclCreatingOrModifyingObject) {
+      if (AclMode != global::CyviRel.ACLEnforcingMode.ACL_CREATING_OR_MODIFYING_OBJECT) {
         output.WriteRawTag(80);
         output.WriteEnum((int) AclMode);
       }
@@ -361,7 +361,7 @@ namespace CyviRel {
       if (objectFlags_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(ObjectFlags);
       }
-      if (AclMode != global::CyviRel.ACLEnforcingMode.AclCreatingOrModifyingObject) {
+      if (AclMode != global::CyviRel.ACLEnforcingMode.ACL_CREATING_OR_MODIFYING_OBJECT) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AclMode);
       }
       if (acl_ != null) {
@@ -422,7 +422,7 @@ namespace CyviRel {
       }
       // A merge cannot reset AclMode to the default value, because that value in other is
       // indistinguishable from "not set".
-      if (other.AclMode != global::CyviRel.ACLEnforcingMode.AclCreatingOrModifyingObject) {
+      if (other.AclMode != global::CyviRel.ACLEnforcingMode.ACL_CREATING_OR_MODIFYING_OBJECT) {
         AclMode = other.AclMode;
       }
       if (other.acl_ != null) {

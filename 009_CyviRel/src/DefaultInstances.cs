@@ -73,7 +73,7 @@ namespace CyviRel
 
     /// <summary>Field number for the "ext_dbrefresh_type" field.</summary>
     public const int ExtDbrefreshTypeFieldNumber = 2;
-    private global::CyviRel.ExtDBRefreshType extDbrefreshType_ = global::CyviRel.ExtDBRefreshType.None;
+    private global::CyviRel.ExtDBRefreshType extDbrefreshType_ = global::CyviRel.ExtDBRefreshType.ExtDbrefreshNoRefresh;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ExtDBRefreshType ExtDbrefreshType {
       get { return extDbrefreshType_; }
@@ -182,7 +182,7 @@ namespace CyviRel
       // Only non-default fields feed the hash, which keeps it consistent with Equals: two messages
       // that differ only in unset fields hash the same.
       if (Callimp != global::CyviRel.CallImportance.CallimpWaiting) hash ^= Callimp.GetHashCode();
-      if (ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.None) hash ^= ExtDbrefreshType.GetHashCode();
+      if (ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.ExtDbrefreshNoRefresh) hash ^= ExtDbrefreshType.GetHashCode();
       if (ValueList != 0) hash ^= ValueList.GetHashCode();
       if (PropertyDef != 0) hash ^= PropertyDef.GetHashCode();
       if (CallersCurrentVersion != 0L) hash ^= CallersCurrentVersion.GetHashCode();
@@ -211,7 +211,7 @@ namespace CyviRel
         output.WriteRawTag(8);
         output.WriteEnum((int) Callimp);
       }
-      if (ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.None) {
+      if (ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.ExtDbrefreshNoRefresh) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ExtDbrefreshType);
       }
@@ -255,7 +255,7 @@ namespace CyviRel
       if (Callimp != global::CyviRel.CallImportance.CallimpWaiting) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Callimp);
       }
-      if (ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.None) {
+      if (ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.ExtDbrefreshNoRefresh) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ExtDbrefreshType);
       }
       if (ValueList != 0) {
@@ -296,7 +296,7 @@ namespace CyviRel
       if (other.Callimp != global::CyviRel.CallImportance.CallimpWaiting) {
         Callimp = other.Callimp;
       }
-      if (other.ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.None) {
+      if (other.ExtDbrefreshType != global::CyviRel.ExtDBRefreshType.ExtDbrefreshNoRefresh) {
         ExtDbrefreshType = other.ExtDbrefreshType;
       }
       if (other.ValueList != 0) {

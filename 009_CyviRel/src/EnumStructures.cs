@@ -188,6 +188,7 @@ namespace CyviRel {
     /// not yet built, not as a valid kind of expression.
     /// </summary>
     [pbr::OriginalName("EXPRESSION_TYPE_UNINITIALIZED")] Uninitialized = 0,
+    [pbr::OriginalName("EXPRESSION_TYPE_EXPRESSION_TYPE_NO_OPERATOR", PreferredAlias = false)] ExpressionTypeNoOperator = 0,
     [pbr::OriginalName("EXPRESSION_TYPE_PROPERTY_VALUE")] PropertyValue = 1,
     [pbr::OriginalName("EXPRESSION_TYPE_ID_SEGMENT")] IdSegment = 2,
     [pbr::OriginalName("EXPRESSION_TYPE_STATUS_VALUE")] StatusValue = 3,
@@ -223,6 +224,7 @@ namespace CyviRel {
   /// </summary>
   public enum ExtApplicationPlatform {
     [pbr::OriginalName("EXT_APPLICATION_PLATFORM_NONE")] None = 0,
+    [pbr::OriginalName("EXT_APPLICATION_PLATFORM_APPPLATFORM_ANY", PreferredAlias = false)] APPPLATFORM_Any = 0,
     [pbr::OriginalName("EXT_APPLICATION_PLATFORM_DESKTOP")] Desktop = 1,
     [pbr::OriginalName("EXT_APPLICATION_PLATFORM_WEB")] Web = 2,
     /// <summary>
@@ -248,6 +250,7 @@ namespace CyviRel {
     /// explicitly.
     /// </summary>
     [pbr::OriginalName("EXT_DBREFRESH_TYPE_NONE")] None = 0,
+    [pbr::OriginalName("EXT_DBREFRESH_TYPE_EXT_DBREFRESH_NO_REFRESH", PreferredAlias = false)] ExtDbrefreshNoRefresh = 0,
     [pbr::OriginalName("EXT_DBREFRESH_TYPE_QUICK")] Quick = 1,
     [pbr::OriginalName("EXT_DBREFRESH_TYPE_FULL")] Full = 2,
   }
@@ -260,6 +263,8 @@ namespace CyviRel {
     /// Unknown is the zero default for an external ID status that was not set.
     /// </summary>
     [pbr::OriginalName("EXT_IDSTATUS_UNKNOWN")] Unknown = 0,
+    [pbr::OriginalName("EXT_IDSTATUS_DEFAULT_GENERATED_DO_NOT_SET", PreferredAlias = false)] DefaultGenerated_DoNotSet = 0,
+    [pbr::OriginalName("EXT_IDSTATUS_EMPTY", PreferredAlias = false)] Empty = 0,
     [pbr::OriginalName("EXT_IDSTATUS_EXTERNAL")] External = 1,
     [pbr::OriginalName("EXT_IDSTATUS_INTERNAL")] Internal = 2,
     [pbr::OriginalName("EXT_IDSTATUS_DISCARDED")] Discarded = 3,
@@ -275,6 +280,7 @@ namespace CyviRel {
     /// None is the zero default, so an unset field means no external location type.
     /// </summary>
     [pbr::OriginalName("EXT_LOC_TYPE_NONE")] None = 0,
+    [pbr::OriginalName("EXT_LOC_TYPE_FV_STOR_POLICY_UNKNOWN", PreferredAlias = false)] FvStorPolicyUnknown = 0,
     [pbr::OriginalName("EXT_LOC_TYPE_FILE_SOURCE")] FileSource = 1,
     [pbr::OriginalName("EXT_LOC_TYPE_MAIL_SOURCE")] MailSource = 2,
   }
@@ -285,6 +291,7 @@ namespace CyviRel {
     /// explicitly.
     /// </summary>
     [pbr::OriginalName("EXTENSION_AUTHENTICATION_SPECIAL_USER_TYPE_NORMAL")] Normal = 0,
+    [pbr::OriginalName("EXTENSION_AUTHENTICATION_SPECIAL_USER_TYPE_MF_EAT_INVALID", PreferredAlias = false)] MfEatInvalid = 0,
     [pbr::OriginalName("EXTENSION_AUTHENTICATION_SPECIAL_USER_TYPE_COMMON")] Common = 1,
     [pbr::OriginalName("EXTENSION_AUTHENTICATION_SPECIAL_USER_TYPE_BACKGROUND")] Background = 2,
     [pbr::OriginalName("EXTENSION_AUTHENTICATION_SPECIAL_USER_TYPE_PERMISSIONS")] Permissions = 3,
@@ -296,6 +303,7 @@ namespace CyviRel {
     /// nested group members are included.
     /// </summary>
     [pbr::OriginalName("EXTERNAL_GROUP_IMPORT_MODE_UNDEFINED")] Undefined = 0,
+    [pbr::OriginalName("EXTERNAL_GROUP_IMPORT_MODE_NONE", PreferredAlias = false)] None = 0,
     [pbr::OriginalName("EXTERNAL_GROUP_IMPORT_MODE_DIRECT_USERS")] DirectUsers = 1,
     [pbr::OriginalName("EXTERNAL_GROUP_IMPORT_MODE_DIRECT_AND_NESTED_USERS")] DirectAndNestedUsers = 2,
   }
@@ -333,6 +341,7 @@ namespace CyviRel {
     /// text happen only when one of the non-zero values is sent explicitly.
     /// </summary>
     [pbr::OriginalName("FILE_FORMAT_NATIVE")] Native = 0,
+    [pbr::OriginalName("FILE_FORMAT_FILE_FORMAT_NONE", PreferredAlias = false)] FileFormatNone = 0,
     [pbr::OriginalName("FILE_FORMAT_PDF")] Pdf = 1,
     [pbr::OriginalName("FILE_FORMAT_DISPLAY_ONLY_PDF")] DisplayOnlyPdf = 2,
     [pbr::OriginalName("FILE_FORMAT_PLAIN_TEXT")] PlainText = 3,

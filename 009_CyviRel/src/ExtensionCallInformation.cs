@@ -78,10 +78,10 @@ namespace CyviRel {
     /// <summary>Field number for the "UserType" field.</summary>
     public const int UserTypeFieldNumber = 2;
     /// <summary>
-    /// Normal is the default. It is never serialized, so reading a message without field 2
-    /// gives Normal again.
+    /// MfEatInvalid is the default. It is never serialized, so reading a message without field 2
+    /// gives MfEatInvalid again.
     /// </summary>
-    private global::CyviRel.ExtensionAuthenticationSpecialUserType userType_ = global::CyviRel.ExtensionAuthenticationSpecialUserType.Normal;
+    private global::CyviRel.ExtensionAuthenticationSpecialUserType userType_ = global::CyviRel.ExtensionAuthenticationSpecialUserType.MfEatInvalid;
     /// <summary>
     /// The user type which the call is made on behalf of
     /// </summary>
@@ -243,7 +243,7 @@ namespace CyviRel {
       // messages therefore give equal hashes.
       int hash = 1;
       if (UserId != 0) hash ^= UserId.GetHashCode();
-      if (UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.Normal) hash ^= UserType.GetHashCode();
+      if (UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.MfEatInvalid) hash ^= UserType.GetHashCode();
       if (SessionId.Length != 0) hash ^= SessionId.GetHashCode();
       if (ActivityId.Length != 0) hash ^= ActivityId.GetHashCode();
       if (CanSeeAllObjects != false) hash ^= CanSeeAllObjects.GetHashCode();
@@ -265,13 +265,13 @@ namespace CyviRel {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields at their default value (0, Normal, empty, false, null) are not written at
+      // Fields at their default value (0, MfEatInvalid, empty, false, null) are not written at
       // all. A reader therefore cannot tell "unset" from "set to default".
       if (UserId != 0) {
         output.WriteRawTag(8);
         output.WriteInt32(UserId);
       }
-      if (UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.Normal) {
+      if (UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.MfEatInvalid) {
         output.WriteRawTag(16);
         output.WriteEnum((int) UserType);
       }
@@ -318,7 +318,7 @@ namespace CyviRel {
       if (UserId != 0) {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(UserId);
       }
-      if (UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.Normal) {
+      if (UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.MfEatInvalid) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UserType);
       }
       if (SessionId.Length != 0) {
@@ -360,7 +360,7 @@ namespace CyviRel {
       if (other.UserId != 0) {
         UserId = other.UserId;
       }
-      if (other.UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.Normal) {
+      if (other.UserType != global::CyviRel.ExtensionAuthenticationSpecialUserType.MfEatInvalid) {
         UserType = other.UserType;
       }
       if (other.SessionId.Length != 0) {

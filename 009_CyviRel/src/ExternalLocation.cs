@@ -144,10 +144,10 @@ namespace CyviRel {
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 8;
     /// <summary>
-    /// None is the default and is never written. A message with no field 8 reads
-    /// back as None.
+    /// FvStorPolicyUnknown is the default and is never written. A message with no field 8 reads
+    /// back as FvStorPolicyUnknown.
     /// </summary>
-    private global::CyviRel.ExtLocType type_ = global::CyviRel.ExtLocType.None;
+    private global::CyviRel.ExtLocType type_ = global::CyviRel.ExtLocType.FvStorPolicyUnknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ExtLocType Type {
       get { return type_; }
@@ -224,7 +224,7 @@ namespace CyviRel {
       hash ^= objectProperties_.GetHashCode();
       if (options_ != null) hash ^= Options.GetHashCode();
       if (UpdateInterval != 0) hash ^= UpdateInterval.GetHashCode();
-      if (Type != global::CyviRel.ExtLocType.None) hash ^= Type.GetHashCode();
+      if (Type != global::CyviRel.ExtLocType.FvStorPolicyUnknown) hash ^= Type.GetHashCode();
       if (data_ != null) hash ^= Data.GetHashCode();
       if (Aliases.Length != 0) hash ^= Aliases.GetHashCode();
       if (_unknownFields != null) {
@@ -268,7 +268,7 @@ namespace CyviRel {
         output.WriteRawTag(56);
         output.WriteUInt32(UpdateInterval);
       }
-      if (Type != global::CyviRel.ExtLocType.None) {
+      if (Type != global::CyviRel.ExtLocType.FvStorPolicyUnknown) {
         output.WriteRawTag(64);
         output.WriteEnum((int) Type);
       }
@@ -308,7 +308,7 @@ namespace CyviRel {
       if (UpdateInterval != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(UpdateInterval);
       }
-      if (Type != global::CyviRel.ExtLocType.None) {
+      if (Type != global::CyviRel.ExtLocType.FvStorPolicyUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (data_ != null) {
@@ -328,7 +328,7 @@ namespace CyviRel {
       if (other == null) {
         return;
       }
-      // Only non-default values copy across. A zero, empty or None value in other
+      // Only non-default values copy across. A zero, empty or FvStorPolicyUnknown value in other
       // never clears a local value.
       if (other.Id != 0) {
         Id = other.Id;
@@ -358,7 +358,7 @@ namespace CyviRel {
       if (other.UpdateInterval != 0) {
         UpdateInterval = other.UpdateInterval;
       }
-      if (other.Type != global::CyviRel.ExtLocType.None) {
+      if (other.Type != global::CyviRel.ExtLocType.FvStorPolicyUnknown) {
         Type = other.Type;
       }
       if (other.data_ != null) {

@@ -327,9 +327,9 @@ namespace CyviRel {
     /// <summary>Field number for the "Platform" field.</summary>
     public const int PlatformFieldNumber = 1;
     /// <summary>
-    /// None is the implicit default, so a request that names no platform arrives as None.
+    /// APPPLATFORM_Any is the implicit default, so a request that names no platform arrives as Any.
     /// </summary>
-    private global::CyviRel.ExtApplicationPlatform platform_ = global::CyviRel.ExtApplicationPlatform.None;
+    private global::CyviRel.ExtApplicationPlatform platform_ = global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ExtApplicationPlatform Platform {
       get { return platform_; }
@@ -358,7 +358,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (Platform != global::CyviRel.ExtApplicationPlatform.None) hash ^= Platform.GetHashCode();
+      if (Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) hash ^= Platform.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -372,7 +372,7 @@ namespace CyviRel {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb1::CodedOutputStream output) {
-      if (Platform != global::CyviRel.ExtApplicationPlatform.None) {
+      if (Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Platform);
       }
@@ -384,7 +384,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (Platform != global::CyviRel.ExtApplicationPlatform.None) {
+      if (Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) {
         size += 1 + pb1::CodedOutputStream.ComputeEnumSize((int) Platform);
       }
       if (_unknownFields != null) {
@@ -398,7 +398,7 @@ namespace CyviRel {
       if (other == null) {
         return;
       }
-      if (other.Platform != global::CyviRel.ExtApplicationPlatform.None) {
+      if (other.Platform != global::CyviRel.ExtApplicationPlatform.APPPLATFORM_Any) {
         Platform = other.Platform;
       }
       _unknownFields = pb1::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

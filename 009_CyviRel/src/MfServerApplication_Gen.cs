@@ -29,7 +29,7 @@ namespace CyviRel {
 
     /// <summary>Field number for the "Requested" field.</summary>
     public const int RequestedFieldNumber = 4;
-    private global::CyviRel.FileFormat requested_ = global::CyviRel.FileFormat.Native;
+    private global::CyviRel.FileFormat requested_ = global::CyviRel.FileFormat.FileFormatNone;
 
     /// <summary>Field number for the "SubDir" field.</summary>
     public const int SubDirFieldNumber = 5;
@@ -146,7 +146,7 @@ namespace CyviRel {
       if (objFileVer_ != null) hash ^= ObjFileVer.GetHashCode();
       if (DataFileVersion != 0) hash ^= DataFileVersion.GetHashCode();
       if (ExtensionUnencoded.Length != 0) hash ^= ExtensionUnencoded.GetHashCode();
-      if (Requested != global::CyviRel.FileFormat.Native) hash ^= Requested.GetHashCode();
+      if (Requested != global::CyviRel.FileFormat.FileFormatNone) hash ^= Requested.GetHashCode();
       if (SubDir.Length != 0) hash ^= SubDir.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -164,7 +164,7 @@ namespace CyviRel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
       // Proto3 does not write fields that hold their default value: a null message, 0, an empty
-      // string or Native. A reader therefore cannot tell "set to default" from "not set".
+      // string or FileFormatNone. A reader therefore cannot tell "set to default" from "not set".
       if (objFileVer_ != null) {
         // 10 = (1 << 3) | 2, field 1 as a length-delimited message. The tags written here must
         // equal the case labels in MergeFrom(CodedInputStream).
@@ -182,7 +182,7 @@ namespace CyviRel {
         output.WriteRawTag(26);
         output.WriteString(ExtensionUnencoded);
       }
-      if (Requested != global::CyviRel.FileFormat.Native) {
+      if (Requested != global::CyviRel.FileFormat.FileFormatNone) {
         // 32 = (4 << 3) | 0, field 4 as a varint holding the enum's integer value.
         output.WriteRawTag(32);
         output.WriteEnum((int) Requested);
@@ -214,7 +214,7 @@ namespace CyviRel {
       if (ExtensionUnencoded.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(ExtensionUnencoded);
       }
-      if (Requested != global::CyviRel.FileFormat.Native) {
+      if (Requested != global::CyviRel.FileFormat.FileFormatNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Requested);
       }
       if (SubDir.Length != 0) {
@@ -247,7 +247,7 @@ namespace CyviRel {
       if (other.ExtensionUnencoded.Length != 0) {
         ExtensionUnencoded = other.ExtensionUnencoded;
       }
-      if (other.Requested != global::CyviRel.FileFormat.Native) {
+      if (other.Requested != global::CyviRel.FileFormat.FileFormatNone) {
         Requested = other.Requested;
       }
       if (other.SubDir.Length != 0) {
@@ -323,7 +323,7 @@ namespace CyviRel {
 
     /// <summary>Field number for the "Received" field.</summary>
     public const int ReceivedFieldNumber = 2;
-    private global::CyviRel.FileFormat received_ = global::CyviRel.FileFormat.Native;
+    private global::CyviRel.FileFormat received_ = global::CyviRel.FileFormat.FileFormatNone;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
@@ -391,7 +391,7 @@ namespace CyviRel {
     public override int GetHashCode() {
       int hash = 1;
       if (FullPath.Length != 0) hash ^= FullPath.GetHashCode();
-      if (Received != global::CyviRel.FileFormat.Native) hash ^= Received.GetHashCode();
+      if (Received != global::CyviRel.FileFormat.FileFormatNone) hash ^= Received.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -409,9 +409,9 @@ namespace CyviRel {
         output.WriteRawTag(10);
         output.WriteString(FullPath);
       }
-      // Native is the enum default and is never written. A reader receives it when no
+      // FileFormatNone is the enum default and is never written. A reader receives it when no
       // format was reported.
-      if (Received != global::CyviRel.FileFormat.Native) {
+      if (Received != global::CyviRel.FileFormat.FileFormatNone) {
         output.WriteRawTag(16);
         output.WriteEnum((int) Received);
       }
@@ -426,7 +426,7 @@ namespace CyviRel {
       if (FullPath.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(FullPath);
       }
-      if (Received != global::CyviRel.FileFormat.Native) {
+      if (Received != global::CyviRel.FileFormat.FileFormatNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Received);
       }
       if (_unknownFields != null) {
@@ -443,7 +443,7 @@ namespace CyviRel {
       if (other.FullPath.Length != 0) {
         FullPath = other.FullPath;
       }
-      if (other.Received != global::CyviRel.FileFormat.Native) {
+      if (other.Received != global::CyviRel.FileFormat.FileFormatNone) {
         Received = other.Received;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

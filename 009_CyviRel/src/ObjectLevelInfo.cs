@@ -93,7 +93,7 @@ namespace CyviRel {
     /// Empty is the default, so a status of Empty is neither serialized nor hashed, and MergeFrom
     /// does not copy it from another instance.
     /// </summary>
-    private global::CyviRel.ExtIDStatus externalIdStatus_ = global::CyviRel.ExtIDStatus.Unknown;
+    private global::CyviRel.ExtIDStatus externalIdStatus_ = global::CyviRel.ExtIDStatus.Empty;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::CyviRel.ExtIDStatus ExternalIdStatus {
       get { return externalIdStatus_; }
@@ -339,9 +339,9 @@ namespace CyviRel {
       // mutated.
       int hash = 1;
       if (objId_ != null) hash ^= ObjId.GetHashCode();
-      // ExtIDStatus.Unknown adds nothing, so it hashes the same as an unset field, in line with
+      // ExtIDStatus.Empty adds nothing, so it hashes the same as an unset field, in line with
       // WriteTo.
-      if (ExternalIdStatus != global::CyviRel.ExtIDStatus.Unknown) hash ^= ExternalIdStatus.GetHashCode();
+      if (ExternalIdStatus != global::CyviRel.ExtIDStatus.Empty) hash ^= ExternalIdStatus.GetHashCode();
       if (ExternalId.Length != 0) hash ^= ExternalId.GetHashCode();
       if (checkedOutVersion_ != null) hash ^= CheckedOutVersion.GetHashCode();
       if (CheckedOutToUserId != 0) hash ^= CheckedOutToUserId.GetHashCode();
@@ -385,7 +385,7 @@ namespace CyviRel {
         output.WriteRawTag(10);
         output.WriteMessage(ObjId);
       }
-      if (ExternalIdStatus != global::CyviRel.ExtIDStatus.Unknown) {
+      if (ExternalIdStatus != global::CyviRel.ExtIDStatus.Empty) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ExternalIdStatus);
       }
@@ -480,7 +480,7 @@ namespace CyviRel {
       if (objId_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(ObjId);
       }
-      if (ExternalIdStatus != global::CyviRel.ExtIDStatus.Unknown) {
+      if (ExternalIdStatus != global::CyviRel.ExtIDStatus.Empty) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ExternalIdStatus);
       }
       if (ExternalId.Length != 0) {
@@ -556,7 +556,7 @@ namespace CyviRel {
         }
         ObjId.MergeFrom(other.ObjId);
       }
-      if (other.ExternalIdStatus != global::CyviRel.ExtIDStatus.Unknown) {
+      if (other.ExternalIdStatus != global::CyviRel.ExtIDStatus.Empty) {
         ExternalIdStatus = other.ExternalIdStatus;
       }
       if (other.ExternalId.Length != 0) {

@@ -164,13 +164,26 @@ namespace CyviRel.Wire.Tests
 					}
 				}
 				IMessage empty = (IMessage)Activator.CreateInstance(type);
-				if (!descriptor.Parser.ParseFrom(empty.ToByteArray()).Equals(empty) || JsonFormatter.Default.Format(empty) != "{ }")
+				// JSON too, through the schema's names (SetPropertiesRequest's AclMode defaults to a value other than zero).
+				if (!descriptor.Parser.ParseFrom(empty.ToByteArray()).Equals(empty) || !JsonParser.Default.Parse(JsonFormatter.Default.Format(empty), descriptor).Equals(empty))
 				{
 					faults.Add(type.Name + ": round trip");
 				}
 			}
 			Assert.True(checkedTypes > 1000, "checked " + checkedTypes);
 			Assert.True(faults.Count == 0, string.Join("\n", faults));
+		}
+
+		[Fact]
+		public void WireEnumsCarryTheirSchemaNamesAndNumbers()
+		{
+			// 015's enums file is the C# of these enums: each member under its schema name and number, aliases included.
+			foreach (Type type in new[] { typeof(ACLEnforcingMode), typeof(ACLMode), typeof(AccessControlSubjectType), typeof(AccountType), typeof(ApplicationLicenseStatus), typeof(ApplicationTaskQueueProcessingBehavior), typeof(ApplicationTaskState), typeof(AssignmentClassType), typeof(AuthDataType), typeof(AuthMethod), typeof(AuthType) })
+			{
+				EnumDescriptor descriptor = CyvirelEnumsGeneratedReflection.Descriptor.FindTypeByName<EnumDescriptor>(type.Name);
+				Assert.Equal(type, descriptor.ClrType);
+				Assert.Equal(descriptor.Values.Select(v => v.Name + "=" + v.Number), type.GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => f.GetCustomAttribute<OriginalNameAttribute>().Name + "=" + (int)f.GetValue(null)));
+			}
 		}
 
 		/// <summary>Records the methods a service binds.</summary>

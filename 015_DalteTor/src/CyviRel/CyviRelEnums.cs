@@ -8,17 +8,20 @@ namespace CyviRel
         [OriginalName("ACLENFORCING_MODE_USE_PROVIDED")] UseProvided = 1,
         [OriginalName("ACLENFORCING_MODE_RESET_TO_DEFAULT")] ResetToDefault = 2,
         [OriginalName("ACLENFORCING_MODE_DO_NOT_CHANGE")] DoNotChange = 3,
+        [OriginalName("ACLENFORCING_MODE_ACL_CREATING_OR_MODIFYING_OBJECT")] ACL_CREATING_OR_MODIFYING_OBJECT = 4,
     }
 
     public enum ACLMode
     {
         [OriginalName("ACLMODE_SIMPLE")] Simple = 0,
+        [OriginalName("ACLMODE_NORMAL", PreferredAlias = false)] Normal = 0,
         [OriginalName("ACLMODE_COMPONENT_BASED")] ComponentBased = 1,
     }
 
     public enum AccessControlSubjectType
     {
         [OriginalName("ACCESS_CONTROL_SUBJECT_TYPE_UNKNOWN")] Unknown = 0,
+        [OriginalName("ACCESS_CONTROL_SUBJECT_TYPE_EMPTY", PreferredAlias = false)] EMPTY = 0,
         [OriginalName("ACCESS_CONTROL_SUBJECT_TYPE_USER")] User = 1,
         [OriginalName("ACCESS_CONTROL_SUBJECT_TYPE_USER_GROUP")] UserGroup = 2,
         [OriginalName("ACCESS_CONTROL_SUBJECT_TYPE_PSEUDO_USER")] PseudoUser = 3,
@@ -94,6 +97,7 @@ namespace CyviRel
     public enum AuthType
     {
         [OriginalName("AUTH_TYPE_UNKNOWN")] Unknown = 0,
+        [OriginalName("AUTH_TYPE_MFAUTHTYPENONE", PreferredAlias = false)] Mfauthtypenone = 0,
         [OriginalName("AUTH_TYPE_LOGGED_ON_WINDOWS_USER")] LoggedOnWindowsUser = 1,
         [OriginalName("AUTH_TYPE_SPECIFIC_WINDOWS_USER")] SpecificWindowsUser = 2,
         [OriginalName("AUTH_TYPE_CYVIREL_USER")] CyvirelUser = 3,
