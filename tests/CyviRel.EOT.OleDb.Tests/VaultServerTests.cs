@@ -20,7 +20,7 @@ namespace CyviRel.EOT.OleDb.Tests
 	/// </summary>
 	public class VaultServerTests : IDisposable
 	{
-		private const int Customer = 101, City = 1010;
+		private const int Customer = 101, City = 1010, Balance = 1011;
 		private static readonly string Route = ExternalObjectTypeExtensionMethods.MethodName(new Guid("d6925c62-f40c-4601-a643-d9fdfac4c53c"));
 
 		private readonly PostgresDatabase db = new PostgresDatabase();
@@ -32,7 +32,7 @@ namespace CyviRel.EOT.OleDb.Tests
 			{
 				users = new[] { new { id = 1, login = "admin", vaultAdmin = true } },
 				objectTypes = new[] { new { id = Customer, nameSingular = "Customer", namePlural = "Customers" } },
-				propertyDefs = new[] { new { id = City, name = "City", dataType = "Text" } },
+				propertyDefs = new[] { new { id = City, name = "City", dataType = "Text" }, new { id = Balance, name = "Balance", dataType = "Floating" } },
 				classes = new[] { new { id = 3, name = "Customer", objectType = Customer, properties = new[] { new { id = 0 }, new { id = City } } } },
 				namedValues = new[] { new { type = "MFConfigurationValue", @namespace = "CyviRel.ExternalObjectTypes.d6925c62-f40c-4601-a643-d9fdfac4c53c", values = new JObject { ["customers"] = Configuration() } } }
 			});
@@ -93,8 +93,15 @@ namespace CyviRel.EOT.OleDb.Tests
 		[Fact]
 		public void Objects_created_changed_and_removed_in_the_vault_change_the_table()
 		{
+			// A column with a scale reads back 310.50 for the inserted 310.5: the new row is still found.
+			db.Execute("ALTER TABLE customers ADD balance numeric(10,2)");
+			var config = Configuration(select: "SELECT id, name, city, balance FROM customers ORDER BY id");
+			((JArray)config["columnMapping"]).Add(JObject.FromObject(new { sourceColumnName = "balance", mappingType = "Property", targetPropertyDefId = Balance, insert = true }));
+			config["customConfiguration"]["insert"] = "INSERT INTO customers (name, city, balance) VALUES (?, ?, ?)";
+			Assert.True((bool)JObject.Parse(Call("SaveConfiguration", inputs: new { configuration = config }))["saved"]);
+
 			var values = new PropertyValues();
-			foreach (var (def, type, value) in new[] { (100, MFDataType.MFDatatypeLookup, (object)3), (0, MFDataType.MFDatatypeText, "Initech"), (City, MFDataType.MFDatatypeText, "Espoo") })
+			foreach (var (def, type, value) in new[] { (100, MFDataType.MFDatatypeLookup, (object)3), (0, MFDataType.MFDatatypeText, "Initech"), (City, MFDataType.MFDatatypeText, "Espoo"), (Balance, MFDataType.MFDatatypeFloating, 310.5) })
 			{
 				var pv = new PropertyValue { PropertyDef = def };
 				pv.TypedValue.SetValue(type, value);
@@ -110,7 +117,7 @@ namespace CyviRel.EOT.OleDb.Tests
 			city.TypedValue.SetValue(MFDataType.MFDatatypeText, "Vantaa");
 			host.Vault.ObjectPropertyOperations.SetProperty(checkedOut.ObjVer, city);
 			host.Vault.ObjectOperations.CheckIn(checkedOut.ObjVer);
-			Assert.Equal("Initech/Vantaa", db.Scalar("SELECT name || '/' || city FROM customers WHERE id = 13"));
+			Assert.Equal("Initech/Vantaa/310.50", db.Scalar("SELECT name || '/' || city || '/' || balance FROM customers WHERE id = 13"));
 
 			host.Vault.ObjectOperations.RemoveObject(created.ObjVer.ObjID);
 			Assert.Equal(0L, Convert.ToInt64(db.Scalar("SELECT count(*) FROM customers WHERE id = 13")));

@@ -265,7 +265,7 @@ namespace VaultServer.Parts
 			while (more)
 				rows.AddRange(connection.GetMoreItems(PageSize, out more));
 			return rows
-				.Where(row => inserted.All(v => Text(row.GetValue(v.Definition.Ordinal)) == Text(v.Value)))
+				.Where(row => inserted.All(v => SameDbValue(row.GetValue(v.Definition.Ordinal), v.Value)))
 				.Select(row => Text(row.GetValue(idOrdinal)))
 				.LastOrDefault(id => !held.Contains(id));
 		}
@@ -317,6 +317,12 @@ namespace VaultServer.Parts
 		}
 
 		private static string Text(object value) => value == null || value is DBNull ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
+
+		/// <summary>Two values of a column: numbers compare as numbers (a scaled column reads 310.5 back as 310.50), others as text.</summary>
+		private static bool SameDbValue(object a, object b) =>
+			IsNumber(a) && IsNumber(b) ? Convert.ToDecimal(a, CultureInfo.InvariantCulture) == Convert.ToDecimal(b, CultureInfo.InvariantCulture) : Text(a) == Text(b);
+
+		private static bool IsNumber(object value) => Convert.GetTypeCode(value) >= TypeCode.SByte && Convert.GetTypeCode(value) <= TypeCode.Decimal;
 
 		/// <summary>
 		/// The server's configuration route of a service (the extension method
