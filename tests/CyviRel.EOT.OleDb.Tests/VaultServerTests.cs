@@ -181,6 +181,14 @@ namespace CyviRel.EOT.OleDb.Tests
 		}
 
 		[Fact]
+		public void The_configuration_schema_offers_the_installed_providers_and_drivers()
+		{
+			var connection = JObject.Parse(Call("GetConfigurationSchema")).SelectToken("Members[?(@.Key=='customConfiguration')].Members[?(@.Key=='connectionString')]");
+			Assert.Equal(new[] { "Custom", "MSDASQL" }, connection.SelectToken("Members[?(@.Key=='provider')].Values").Select(v => (string)v["Value"]));
+			Assert.Contains("PostgreSQL Unicode", connection.SelectToken("Members[?(@.Key=='driver')].Values").Select(v => (string)v["Value"]));
+		}
+
+		[Fact]
 		public void The_dashboard_message_and_the_migration_of_old_settings()
 		{
 			Assert.Equal($"Database <b>{db.Name}</b> on <b>{PostgresDatabase.Host}</b> through provider <b>MSDASQL</b>, 2 mapped properties", Call("GetInfoMessage"));

@@ -2,7 +2,8 @@
 // OLE DB / ODBC data source application, keeps each configured instance in named-value storage,
 // reads its source into objects of its object type (refresh: at start, after a save, on request),
 // writes an object of such a type back to the source when it is created, changed or removed in the
-// vault, and serves the admin route (extension method "ExternalObjectTypes.{service GUID}").
+// vault, and serves the admin route (extension method "ExternalObjectTypes.{service GUID}"), with the
+// editor schema of the service's configuration.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,6 +14,8 @@ using CyviRel.Extensibility.ExternalObjectTypes;
 using CyviRel.Extensibility.Framework;
 using CyviRel.Extensibility.Framework.ExternalObjectTypes;
 using CyviRel.VAF.Configuration;
+using CyviRel.VAF.Configuration.AdminConfigurations;
+using CyviRel.VAF.Configuration.JsonEditor;
 using CyviRelAPI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -328,7 +331,8 @@ namespace VaultServer.Parts
 		/// The server's configuration route of a service (the extension method
 		/// <see cref="ExternalObjectTypeExtensionMethods.MethodName"/>): the input {"instanceId", "method",
 		/// "inputs"} runs one of the server's admin methods (GetConfiguration, SaveConfiguration, Validate,
-		/// GetCommands, GetInfoMessage, Refresh, UpgradeFromObjectType) or else the service's own method.
+		/// GetConfigurationSchema, GetCommands, GetInfoMessage, Refresh, UpgradeFromObjectType) or else the
+		/// service's own method.
 		/// </summary>
 		public string Route(IExternalObjectTypeService service, string input)
 		{
@@ -352,6 +356,9 @@ namespace VaultServer.Parts
 
 				case "Validate":
 					return JsonConvert.SerializeObject(service.Validate(this.OperationContext, instance, this.GivenConfiguration(service, instance, inputs)).ToList());
+
+				case "GetConfigurationSchema":
+					return new SchemaGenerator { ConfigurationRequestContext = new ConfigurationRequestContext { Vault = this.vault } }.GenerateSchema(service.ParseConfiguration("{}").GetType()).ToJson();
 
 				case "GetCommands":
 				{

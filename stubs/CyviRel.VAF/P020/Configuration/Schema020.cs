@@ -1,5 +1,6 @@
 // Stand-in for the vault application framework (part 020's extension): the editor schema of a
-// configuration type, generated from its members and editor attributes. Members are left out when
+// configuration type, generated from its members and editor attributes (a member's options from an
+// attribute that provides them itself, or from [ValueOptions]). Members are left out when
 // an attribute implementing ISchemaMemberControlAttribute (feature flags, licences...) says so.
 using System;
 using System.Collections.Generic;
@@ -98,8 +99,10 @@ namespace CyviRel.VAF.Configuration.JsonEditor
 				Apply(m, member.GetCustomAttributes<JsonConfEditorAttribute>(true).FirstOrDefault(), p.PropertyName);
 				if (member.GetCustomAttributes<MetadataStructureAttribute>(true).FirstOrDefault() is MetadataStructureAttribute structure)
 					(m.Items ?? m).Reference = structure.GetType().Name.Replace("Attribute", "");
-				if (member.GetCustomAttribute<ValueOptionsAttribute>(true) is ValueOptionsAttribute options
-					&& Activator.CreateInstance(options.Provider) is IStableValueOptionsProvider provider)
+				// The options come from an attribute that provides them itself, or from [ValueOptions(typeof…)].
+				var provider = member.GetCustomAttributes(true).OfType<IStableValueOptionsProvider>().FirstOrDefault()
+					?? (member.GetCustomAttribute<ValueOptionsAttribute>(true) is ValueOptionsAttribute options ? Activator.CreateInstance(options.Provider) as IStableValueOptionsProvider : null);
+				if (provider != null)
 					m.Values = provider.GetOptions(ConfigurationRequestContext).ToList();
 				schema.Members.Add(m);
 			}
