@@ -294,7 +294,15 @@ namespace CyviRel.EOTPlugin.OleDb {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Database &lt;b&gt;{0}&lt;/b&gt; on &lt;b&gt;{1}&lt;/b&gt; through provider &lt;b&gt;{2}&lt;/b&gt;, {3} mapped properties.
+        ///   Looks up a localized string similar to &lt;type&gt;EOTPlugin.OleDb&lt;/type&gt;
+        ///&lt;name&gt;Data source&lt;/name&gt;
+        ///&lt;description&gt;The following external object types are available:
+        ///&lt;ul&gt;
+        ///&lt;li&gt;&lt;b&gt;Data source&lt;/b&gt; – Loads data from a data source.&lt;/li&gt;
+        ///&lt;/ul&gt;
+        ///&lt;/description&gt;
+        ///&lt;icon&gt;datasource.svg&lt;/icon&gt;
+        ///&lt;version&gt;VERSION&lt;/version&gt;.
         /// </summary>
         internal static string InfoMessage {
             get {
@@ -366,8 +374,11 @@ namespace CyviRel.EOTPlugin.OleDb {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Provider list refreshed.
-        ///&lt;br/&gt;Installed OLE DB providers: &lt;b&gt;{0}&lt;/b&gt;.
+        ///   Looks up a localized string similar to Selected provider:
+        ///&lt;br/&gt;&lt;b&gt;{0}&lt;/b&gt;
+        ///&lt;br/&gt;
+        ///&lt;br/&gt;Connection string:
+        ///&lt;br/&gt;&lt;b&gt;{1}&lt;/i&gt;&lt;/b&gt;.
         /// </summary>
         internal static string RefreshDoneMessage {
             get {
