@@ -164,7 +164,8 @@ namespace CyviRel.VAF.Configuration.JsonEditor
 
 		/// <summary>
 		/// A literal text as it is; "$$$key" (also "$$key") looked up in the resources, a key starting with
-		/// "__" after the ResourceIdPrefix. A key without a resource gives null.
+		/// "__" after the ResourceIdPrefix. A key without a resource gives the member's name that the key
+		/// ends with, in words ("…_SearchMaxResult__Label": "Search Max Result").
 		/// </summary>
 		private string Text(string text, string prefix)
 		{
@@ -175,7 +176,14 @@ namespace CyviRel.VAF.Configuration.JsonEditor
 			string key = text.TrimStart('$');
 			if (key.StartsWith("__"))
 				key = (prefix ?? "") + key;
-			return ResourceManager?.GetString(key);
+			return ResourceManager?.GetString(key) ?? Words(key);
+		}
+
+		private static string Words(string key)
+		{
+			string name = key.Contains("__") ? key.Substring(0, key.LastIndexOf("__")) : key;
+			name = System.Text.RegularExpressions.Regex.Replace(name.Substring(name.LastIndexOf('_') + 1), "(?<=[a-z0-9])(?=[A-Z])", " ");
+			return name.Length == 0 ? null : char.ToUpperInvariant(name[0]) + name.Substring(1);
 		}
 	}
 }
