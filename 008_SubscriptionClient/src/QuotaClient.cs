@@ -343,7 +343,7 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
 
             var uriBuilder = new UriBuilder(quotaServiceBaseUrl)
             {
-                Path = ServicePath("internal/subscriptions/resolve"),
+                Path = "internal/subscriptions/resolve",
                 Query = query
             };
             var requestUri = uriBuilder.Uri;
@@ -403,10 +403,6 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
             }) ?? throw new InvalidOperationException("Quota service returned null.");
     }
 
-    // The base URL may carry a path of its own; the endpoint path is appended to it.
-    private string ServicePath(string endpointPath) =>
-        new Uri(quotaServiceBaseUrl).AbsolutePath.TrimEnd('/') + "/" + endpointPath;
-
     private async Task<QuotaCheckResult> FetchQuotaAsync(
         QuotaCheckRequest request,
         CancellationToken cancellationToken = default)
@@ -415,7 +411,7 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
 
         var uriBuilder = new UriBuilder(quotaServiceBaseUrl)
         {
-            Path = ServicePath("internal/ratelimit/quota-check"),
+            Path = "internal/ratelimit/quota-check",
             Query = $"subscriptionId={Uri.EscapeDataString(request.SubscriptionId!)}" +
                         $"&vaultGuid={Uri.EscapeDataString(request.VaultGuid!)}" +
                         $"&featureId={Uri.EscapeDataString(request.FeatureId!)}" +
@@ -570,7 +566,7 @@ public sealed class QuotaClient : IQuotaClient, ISubscriptionResolver, IDisposab
         var httpClient = await lazyHttpClient.Value;
         var uriBuilder = new UriBuilder(quotaServiceBaseUrl)
         {
-            Path = ServicePath("internal/ratelimit/usage-report")
+            Path = "internal/ratelimit/usage-report"
         };
 
         using var response = await httpClient.PostAsync(

@@ -3,7 +3,7 @@ namespace SubscriptionClient;
 /// <summary>Where the subscription service is and how the client authenticates to it.</summary>
 public sealed class QuotaClientOptions
 {
-    /// <summary>Base URL of the subscription service; the endpoint paths are appended to it.</summary>
+    /// <summary>Base URL of the subscription service (a host root); the endpoint paths are set on it.</summary>
     public string SubscriptionServiceBaseUrl { get; set; } = string.Empty;
 
     /// <summary>Vault API key. When set, the vault headers are sent and the client-credentials settings are unused.</summary>

@@ -110,7 +110,7 @@ namespace SynenixMetadataBulk.Tests
 			var servers = new Servers { Cloud = await CloudServicesHost.StartAsync(0) };
 			if (subscription != null)
 				await servers.SetSubscriptionAsync("sub-001", subscription);
-			var baseUrl = new Uri(servers.Cloud.BaseAddress(), "/subscription/").ToString();
+			var baseUrl = servers.Cloud.BaseAddress().ToString();
 			servers.Host = new VaultHost(VaultSeed.Load(Seed(baseUrl, configurationOverrides)));
 			new Part001().Start(servers.Host);
 			await servers.WaitAsync(() => servers.Application.SubscriptionStatusService != null && servers.StartupDone, TimeSpan.FromSeconds(20));

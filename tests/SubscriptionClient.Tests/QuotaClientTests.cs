@@ -109,7 +109,7 @@ namespace SubscriptionClient.Tests
 			var overflow = NewOverflowFolder();
 			try
 			{
-				using (var down = NewClient($"http://127.0.0.1:{FreePort()}/subscription/", new UsageReportRetryOptions { DiskOverflowPath = overflow, BackgroundFlushInterval = null }))
+				using (var down = NewClient($"http://127.0.0.1:{FreePort()}/", new UsageReportRetryOptions { DiskOverflowPath = overflow, BackgroundFlushInterval = null }))
 				{
 					await down.ReportUsageAsync(Usage("sub-1", 1));
 					await down.ReportUsageAsync(Usage("sub-1", 2));
@@ -141,7 +141,7 @@ namespace SubscriptionClient.Tests
 		{
 			var port = FreePort();
 			var retry = new UsageReportRetryOptions { BackgroundFlushInterval = TimeSpan.FromMilliseconds(100), InitialDelay = TimeSpan.FromMilliseconds(50) };
-			using var client = NewClient($"http://127.0.0.1:{port}/subscription/", retry);
+			using var client = NewClient($"http://127.0.0.1:{port}/", retry);
 			await client.ReportUsageAsync(Usage("sub-1", 7));
 
 			await using var service = await SubscriptionServiceStandIn.StartAsync(port);
@@ -199,7 +199,7 @@ namespace SubscriptionClient.Tests
 			await service.SetAsync("sub-1", new { serialNumber = "SN-1", clientId = "app", clientSecret = "secret" });
 			QuotaClient WithSecret(string secret) => new QuotaClient(
 				new MemoryCache(new MemoryCacheOptions()),
-				new QuotaClientOptions { SubscriptionServiceBaseUrl = service.BaseUrl, TokenEndpoint = service.BaseUrl + "connect/token", ClientId = "app", ClientSecret = secret },
+				new QuotaClientOptions { SubscriptionServiceBaseUrl = service.BaseUrl, TokenEndpoint = new Uri(service.Address, "/subscription/connect/token").ToString(), ClientId = "app", ClientSecret = secret },
 				new UsageReportRetryOptions { BackgroundFlushInterval = null });
 			using var client = WithSecret("secret");
 			using var refused = WithSecret("wrong");

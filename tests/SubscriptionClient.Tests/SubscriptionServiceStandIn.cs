@@ -24,8 +24,8 @@ namespace SubscriptionClient.Tests
 
 		public Uri Address => app.BaseAddress();
 
-		/// <summary>The subscription service's base URL (it lives under a path of its own).</summary>
-		public string BaseUrl => new Uri(Address, "/subscription/").ToString();
+		/// <summary>The subscription service's base URL (the host root).</summary>
+		public string BaseUrl => Address.ToString();
 
 		public async Task SetAsync(string subscriptionId, object settings)
 		{

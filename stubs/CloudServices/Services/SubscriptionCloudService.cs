@@ -1,6 +1,7 @@
-// Stand-in for the subscription (billing/quota) service that 008's QuotaClient calls, under
-// /subscription/. It answers unpaid (hardDeny, reason "unpaid") for every subscription unless a
-// test's own call to PUT /subscription/test/subscriptions/{id} sets its state.
+// Stand-in for the subscription (billing/quota) service that 008's QuotaClient calls: its internal/
+// calls at the root of the host, its token endpoint under /subscription/. It answers unpaid (hardDeny,
+// reason "unpaid") for every subscription unless a test's own call to
+// PUT /subscription/test/subscriptions/{id} sets its state.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -71,7 +72,7 @@ public sealed class SubscriptionCloudService : ICloudService
             });
         });
 
-        group.MapGet("/internal/subscriptions/resolve", (HttpRequest request, string? serialNumber, string? vaultGuid) =>
+        app.MapGet("/internal/subscriptions/resolve", (HttpRequest request, string? serialNumber, string? vaultGuid) =>
         {
             if (!IsAuthorized(request))
             {
@@ -87,7 +88,7 @@ public sealed class SubscriptionCloudService : ICloudService
                 : Results.Json(new Dictionary<string, string> { ["subscriptionId"] = match.Key }, Json);
         });
 
-        group.MapGet("/internal/ratelimit/quota-check", (HttpRequest request, string? subscriptionId, string? vaultGuid, string? featureId) =>
+        app.MapGet("/internal/ratelimit/quota-check", (HttpRequest request, string? subscriptionId, string? vaultGuid, string? featureId) =>
         {
             if (!IsAuthorized(request))
             {
@@ -107,7 +108,7 @@ public sealed class SubscriptionCloudService : ICloudService
             }
         });
 
-        group.MapPost("/internal/ratelimit/usage-report", async (HttpRequest request) =>
+        app.MapPost("/internal/ratelimit/usage-report", async (HttpRequest request) =>
         {
             if (!IsAuthorized(request))
             {
