@@ -46,7 +46,7 @@ namespace CyviRel.SynenixMetadataBulk.Dashboards
 
         #region Public Implementation
 
-        internal static PageRender.Models.InfoPanelModel CreateInfoPanelModel(AmbInstanceModel instanceModel, ConfiguredInstanceData<AmbConfiguration> instanceData, bool configHasErrors)
+        internal static global::SynenixMetadataBulk.PageRender.Models.InfoPanelModel CreateInfoPanelModel(AmbInstanceModel instanceModel, ConfiguredInstanceData<AmbConfiguration> instanceData, bool configHasErrors)
         {
             var infoPanel = new DashboardPanel();
             var circleClass = "ui-icon ";
@@ -74,7 +74,7 @@ namespace CyviRel.SynenixMetadataBulk.Dashboards
 
                 var content = GenerateConfigurationContent(instanceModel, instanceData, configHasErrors);
 
-                return new PageRender.Models.InfoPanelModel { CircleClass = circleClass, Title = title, ConfigurationContent = content };
+                return new global::SynenixMetadataBulk.PageRender.Models.InfoPanelModel { CircleClass = circleClass, Title = title, ConfigurationContent = content };
             }
             else
             {

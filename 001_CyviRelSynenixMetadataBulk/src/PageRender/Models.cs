@@ -1,10 +1,11 @@
 using System.Collections.Generic;
 using CyviRel.BatchProcessor.PageRender.Models;
 
-namespace CyviRel.SynenixMetadataBulk.PageRender.Models
+namespace SynenixMetadataBulk.PageRender.Models
 {
     /// <summary>
-    /// The instance's information panel: its configuration at a glance.
+    /// The instance's information panel: its configuration at a glance (in the namespace that the
+    /// dashboard generator names it in).
     /// </summary>
     public class InfoPanelModel
     {
@@ -12,7 +13,10 @@ namespace CyviRel.SynenixMetadataBulk.PageRender.Models
         public string Title { get; set; }
         public List<(string Label, string Content)> ConfigurationContent { get; set; } = new List<(string Label, string Content)>();
     }
+}
 
+namespace CyviRel.SynenixMetadataBulk.PageRender.Models
+{
     /// <summary>
     /// The evaluation panel: state, messages and the evaluation commands.
     /// </summary>
@@ -46,7 +50,7 @@ namespace CyviRel.SynenixMetadataBulk.PageRender.Models
     /// </summary>
     public class InstanceViewModel
     {
-        public InfoPanelModel InfoPanelModel { get; set; }
+        public global::SynenixMetadataBulk.PageRender.Models.InfoPanelModel InfoPanelModel { get; set; }
         public EvaluationPanelModel EvaluationPanelModel { get; set; }
         public ScenarioPanelModel ScenarioPanelModel { get; set; }
     }

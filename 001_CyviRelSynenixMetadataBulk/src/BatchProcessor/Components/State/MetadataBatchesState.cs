@@ -67,9 +67,9 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components.State
                 lock (lockObject)
                 {
                     // Read and write happen in separate storage calls; the lock only orders
-                    // callers inside this object, not other processes or instances. The sum is
-                    // stored as the uint that JobsTotal reads back.
-                    uint value = JobsTotal + count;
+                    // callers inside this object, not other processes or instances. Adding in long
+                    // keeps the sum from wrapping, e.g. 4294967295 + 1 = 4294967296.
+                    long value = JobsTotal + count;
 
                     // A false result is turned into an exception so that the Polly policy retries
                     // it; after the fifth retry the exception reaches the caller.
@@ -102,7 +102,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components.State
                 {
                     // Same read-add-write pattern as JobsTotal, with the same in-process lock and
                     // retry limits.
-                    uint value = JobsActual + count;
+                    long value = JobsActual + count;
 
                     var succeeded = NvsSettingsHelper.Set(Vault, Namespace, CollectionName + nameof(JobsActual), value);
 
