@@ -225,7 +225,13 @@ namespace CyviRel.BatchProcessor.Components
 		{
 			var model = GetOrAdd(instanceId, configuration);
 			if (configuration != null && model is IConfigurableInstanceModel configurable)
+			{
 				configurable.ConfigCanBeNull = configuration;
+				// A stopped run leaves its token cancelled, so the work it started sees the stop; the
+				// instance given a configuration gets a usable one again.
+				if (model.CancellationTokenSource?.IsCancellationRequested ?? true)
+					model.CancellationTokenSource = new CancellationTokenSource();
+			}
 			return model;
 		}
 

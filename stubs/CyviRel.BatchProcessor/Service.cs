@@ -220,12 +220,17 @@ namespace CyviRel.BatchProcessor.Components
 		}
 
 		/// <summary>
-		/// Creates an instance with the configuration text: stores it and starts the instance. The
-		/// instance's ID is returned.
+		/// Creates an instance with the configuration text: validates and stores it and starts the
+		/// instance. The instance's ID is returned.
 		/// </summary>
 		public string CreateConfiguration(IOperationContext operationContext, string instanceId, string configurationJson)
 		{
 			instanceId = string.IsNullOrEmpty(instanceId) ? Guid.NewGuid().ToString("D") : instanceId;
+			// Validated first, as a changed configuration is: one with errors is refused, not stored.
+			var error = ValidateConfiguration(operationContext, instanceId, ConfigurationManager.LoadConfigurationFromData<TConfig>(this, configurationJson))
+				.FirstOrDefault(f => f.Type == ValidationFindingType.Error || f.Type == ValidationFindingType.Critical);
+			if (error != null)
+				throw new ApplicationException("Configuration has errors: " + error.Description);
 			ConfigurationManager.StoreConfiguration(operationContext, this, instanceId, configurationJson);
 			var configuration = ConfigurationManager.LoadConfiguration<TConfig>(operationContext, this, instanceId);
 			configurationIds[instanceId] = ConfigurationManager.GetDisplayName(configuration);

@@ -58,6 +58,10 @@ namespace SynenixMetadataBulk.Tests
 			s.Command("StopEvaluation");
 			Assert.Equal(RunStateEnum.Idle, Model.State.RunState);
 			Assert.Equal(0, Model.State.EvaluationState.Count);
+
+			// J1.6: the stopped instance's configuration is saved again (its authorization check runs).
+			var saved = s.Vault.NamedValueStorageOperations.GetNamedValues(CyviRelAPI.MFNamedValueType.MFConfigurationValue, "8C102048-FC28-4D17-A795-39F9F85AF8A4.Configurations")[Servers.InstanceId] as string;
+			s.Admin(new { action = "save", instanceId = Servers.InstanceId, configuration = saved });
 		}
 
 		// J1.3 (rule: no batch without an allowed quota), J1.7
