@@ -130,6 +130,22 @@ namespace SynenixMetadataBulk.Tests
 			config["maxBatches"] = 0;
 			var limits = Assert.ThrowsAny<Exception>(() => s.Admin(new { action = "save", instanceId = id, configuration = config.ToString() }));
 			Assert.Contains("MaxBatch, JobsPerBatch, and FilesPerJob", limits.Message);
+
+			// A new instance is validated as a change is: with errors it is refused, not stored.
+			var refused = Assert.ThrowsAny<Exception>(() => s.Admin(new { action = "save", instanceId = "Third", configuration = config.ToString() }));
+			Assert.Contains("MaxBatch, JobsPerBatch, and FilesPerJob", refused.Message);
+			Assert.DoesNotContain("Third", JsonConvert.DeserializeObject<string[]>(s.Admin(new { action = "instances" })));
+		}
+
+		// J1.3: the admin client lists an instance's commands with the calls they carry, and runs them through those.
+		[Fact]
+		public void CommandsAreListedWithTheCallsTheyCarry()
+		{
+			var commands = JArray.Parse(s.Admin(new { action = "commands", instanceId = Servers.InstanceId }));
+			var refresh = commands.Single(c => (string)c["DisplayName"] == "Refresh");
+			Assert.Equal("ActionRefreshCmd", (string)refresh["ID"]);
+			Assert.Contains("\"Method\":\"ActionRefreshCmd\"", (string)refresh["ExtensionMethod"]["Source"]["Read"]["Params"][0]);
+			Assert.Contains("RefreshDashboard", s.Command("Refresh"));
 		}
 
 		// J1.8

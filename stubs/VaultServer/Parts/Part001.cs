@@ -1,12 +1,16 @@
 // Stand-in for the vault server's application loading, 001's part: the server loads the metadata bulk
 // application (its services, task queues, broadcasts and timers start with it) and serves its admin
 // route: the extension method "CyviRel.SynenixMetadataBulk.Admin" creates, saves and removes
-// configured instances, runs their commands, renders their dashboards and passes vault actions on.
+// configured instances, lists and runs their commands, renders their dashboards and passes vault
+// actions on.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CyviRel.BatchProcessor.Components;
 using CyviRel.Extensibility.Applications;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Components;
+using CyviRel.VAF.Configuration.Domain;
+using CyviRel.VAF.Configuration.Interfaces.Domain;
 using CyviRelAPI;
 using Newtonsoft.Json;
 
@@ -28,8 +32,8 @@ namespace VaultServer.Parts
 		}
 
 		/// <summary>
-		/// The admin route. Input: {"action": "save" | "remove" | "command" | "dashboard" | "instances" |
-		/// "notify", "instanceId", "configuration" (JSON text), "command", "data", "vaultAction"}.
+		/// The admin route. Input: {"action": "save" | "remove" | "commands" | "command" | "dashboard" |
+		/// "instances" | "notify", "instanceId", "configuration" (JSON text), "command", "data", "vaultAction"}.
 		/// </summary>
 		public static string Route(CyviRel.SynenixMetadataBulk.Application application, Vault vault, string input)
 		{
@@ -47,11 +51,18 @@ namespace VaultServer.Parts
 				case "remove":
 					service.RemoveConfiguration(context, request.InstanceId);
 					return string.Empty;
+				case "commands":
+					return JsonConvert.SerializeObject(service.GetInstanceCommands(request.InstanceId));
 				case "command":
-					var inputs = new Dictionary<string, object>();
-					if (request.Data != null)
-						inputs["data"] = request.Data;
-					return service.ExecuteCustomExtensionMethod(context, request.InstanceId, CyviRel.SynenixMetadataBulk.Helpers.CommandHelper.GetActionCommand(request.Command), inputs);
+					// The command of the instance with that ID or name runs as the admin client runs it:
+					// through the extension method call it carries, else by its ID.
+					var command = service.GetInstanceCommands(request.InstanceId).OfType<ConfigurationDomainCommand>()
+						.FirstOrDefault(c => c.ID == request.Command || c.DisplayName == request.Command)
+						?? throw new ArgumentException($"Unknown command \"{request.Command}\".");
+					var call = (command.ExtensionMethod?.Source as ExtendedVaultExtensionMethodSource)?.Read;
+					if (call == null)
+						return service.ExecuteCustomExtensionMethod(context, request.InstanceId, command.ID, new Dictionary<string, object>());
+					return vault.ExtensionMethodOperations.ExecuteVaultExtensionMethod(call.Method, call.Params?.FirstOrDefault());
 				case "dashboard":
 					return service.GetDashboardContent(context, request.InstanceId);
 				case "instances":
