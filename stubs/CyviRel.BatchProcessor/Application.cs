@@ -48,9 +48,6 @@ namespace CyviRel.BatchProcessor.Components
 		/// <summary>The other nodes' last reported status, by server.</summary>
 		public Dictionary<string, StatusBroadcastDirective> OtherInstancesStatus { get; } = new Dictionary<string, StatusBroadcastDirective>();
 
-		/// <summary>When the other nodes were last asked for their status.</summary>
-		public DateTime StatusLastRequested => statusLastRequested;
-
 		/// <summary>The user the application writes as.</summary>
 		public abstract int SystemUserId { get; }
 

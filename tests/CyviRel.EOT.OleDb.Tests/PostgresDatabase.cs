@@ -23,7 +23,7 @@ namespace CyviRel.EOT.OleDb.Tests
 			Execute("postgres", "CREATE DATABASE " + Name);
 			Execute(Name, "CREATE TABLE customers (id serial PRIMARY KEY, name varchar(100) NOT NULL, city text)");
 			for (int i = 1; i <= 12; i++)
-				Execute(Name, $"INSERT INTO customers (name, city) VALUES ('Customer {i}', 'City {i}')");
+				Execute(Name, "INSERT INTO customers (name, city) VALUES (?, ?)", "Customer " + i, "City " + i);
 		}
 
 		/// <summary>The data source's connection settings for this database, through the ODBC driver.</summary>
@@ -47,11 +47,15 @@ namespace CyviRel.EOT.OleDb.Tests
 
 		public void Execute(string sql) => Execute(Name, sql);
 
-		private static void Execute(string database, string sql)
+		private static void Execute(string database, string sql, params object[] values)
 		{
 			using (var connection = Open(database))
 			using (var command = new OdbcCommand(sql, connection))
+			{
+				foreach (var value in values)
+					command.Parameters.AddWithValue("?", value);
 				command.ExecuteNonQuery();
+			}
 		}
 
 		private static OdbcConnection Open(string database)

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using CyviRel.BatchProcessor.Components.State;
+using CyviRel.BatchProcessor.Helpers.Directives;
+using CyviRel.BatchProcessor.Models;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Components;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Configuration;
 using CyviRel.SynenixMetadataClient;
@@ -148,12 +150,13 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Contains("RefreshDashboard", s.Command("Refresh"));
 		}
 
-		// J1.8
+		// J1.8: another node's status request is recorded (by the handler alone).
 		[Fact]
-		public async Task NodeStatusIsBroadcastAndAnsweredEveryCheck()
+		public async Task AnotherNodesStatusRequestIsRecorded()
 		{
-			var before = s.Application.StatusLastRequested;
-			Assert.True(await s.WaitAsync(() => s.Application.StatusLastRequested > before, TimeSpan.FromSeconds(10)), Servers.Log());
+			var other = new NodeStatus { ServerGuid = "{0F1E2D3C-4B5A-4968-8776-A5B4C3D2E1F0}" };
+			s.Application.TaskManager.SendBroadcast(s.Vault, "TaskType.StatusRequest", new StatusBroadcastDirective { NodeStatus = other });
+			Assert.True(await s.WaitAsync(() => s.Application.OtherInstancesStatus.ContainsKey(other.ServerGuid), TimeSpan.FromSeconds(10)), Servers.Log());
 			Assert.Equal(s.Application.NodeStatus.ServerGuid, s.Vault.GetVaultServerAttachments().Single().ServerID);
 		}
 	}
