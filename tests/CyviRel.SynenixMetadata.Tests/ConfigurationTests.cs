@@ -32,14 +32,16 @@ namespace SynenixMetadata.Tests
 
 		private SynenixMetadataService Service => (SynenixMetadataService)fixture.Part.Service;
 
-		// J12.1 with a PDF: the suggestions come from the text of the PDF file.
+		// J12.1 with a PDF: the suggestions come from the lines of the PDF file's text.
 		[Fact]
 		public void SuggestionsComeFromAPdfFile()
 		{
 			var builder = new PdfDocumentBuilder();
 			var font = builder.AddStandard14Font(Standard14Font.Helvetica);
+			var page = builder.AddPage(PageSize.A4);
+			var y = 700;
 			foreach (var line in new[] { "Customer: Contoso AB", "Amount: 42.5", "Description: Printer paper." })
-				builder.AddPage(PageSize.A4).AddText(line, 12, new PdfPoint(40, 700), font);
+				page.AddText(line, 12, new PdfPoint(40, y -= 16), font);
 			var document = AutoMetadataTests.CreateDocument(fixture.Vault, "Scanned invoice", "pdf", builder.Build());
 
 			var suggestions = ((JArray)fixture.Call(Part012.GetMetadataSuggestionsMethod,

@@ -7,8 +7,8 @@ using UglyToad.PdfPig.DocumentLayoutAnalysis.TextExtractor;
 namespace CyviRel.SynenixMetadata.DocumentParsing
 {
     /// <summary>
-    /// Reads the text of PDF and plain-text files. The enhanced parse keeps the reading order of
-    /// each PDF page; the native read takes the page text as stored.
+    /// Reads the text of PDF and plain-text files; PDF pages are read in content order, keeping
+    /// their line breaks.
     /// </summary>
     internal sealed class PdfPigDocumentTextParser : IDocumentTextParser
     {
@@ -17,15 +17,18 @@ namespace CyviRel.SynenixMetadata.DocumentParsing
         public string TryParseToText(byte[] fileData, string extension)
         {
             if (extension == "pdf")
-            {
-                using (var document = PdfDocument.Open(fileData))
-                    return string.Join("\n\n", document.GetPages().Select(page => ContentOrderTextExtractor.GetText(page)));
-            }
+                return ReadPdfText(fileData);
             return ReadNativeText(fileData, extension);
         }
 
+        private static string ReadPdfText(byte[] fileData)
+        {
+            using (var document = PdfDocument.Open(fileData))
+                return string.Join("\n\n", document.GetPages().Select(page => ContentOrderTextExtractor.GetText(page)));
+        }
+
         /// <summary>
-        /// Plain-text files decoded as UTF-8, PDF pages as stored; other types yield no text.
+        /// Plain-text files decoded as UTF-8, PDF pages with their lines; other types yield no text.
         /// </summary>
         internal static string ReadNativeText(byte[] fileData, string extension)
         {
@@ -38,8 +41,7 @@ namespace CyviRel.SynenixMetadata.DocumentParsing
             {
                 try
                 {
-                    using (var document = PdfDocument.Open(fileData))
-                        return string.Join("\n\n", document.GetPages().Select(page => page.Text));
+                    return ReadPdfText(fileData);
                 }
                 catch (Exception)
                 {
