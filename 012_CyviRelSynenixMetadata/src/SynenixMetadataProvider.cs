@@ -423,15 +423,20 @@ namespace CyviRel.SynenixMetadata
 			{
 				UserId = userId,
 				RequestId = metadataRequest.RequestId,
-				RequestedPropertyHashes = requestedConfigurations.Select(this.hasher.GetPropertyConfigurationHash).ToList(),
-				PredictedPropertyHashes = requestedConfigurations
-					.Where(c => suggestedIds.Contains(c.Property.ID))
-					.Select(this.hasher.GetPropertyConfigurationHash).ToList(),
+				RequestedPropertyHashes = Hash(requestedConfigurations),
+				PredictedPropertyHashes = Hash(requestedConfigurations.Where(c => suggestedIds.Contains(c.Property.ID))),
 				RequestTimeMillis = run.RequestTimeMillis,
 				DiscoveryPath = discoveryEnabled ? "Discovery" : "Default",
 				CatalogEntryCount = run.CatalogEntryCount
 			});
 			return run;
+		}
+
+		/// <summary>The hasher is not thread-safe: concurrent extractions and the dashboard take turns.</summary>
+		private List<string> Hash(IEnumerable<PropertyConfiguration> configurations)
+		{
+			lock (this.hasher)
+				return configurations.Select(this.hasher.GetPropertyConfigurationHash).ToList();
 		}
 
 		/// <summary>
@@ -549,7 +554,8 @@ namespace CyviRel.SynenixMetadata
 			RefreshServiceStatusSafe();
 			ResolvedConfiguration resolved;
 			lock (this.clientLock) resolved = this.resolvedConfiguration;
-			return SynenixMetadataDashboardGenerator.RenderDashboard(this.dashboardDataStore, this.configuration, resolved, this.hasher);
+			lock (this.hasher)
+				return SynenixMetadataDashboardGenerator.RenderDashboard(this.dashboardDataStore, this.configuration, resolved, this.hasher);
 		}
 
 		/// <summary>
