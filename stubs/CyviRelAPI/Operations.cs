@@ -587,7 +587,7 @@ namespace CyviRelAPI
 		private IEnumerable<ValueListItem> Items(int valueList)
 		{
 			if (valueList == (int)MFBuiltInValueList.MFBuiltInValueListClasses)
-				return Store.Classes.Values.Select(c => new ValueListItem { ID = c.ID, Name = c.Name, ValueListID = valueList, OwnerID = c.ObjectType });
+				return Store.Classes.Values.Select(c => new ValueListItem { ID = c.ID, Name = c.Name, ItemGUID = c.GUID, ValueListID = valueList, OwnerID = c.ObjectType });
 			if (valueList == (int)MFBuiltInValueList.MFBuiltInValueListUsers)
 				return Store.Users.Values.Select(u => new ValueListItem { ID = u.Account.ID, Name = Store.LookupName(valueList, u.Account.ID), ValueListID = valueList });
 			if (Store.ObjectTypes.TryGetValue(valueList, out var ot) && ot.RealObjectType)

@@ -463,6 +463,8 @@ namespace CyviRelAPI
 	{
 		public int ID { get; set; }
 		public string Name { get; set; } = "";
+		/// <summary>The class's GUID (its item GUID in the classes value list).</summary>
+		public string GUID { get; set; } = "";
 		public int ObjectType { get; set; }
 		public int NamePropertyDef { get; set; }
 		public int Workflow { get; set; }

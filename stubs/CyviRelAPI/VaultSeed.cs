@@ -16,7 +16,7 @@ namespace CyviRelAPI
 	///   "objectTypes":  [ { "id", "nameSingular", "namePlural", "allowAdding", "ownerType" } ],
 	///   "valueLists":   [ { "id", "nameSingular", "namePlural", "allowAdding", "ownerType", "items": [ { "id", "name", "guid", "ownerId", "parentId" } ] } ],
 	///   "propertyDefs": [ { "id", "name", "dataType" ("Text", "Lookup"… or "MFDatatypeText"…), "valueList", "guid", "aliases" } ],
-	///   "classes":      [ { "id", "name", "objectType", "namePropertyDef", "properties": [ { "id", "required" } ] } ],
+	///   "classes":      [ { "id", "name", "guid", "objectType", "namePropertyDef", "properties": [ { "id", "required" } ] } ],
 	///   "objects":      [ { "type", "id", "class", "checkedOutTo", "deleted", "properties": { "&lt;propertyDefId&gt;": value },
 	///                       "files": [ { "title", "extension", "text" | "base64" } ] } ],
 	///   "namedValues":  [ { "type" ("MFConfigurationValue"…), "namespace", "values": { "name": "value" } } ] }
@@ -111,6 +111,7 @@ namespace CyviRelAPI
 				{
 					ID = (int)c["id"],
 					Name = (string)c["name"] ?? "",
+					GUID = (string)c["guid"] ?? Guid.NewGuid().ToString("B").ToUpperInvariant(),
 					ObjectType = (int?)c["objectType"] ?? 0,
 					NamePropertyDef = (int?)c["namePropertyDef"] ?? 0,
 				};

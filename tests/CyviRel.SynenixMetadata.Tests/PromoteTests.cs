@@ -50,6 +50,11 @@ namespace SynenixMetadata.Tests
 			Assert.Contains(configuration["declaration"]["suggestions"], s => (string)s["property"] == created.GUID);
 			Assert.Contains(configuration["customConfiguration"]["propertyConfigurations"],
 				c => (string)c["property"] == created.GUID && (string)c["instruction"] == (string)customData["instruction"]);
+
+			// Afterwards it is asked for on an object of the class: a fact, no longer a proposal.
+			var asked = ((JArray)fixture.Call(Part012.GetMetadataSuggestionsMethod, new { objectType = 0, objectId = 1 })["suggestions"])
+				.Single(s => (string)s["term"] == created.GUID);
+			Assert.True((bool)asked["isFact"]);
 		}
 
 		// A promotion is blocked when additional property suggestions are not allowed for the user.

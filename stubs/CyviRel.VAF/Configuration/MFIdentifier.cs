@@ -68,8 +68,8 @@ namespace CyviRel.VAF.Configuration
 						|| (store.SemanticAliases.TryGetValue(p.ID, out var a) && a.Value.Split(';').Any(x => x.Trim() == Alias)))?.ID;
 				else if (type == typeof(ObjType))
 					found = store.ObjectTypes.Values.FirstOrDefault(o => Matches(o.GUID, o.NameSingular))?.ID;
-				else if (type == typeof(ObjectClass))
-					found = store.Classes.Values.FirstOrDefault(c => Matches(null, c.Name))?.ID;
+				else if (type == typeof(ObjectClass) || (type == typeof(ValueListItem) && ValueList == (int)MFBuiltInValueList.MFBuiltInValueListClasses))
+					found = store.Classes.Values.FirstOrDefault(c => Matches(c.GUID, c.Name))?.ID;
 				else if (type == typeof(ValueListItem))
 					found = store.ValueListItems.Values.SelectMany(l => l).FirstOrDefault(i => Matches(i.ItemGUID, i.Name))?.ID;
 			}
