@@ -281,8 +281,9 @@ public sealed class LlmCloudService : ICloudService
                     source = match.Value;
                     confidence = 0.6;
                 }
-                if (!DateTime.TryParse(source, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var date)
-                    && !DateTime.TryParseExact(source, new[] { "d.M.yyyy", "d/M/yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
+                // Day first: the invariant culture would read "02.12.2025" month first.
+                if (!DateTime.TryParseExact(source, new[] { "d.M.yyyy", "d/M/yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out var date)
+                    && !DateTime.TryParse(source, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out date))
                     return null;
                 suggestion["dataType"] = dataType == "Date" ? "Date" : dataType == "Time" ? "Timestamp" : "DateTime";
                 suggestion["dateData"] = DateTime.SpecifyKind(date, DateTimeKind.Utc);
