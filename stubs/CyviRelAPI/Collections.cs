@@ -51,13 +51,6 @@ namespace CyviRelAPI
 	public partial class Lookups : OneBasedCollection<Lookup>
 	{
 		public Lookups Clone() { var c = new Lookups(); foreach (var l in items) c.items.Add(l.Clone()); return c; }
-
-		/// <summary>1-based index of the lookup that refers to the item, or -1.</summary>
-		public int GetLookupIndexByItem(int item)
-		{
-			int i = items.FindIndex(l => l.Item == item);
-			return i < 0 ? -1 : i + 1;
-		}
 	}
 	public partial class LookupsClass : Lookups { }
 
@@ -112,10 +105,7 @@ namespace CyviRelAPI
 	public partial class ValueListItems : OneBasedCollection<ValueListItem> { }
 	public partial class AssociatedPropertyDefs : OneBasedCollection<AssociatedPropertyDef> { }
 	public partial class ObjectVersions : OneBasedCollection<ObjectVersion> { }
-	public partial class ObjectSearchResults : OneBasedCollection<ObjectVersion>
-	{
-		public ObjectVersions GetAsObjectVersions() { var c = new ObjectVersions(); c.List.AddRange(items); return c; }
-	}
+	public partial class ObjectSearchResults : OneBasedCollection<ObjectVersion> { }
 	public partial class ObjIDs : OneBasedCollection<ObjID> { }
 	public partial class ObjVers : OneBasedCollection<ObjVer> { }
 	public partial class SourceObjectFiles : OneBasedCollection<SourceObjectFile> { }

@@ -667,15 +667,5 @@ namespace CyviRelAPI
 				return u.Login;
 			}
 		}
-
-		public UserAccount GetUserAccount(int userID)
-		{
-			lock (Store.Sync)
-			{
-				if (!Store.Users.TryGetValue(userID, out var u))
-					throw new VaultException("User " + userID + " not found.");
-				return u.Account;
-			}
-		}
 	}
 }

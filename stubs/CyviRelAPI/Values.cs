@@ -353,8 +353,6 @@ namespace CyviRelAPI
 		public DateTime ChangeTimeUtc { get; set; }
 
 		public FileVer FileVer => new FileVer { ID = ID, Version = Version };
-
-		public string GetNameForFileSystem() => string.IsNullOrEmpty(Extension) ? Title : Title + "." + Extension;
 	}
 	public partial class ObjectFileClass : ObjectFile { }
 
@@ -385,7 +383,6 @@ namespace CyviRelAPI
 		public DateTime CreatedUtc { get; set; }
 		public DateTime LastModifiedUtc { get; set; }
 		public int LatestCheckedInVersion { get; set; }
-		public bool LatestCheckedInVersionOrCheckedOutVersion { get; set; }
 	}
 	public partial class ObjectVersionClass : ObjectVersion { }
 

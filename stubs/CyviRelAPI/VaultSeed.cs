@@ -28,13 +28,6 @@ namespace CyviRelAPI
 	{
 		public static VaultStore LoadFile(string path) => Load(JObject.Parse(File.ReadAllText(path)));
 
-		/// <summary>A session on the seeded vault as its first vault administrator (or first user).</summary>
-		public static Vault LoadVault(string path)
-		{
-			var store = LoadFile(path);
-			return new Vault(store, DefaultUserId(store));
-		}
-
 		public static int DefaultUserId(VaultStore store)
 		{
 			var admin = store.Users.Values.OrderBy(u => u.Account.ID).FirstOrDefault(u => u.Account.VaultAdmin)

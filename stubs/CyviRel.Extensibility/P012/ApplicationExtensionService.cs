@@ -58,8 +58,6 @@ namespace CyviRel.Extensibility.Framework.Applications
 		/// <summary>The alias other applications find this extension by.</summary>
 		protected virtual string ExtensionInstanceId => Guid.ToString();
 
-		public string ExtensionAlias => ExtensionInstanceId;
-
 		protected virtual string ConfigurationEditorNamespace => "";
 
 		public IIntelligenceProvider CurrentProvider { get; private set; }

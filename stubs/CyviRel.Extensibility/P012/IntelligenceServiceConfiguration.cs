@@ -41,9 +41,6 @@ namespace CyviRel.Extensibility.IntelligenceServices
 		[DataMember(Name = "mode")]
 		public string Mode { get; set; }
 
-		[DataMember(Name = "instanceTerms")]
-		public List<string> InstanceTerms { get; set; } = new List<string>();
-
 		[DataMember(Name = "property")]
 		[MFPropertyDef]
 		public MFIdentifier Property { get; set; }

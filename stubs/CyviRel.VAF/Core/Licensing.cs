@@ -6,10 +6,7 @@ using CyviRelAPI;
 namespace CyviRel.VAF.Core
 {
 	/// <summary>The content of a licence (in VAF.Core, where both 002 and 012 import it).</summary>
-	public partial class LicenseContentBase
-	{
-		public string LicenseKey { get; set; } = "";
-	}
+	public partial class LicenseContentBase { }
 }
 
 namespace CyviRel.VAF

@@ -226,11 +226,6 @@ namespace CyviRel.VAF.Placeholders
 			return issues;
 		}
 
-		public override IEnumerable<MFIdentifier> GetResolvedStructureReferences()
-		{
-			if (propertyDef != null && propertyDef.IsResolved) yield return propertyDef;
-		}
-
 		public override ExpandedLevel Expand(IExpansionContext input, ObjVerExReadCache cache)
 		{
 			var texts = new TextContext();
