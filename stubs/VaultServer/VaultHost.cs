@@ -181,7 +181,7 @@ namespace VaultServer
 				}
 		}
 
-		private sealed class OperationContext : IOperationContext
+		internal sealed class OperationContext : IOperationContext
 		{
 			public OperationContext(Vault vault) { TransactionVault = vault; }
 			public Vault TransactionVault { get; }

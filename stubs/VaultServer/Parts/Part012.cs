@@ -13,6 +13,7 @@ using CyviRel.SynenixMetadata;
 using CyviRelAPI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using OperationContext = VaultServer.VaultHost.OperationContext;
 
 namespace VaultServer.Parts
 {
@@ -156,12 +157,6 @@ namespace VaultServer.Parts
 
 			public Vault PermanentVault { get; }
 			public Guid Guid { get; }
-		}
-
-		private sealed class OperationContext : IOperationContext
-		{
-			public OperationContext(Vault vault) { TransactionVault = vault; }
-			public Vault TransactionVault { get; }
 		}
 	}
 }
