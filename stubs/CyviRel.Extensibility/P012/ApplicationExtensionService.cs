@@ -104,7 +104,7 @@ namespace CyviRel.Extensibility.Framework.Applications
 		/// <summary>The stored configuration, or the default one when none is stored.</summary>
 		private IntelligenceServiceConfiguration<TConfiguration> LoadConfiguration(IOperationContext operationContext)
 			=> ConfigurationManager.LoadConfiguration<IntelligenceServiceConfiguration<TConfiguration>>(operationContext, this, InstanceId)
-				?? Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(GetDefaultConfigurationString(operationContext, InstanceId));
+				?? Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(GetDefaultConfigurationString(operationContext, InstanceId), ConfigurationManagement.ConfigurationManager.SerializerSettings);
 
 		public object GetConfiguration(IOperationContext operationContext) => LoadConfiguration(operationContext);
 
@@ -124,7 +124,7 @@ namespace CyviRel.Extensibility.Framework.Applications
 			IntelligenceServiceConfiguration<TConfiguration> configuration;
 			try
 			{
-				configuration = Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(configurationJson)
+				configuration = Newtonsoft.Json.JsonConvert.DeserializeObject<IntelligenceServiceConfiguration<TConfiguration>>(configurationJson, ConfigurationManagement.ConfigurationManager.SerializerSettings)
 					?? new IntelligenceServiceConfiguration<TConfiguration>();
 			}
 			catch (Newtonsoft.Json.JsonException ex)

@@ -32,6 +32,9 @@ namespace CyviRel.Extensibility.ConfigurationManagement
 	{
 		public const string ActiveConfigurationKey = "active";
 
+		/// <summary>Reads a configuration as stored: a list the JSON holds replaces the one a class fills in.</summary>
+		public static readonly JsonSerializerSettings SerializerSettings = new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace };
+
 		private readonly IApplicationContext applicationContext;
 
 		public ConfigurationManager(IApplicationContext applicationContext)
@@ -52,7 +55,7 @@ namespace CyviRel.Extensibility.ConfigurationManagement
 		{
 			var vault = operationContext?.TransactionVault ?? applicationContext.PermanentVault;
 			var json = vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, GetStorageNamespace(service, instance))[ActiveConfigurationKey] as string;
-			return string.IsNullOrWhiteSpace(json) ? null : JsonConvert.DeserializeObject<T>(json);
+			return string.IsNullOrWhiteSpace(json) ? null : JsonConvert.DeserializeObject<T>(json, SerializerSettings);
 		}
 
 		/// <summary>
