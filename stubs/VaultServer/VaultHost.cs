@@ -186,5 +186,13 @@ namespace VaultServer
 			public OperationContext(Vault vault) { TransactionVault = vault; }
 			public Vault TransactionVault { get; }
 		}
+
+		/// <summary>What the server tells an application about itself.</summary>
+		internal sealed class ApplicationContext : IApplicationContext
+		{
+			public ApplicationContext(Vault vault, Guid guid) { PermanentVault = vault; Guid = guid; }
+			public Vault PermanentVault { get; }
+			public Guid Guid { get; }
+		}
 	}
 }

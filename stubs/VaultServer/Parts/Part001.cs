@@ -26,7 +26,7 @@ namespace VaultServer.Parts
 		public void Start(VaultHost host)
 		{
 			var application = new CyviRel.SynenixMetadataBulk.Application();
-			application.Initialize(new MFIdsOperationContext(host.Vault), new HostApplicationContext(host.Vault, CyviRel.SynenixMetadataBulk.Application.AppGuid));
+			application.Initialize(new MFIdsOperationContext(host.Vault), new VaultHost.ApplicationContext(host.Vault, CyviRel.SynenixMetadataBulk.Application.AppGuid));
 			Application = application;
 			host.RegisterExtensionMethod(AdminExtensionMethod, (vault, input) => Route(application, vault, input));
 		}
@@ -83,20 +83,6 @@ namespace VaultServer.Parts
 			public string Command { get; set; }
 			public string Data { get; set; }
 			public string VaultAction { get; set; }
-		}
-
-		/// <summary>What the server tells an application about itself.</summary>
-		private sealed class HostApplicationContext : IApplicationContext
-		{
-			public HostApplicationContext(Vault vault, Guid guid)
-			{
-				PermanentVault = vault;
-				Guid = guid;
-			}
-
-			public Vault PermanentVault { get; }
-
-			public Guid Guid { get; }
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace VaultServer.Parts
 
 		public void Start(VaultHost host)
 		{
-			var applicationContext = new ApplicationContext(host.Vault, CyviRel.VAF.Common.ApplicationDefinition.GuidOf(typeof(SynenixMetadataApplication).Assembly));
+			var applicationContext = new VaultHost.ApplicationContext(host.Vault, CyviRel.VAF.Common.ApplicationDefinition.GuidOf(typeof(SynenixMetadataApplication).Assembly));
 			Application = new SynenixMetadataApplication();
 			host.StartApplication(Application, applicationContext);
 			Service = Application.Services.OfType<IApplicationExtensionService>().Single();
@@ -145,18 +145,6 @@ namespace VaultServer.Parts
 				if (batch.Count > 0 || indexer.Configuration.NotifyEmptyObjectSets)
 					indexer.IndexObjects(new OperationContext(vault), batch);
 			}
-		}
-
-		private sealed class ApplicationContext : IApplicationContext
-		{
-			public ApplicationContext(Vault vault, Guid guid)
-			{
-				PermanentVault = vault;
-				Guid = guid;
-			}
-
-			public Vault PermanentVault { get; }
-			public Guid Guid { get; }
 		}
 	}
 }
