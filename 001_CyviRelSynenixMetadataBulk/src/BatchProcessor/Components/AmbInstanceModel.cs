@@ -548,7 +548,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 		/// <returns>True if the search is running on this node; false otherwise.</returns>
 		protected override bool CheckSearchAndIndexes<TConfig>(BatchProcessorComponent<TConfig> component)
 		{
-			var targetCfg = ConfigCanBeNull.TargetConfiguration;
+			var targetCfg = ConfigCanBeNull?.TargetConfiguration;
 
 			return State.RunningOnThisNode;
 		}
