@@ -328,7 +328,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                     foreach (var subDomain in subDomains)
                         data.Add(GetConfiguredInstanceData(operationContext, subDomain, null));
 
-                    var orderedData = data.OrderBy(item => item.Configuration.DisplayName);
+                    var orderedData = data.OrderBy(item => item.Configuration?.DisplayName);
 
                     return AmbDashboardGenerator
                         .CreateSummaryDashboard(Application, orderedData.ToList(), ServiceGuid, InstanceModelManager, ApplicationContext)
@@ -376,10 +376,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
             foreach (var config in configurations)
             {
                 var configuration = LoadAndValidateConfiguration(operationContext, config, out var migrationPerformed);
-                // A configuration that fails to load ends Start early, which also skips creating
-                // both timers and setting startupComplete.
+                // A configuration that fails to load is skipped, and the remaining ones are
+                // still loaded.
                 if (configuration == null)
-                    return;
+                    continue;
                 var component = new AmbComponent(Application, config, InstanceModelManager, configuration, this);
                 AddOrReplace(component);
 
