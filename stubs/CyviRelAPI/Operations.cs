@@ -358,6 +358,8 @@ namespace CyviRelAPI
 						return c.ConditionType == MFConditionType.MFConditionTypeNotEqual ? !any : any;
 					}
 					actual = pv == null || pv.TypedValue.IsNULL() ? null : pv.TypedValue.Value;
+					// The checked-out property stands for the object's state, not for a stored value.
+					if (c.Expression.DataPropertyValuePropertyDef == (int)MFBuiltInPropertyDef.MFBuiltInPropertyDefCheckedOut) actual = o.CheckedOut;
 					break;
 				case MFExpressionType.MFExpressionTypeStatusValue:
 					switch (c.Expression.DataStatusValueType)

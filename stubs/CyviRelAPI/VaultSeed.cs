@@ -215,7 +215,7 @@ namespace CyviRelAPI
 			Def(MFBuiltInPropertyDef.MFBuiltInPropertyDefStatusChanged, "Status changed", MFDataType.MFDatatypeTimestamp);
 			Def(MFBuiltInPropertyDef.MFBuiltInPropertyDefCreatedBy, "Created by", MFDataType.MFDatatypeLookup, users);
 			Def(MFBuiltInPropertyDef.MFBuiltInPropertyDefVersionComment, "Version comment", MFDataType.MFDatatypeMultiLineText);
-			Def(MFBuiltInPropertyDef.MFBuiltInPropertyDefCheckedOut, "Checked out to", MFDataType.MFDatatypeLookup, users);
+			Def(MFBuiltInPropertyDef.MFBuiltInPropertyDefCheckedOut, "Checked out", MFDataType.MFDatatypeBoolean);
 			Def(MFBuiltInPropertyDef.MFBuiltInPropertyDefClass, "Class", MFDataType.MFDatatypeLookup, classes);
 		}
 	}

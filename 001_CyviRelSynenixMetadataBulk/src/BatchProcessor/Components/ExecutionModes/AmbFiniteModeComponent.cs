@@ -222,9 +222,9 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components.ExecutionModes
                     {
                         DataPropertyValuePropertyDef = (int)withCheck.ID
                     },
-                    ConditionType = MFConditionType.MFConditionTypeNotEqual
+                    ConditionType = MFConditionType.MFConditionTypeEqual
                 };
-                // Condition is "checked out != false", applied to both evaluation and scenario
+                // Condition is "checked out == false", applied to both evaluation and scenario
                 // searches.
                 check.TypedValue.SetValue(MFDataType.MFDatatypeBoolean, false);
 
