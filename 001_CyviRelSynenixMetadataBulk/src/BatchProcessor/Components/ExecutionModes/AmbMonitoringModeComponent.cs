@@ -284,7 +284,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components.ExecutionModes
                         var scenarioMode = instanceModel.CheckDroppedReregistrationScenario(ambProcessingTargets);
                         if (scenarioMode != ScenarioMode.None)
                         {
-                            var numberSearchParams = new ManagedObjectsSearchParams { IsEvaluation = false, StartFromBeginning = false, SkipProcessorReregistration = true, CheckDuplicates = scenarioMode == ScenarioMode.ScenarioWithoutPropertiesDuplicatesCheck };
+                            var numberSearchParams = new ManagedObjectsSearchParams { IsEvaluation = false, StartFromBeginning = false, SkipProcessorReregistration = true, CheckDuplicates = scenarioMode != ScenarioMode.ScenarioWithoutPropertiesDuplicatesCheck };
                             RunVaultManagedObjects(instanceModel, operationContext, application, numberSearchParams, BuildScenarioCompletedMessage);
                         }
                         else
