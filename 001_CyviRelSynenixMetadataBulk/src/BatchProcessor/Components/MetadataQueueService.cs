@@ -191,10 +191,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 
             // Every exception is retried up to DefaultRetryCount times, so a 401 is attempted six
             // times in all before the handler below can mark the key invalid.
-            RetryPolicy internalRetryPolicy =
+            AsyncRetryPolicy internalRetryPolicy =
             Policy
                 .Handle<Exception>()
-                .Retry(DefaultRetryCount, (exception, retryCount, context) =>
+                .RetryAsync(DefaultRetryCount, (exception, retryCount, context) =>
                 {
                     string retryMessage = $"Rate limiting status call failed on attempt {retryCount}. ";
                     logger?.Warn(exception, $"{retryMessage}");
@@ -202,10 +202,8 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 
             try
             {
-                // Retry.Execute with an async lambda does not await the returned task, so an
-                // exception thrown after the first await does not trigger a retry. It reaches the
-                // awaited call and is caught by the handlers below.
-                await internalRetryPolicy.Execute(async () =>
+                // Each failed attempt is retried; the last exception reaches the handlers below.
+                await internalRetryPolicy.ExecuteAsync(async () =>
                 {
                     logger?.Trace($"Sending rate limit status request.");
                     rateLimitResponse = await synenixMetadataApiService.GetRateLimitStatusAsync(
@@ -325,10 +323,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 			if (!IsApiKeyValid(logger, nameof(GetBatchStatusAsync)))
 				return result;
 
-			RetryPolicy internalRetryPolicy =
+			AsyncRetryPolicy internalRetryPolicy =
 				Policy
 					.Handle<Exception>()
-					.Retry(DefaultRetryCount, (exception, retryCount, context) =>
+					.RetryAsync(DefaultRetryCount, (exception, retryCount, context) =>
 					{
 						string retryMessage = $"Batch status call failed on attempt {retryCount}. ";
 						logger?.Warn(exception, $"{retryMessage}");
@@ -337,7 +335,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 			using ILoggingContext loggingContext = logger?.BeginLoggingContext($"Batch ID: {batchId}");
 			try
 			{
-                await internalRetryPolicy.Execute(async () =>
+                await internalRetryPolicy.ExecuteAsync(async () =>
                 {
                     loggingContext.Trace($"Sending status request.");
                     GetBatchStatusResponse gbsResponse = await synenixMetadataApiService.GetBatchStatusAsync(
@@ -372,10 +370,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
             if (!IsApiKeyValid(logger, nameof(UpdateQueueAsync)))
                 return;
 
-            RetryPolicy internalRetryPolicy =
+            AsyncRetryPolicy internalRetryPolicy =
                 Policy
                     .Handle<Exception>()
-                    .Retry(DefaultRetryCount, (exception, retryCount, context) =>
+                    .RetryAsync(DefaultRetryCount, (exception, retryCount, context) =>
                     {
                         string retryMessage = $"Update queue call failed on attempt {retryCount}. ";
                         logger?.Warn(exception, $"{retryMessage}");
@@ -385,7 +383,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 
 			try
 			{
-                await internalRetryPolicy.Execute(async () =>
+                await internalRetryPolicy.ExecuteAsync(async () =>
                 {
                     loggingContext.Trace($"Sending queue update request for batch {request.BatchId}",
                         $"for {request.JobVaultStatusReports.Count} jobs.");
@@ -448,10 +446,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 			if (!IsApiKeyValid(logger, nameof(GetBatchResultAsync)))
 				return result;
 
-			RetryPolicy internalRetryPolicy =
+			AsyncRetryPolicy internalRetryPolicy =
 				Policy
 					.Handle<Exception>()
-					.Retry(DefaultRetryCount, (exception, retryCount, context) =>
+					.RetryAsync(DefaultRetryCount, (exception, retryCount, context) =>
 					{
 						string retryMessage = $"Batch result call failed on attempt {retryCount}. ";
 						logger?.Warn(exception, $"{retryMessage}");
@@ -460,7 +458,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 			using ILoggingContext loggingContext = logger?.BeginLoggingContext($"Batch ID: {batchId}");
 			try
 			{
-                await internalRetryPolicy.Execute(async () =>
+                await internalRetryPolicy.ExecuteAsync(async () =>
                 {
                     loggingContext.Trace($"Sending get results request.");
                     GetBatchResultsRequest gbrRequest = new()
@@ -500,10 +498,10 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 			if (!IsApiKeyValid(logger, nameof(TryUpdateJobAsync)))
 				return false;
 
-			RetryPolicy internalRetryPolicy =
+			AsyncRetryPolicy internalRetryPolicy =
                 Policy
                     .Handle<Exception>()
-                    .Retry(DefaultRetryCount, (exception, retryCount, context) =>
+                    .RetryAsync(DefaultRetryCount, (exception, retryCount, context) =>
                     {
                         string retryMessage = $"Update job call failed on attempt {retryCount}. ";
                         logger?.Warn(exception, $"{retryMessage}");
@@ -513,7 +511,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
 
 			try
 			{
-                await internalRetryPolicy.Execute(async () =>
+                await internalRetryPolicy.ExecuteAsync(async () =>
                 {
                     loggingContext?.Trace($"Starting {nameof(TryUpdateJobAsync)}");
                     ReportJobVaultStatusRequest request = new()
@@ -799,7 +797,7 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                     logger?.Warn(exception, $"{retryMessage}");
                 });
 
-            for (int batchNumber = 0; batchNumber < jobsToProcess.BatchesNeeded; batchNumber++)
+            for (int batchNumber = 0; jobCount < jobsToProcess.Jobs.Count(); batchNumber++)
             {
                 CreateBatchResponse response = new();
 
@@ -817,9 +815,13 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                         .Execute(() =>
                         {
                             response = synenixMetadataApiService.CreateBatchAsync(request, cancellationToken).GetAwaiter().GetResult();
+                            if (!response.Success)
+                            {
+                                throw new InvalidOperationException(response.Message);
+                            }
                             batchId = response.BatchId;
-                            // The batch id is recorded locally even when the response reports
-                            // failure, because only exceptions cause a retry here.
+                            // An unsuccessful response throws above and is retried, so only
+                            // created batch ids are recorded locally.
                             scenarioState.MetadataBatches.AddBatch(batchId);
                             canAddJobs = true;
                             logger?.Info($"Batch {response.BatchId} creation success: {response.Success}");
@@ -842,13 +844,13 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                     return;
                 }
 
-                // The capacity left over in a resumed batch is reused for every later iteration,
-                // including the new batches created after it.
-                int jobsInsertCount = remainingBatchCapacity;
+                // The capacity left over in a resumed batch is used only for that batch; new
+                // batches take a full JobsPerBatch.
+                int jobsInsertCount = request != null ? (int)configuration.JobsPerBatch : remainingBatchCapacity;
 
                 List<Job> jobsToInsert =
                     jobsToProcess.Jobs
-                        .Skip(batchNumber * (int)configuration.JobsPerBatch)
+                        .Skip(jobCount)
                         .Take(jobsInsertCount)
                         .ToList();
 
@@ -885,10 +887,8 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                     logger?.Warn($"Check logs for further details of failed jobs.");
                 }
 
-                // Clearing the request after the first iteration means later iterations create new
-                // batches only because the request is re-created nowhere; with it null, they add
-                // jobs to the same batch id.
-                request = null;
+                // Later iterations create a new batch for their jobs.
+                request ??= GetNewCreateBatchRequest(vault, configuration, instanceModel.Logger);
             }
         }
 
@@ -927,10 +927,9 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                     if (hasRetryableFailedJobs)
                     {
                         List<Job> retryableFailedJobs = [];
-                        // Each failed job triggers its own recursive call with just the jobs
-                        // matching its object, and each call overwrites the previous result. Only
-                        // the last failed job's retried successes are returned.
-                        foreach (var failedJob in jobAdditionResponse.FailedJobs)
+                        // Each retryable failed job triggers its own recursive call with just the
+                        // jobs matching its object, and all retried successes are collected.
+                        foreach (var failedJob in jobAdditionResponse.FailedJobs.Where(f => f.Retryable))
                         {
                             retryableFailedJobs = [.. jobs
                                 .Where(j =>
@@ -939,14 +938,14 @@ namespace CyviRel.SynenixMetadataBulk.BatchProcessor.Components
                             ];
 
                             createJobsRequest.Jobs = retryableFailedJobs;
-                            created = AddJobs(
+                            created.AddRange(AddJobs(
                                 applicationContext,
                                 maxJobAttempts,
                                 createJobsRequest,
                                 retryableFailedJobs,
                                 cancellationToken,
                                 logger,
-                                jobAttempts);
+                                jobAttempts));
                         }
                     }
                 }
