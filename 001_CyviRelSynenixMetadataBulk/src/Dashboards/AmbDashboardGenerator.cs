@@ -986,16 +986,21 @@ namespace CyviRel.SynenixMetadataBulk.Dashboards
 
             var subscriptionState = application.SubscriptionStatusService.State;
 
-            // Sorting reads Configuration.DisplayName directly, so an entry with a null
-            // Configuration would throw here.
-            var orderedByDisplayName = configInstances.OrderBy(x => x.Configuration.DisplayName);
+            // An entry with a null Configuration sorts with a null display name.
+            var orderedByDisplayName = configInstances.OrderBy(x => x.Configuration?.DisplayName);
 
             foreach (var configInstance in orderedByDisplayName )
             {
+                // An instance without a loaded configuration gets the default error panel.
+                if (configInstance.Configuration == null)
+                {
+                    dashboard.Contents.Add(GetDefaultErrorSummaryPanel(applicationGuid, serviceGuid));
+                    continue;
+                }
+
                 var instanceModel = instanceModelManager.GetInstanceModel(configInstance.InstanceId);
 
-                // Instances without a model are skipped here, so the default error panel is not
-                // used from this loop.
+                // Instances without a model are skipped here.
                 if (instanceModel == null)
                     continue;
 
