@@ -105,8 +105,9 @@ namespace CyviRel.SynenixMetadataBulk.Helpers
                         else if (returnValue[i].Expression.DataPropertyValuePropertyDef == (int)MFBuiltInPropertyDef.MFBuiltInPropertyDefLastModifiedBy)
                         {
                             foundHilCondition = true;
-                            // Only the value is changed here; the existing condition type is kept,
+                            // The condition is changed to exclude the system user,
                             // whatever operator the filter used.
+                            returnValue[i].ConditionType = MFConditionType.MFConditionTypeNotEqual;
                             returnValue[i].TypedValue.SetValue(MFDataType.MFDatatypeLookup, sysUserId);
 
                             logger?.Warn(
