@@ -478,7 +478,7 @@ namespace CyviRel.Synenix.Custom.Agents
                     // The input may be either a GUID or an action name. When it does not parse,
                     // guid is Guid.Empty, and matching then relies on the name comparison.
                     Guid.TryParse(input.Action, out Guid guid);
-                    if (new Guid(action.Guid).Equals(guid) || action.Name == input.Action)
+                    if (action.Guid != null && (new Guid(action.Guid).Equals(guid) || action.Name == input.Action))
                         if (action.Prompt?.Value.Length != 0)
                         {
                             var taskId = TaskManager.AddTask(
@@ -634,6 +634,17 @@ namespace CyviRel.Synenix.Custom.Agents
             {
                 CredentialData.clientSecret = authData.output[1].value.value.text;
             }
+            AgentToken = null;
+            AgentServiceClient = null;
+            if (this.PermanentVault != null)
+                TaskManager.SendBroadcast(
+                    this.PermanentVault,
+                    CredentialsChangedBroadcastType,
+                    new CredentialsBroadcastDirective
+                    {
+                        ClientId = CredentialData.clientId,
+                        ClientSecret = CredentialData.clientSecret
+                    });
         }
 
         private void HandleManagementApiAuthentication(AuthenticationData authData)
