@@ -364,10 +364,11 @@ namespace CyviRel.EOTPlugin.OleDb
                 this.UserID = StripForValue(splitValues[6] ?? splitValues[7]);
             }
 
-            // Unlike the other keys, this line runs even when no password keyword is present. In
-            // that case it sets Password to null, so UpdateString clears a password that was set
-            // before.
-            this.Password = StripForValue(splitValues[8] ?? splitValues[9]);
+            // Password / Pwd
+            if (splitValues[8] != null || splitValues[9] != null)
+            {
+                this.Password = StripForValue(splitValues[8] ?? splitValues[9]);
+            }
 
             // PersistSecurityInfo
             if (splitValues[10] != null)

@@ -35,9 +35,9 @@ namespace CyviRel.EOT.OleDb.Tests
 			Assert.Equal(("MSDASQL", "PostgreSQL Unicode"), (cs.Provider, cs.Driver));
 			Assert.Equal(odbc, cs.ToString());
 
-			// An update without a password clears it.
+			// An update without a password keeps it.
 			cs.UpdateString("Database=other");
-			Assert.Equal(("other", null), (cs.Database, cs.Password));
+			Assert.Equal(("other", "p"), (cs.Database, cs.Password));
 		}
 
 		[Fact]
