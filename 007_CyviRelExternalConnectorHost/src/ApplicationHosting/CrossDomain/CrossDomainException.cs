@@ -29,6 +29,12 @@ namespace CyviRel.ExternalConnectorHost.ApplicationHosting.CrossDomain
             OriginalExceptionType = info.GetString("CrossDomainException::OriginalExceptionType");
         }
 
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("CrossDomainException::OriginalExceptionType", OriginalExceptionType);
+        }
+
         /// <summary>
         /// Keeps the message, inner exception and HResult of the replaced exception, but reports
         /// the original type name and the supplied stack trace instead of its own.
