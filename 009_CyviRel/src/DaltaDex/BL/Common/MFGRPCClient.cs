@@ -1,6 +1,9 @@
 using System;
 using System.Net.Http;
 
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
+
 using Grpc.Core;
 using Grpc.Core.Interceptors;
 using Grpc.Net.Client;
@@ -103,7 +106,30 @@ public class MFGrpcClient
 		{
 			// An empty or null rootCertificates uses the default SSL credentials; otherwise the
 			// given PEM text is the only set of roots trusted.
-			grpcChannelOptions.Credentials = string.IsNullOrEmpty(rootCertificates) ? new SslCredentials() : new SslCredentials(rootCertificates);
+			if (string.IsNullOrEmpty(rootCertificates))
+			{
+				grpcChannelOptions.Credentials = new SslCredentials();
+			}
+			else
+			{
+				X509Certificate2Collection roots = new X509Certificate2Collection();
+				roots.ImportFromPem(rootCertificates);
+				HttpClientHandler handler = (HttpClientHandler)grpcChannelOptions.HttpHandler;
+				handler.ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+				{
+					if (certificate == null || (errors & ~SslPolicyErrors.RemoteCertificateChainErrors) != SslPolicyErrors.None)
+						return false;
+					using X509Chain customChain = new X509Chain();
+					customChain.ChainPolicy.TrustMode = X509ChainTrustMode.CustomRootTrust;
+					customChain.ChainPolicy.CustomTrustStore.AddRange(roots);
+					customChain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+					if (chain != null)
+						foreach (X509ChainElement element in chain.ChainElements)
+							customChain.ChainPolicy.ExtraStore.Add(element.Certificate);
+					return customChain.Build(certificate);
+				};
+				grpcChannelOptions.Credentials = ChannelCredentials.SecureSsl;
+			}
 		}
 		else
 		{
