@@ -395,15 +395,15 @@ namespace CyviRel {
     {
       // This binder overload registers the same nine methods as the builder above and must be kept
       // in step with it, or servers bound through the two paths would expose different methods.
-      serviceBinder.AddMethod(__Method_StartBackgroundOperation, serviceImpl.StartBackgroundOperation);
-      serviceBinder.AddMethod(__Method_WaitForBackgroundOperationCompletion, serviceImpl.WaitForBackgroundOperationCompletion);
-      serviceBinder.AddMethod(__Method_GetBackgroundOperationStatus, serviceImpl.GetBackgroundOperationStatus);
-      serviceBinder.AddMethod(__Method_CheckAndRegisterMultiServerResponsibility, serviceImpl.CheckAndRegisterMultiServerResponsibility);
-      serviceBinder.AddMethod(__Method_GetAsyncTasks, serviceImpl.GetAsyncTasks);
-      serviceBinder.AddMethod(__Method_GetAsyncTask, serviceImpl.GetAsyncTask);
-      serviceBinder.AddMethod(__Method_QueueAndGetLatestAsyncTask, serviceImpl.QueueAndGetLatestAsyncTask);
-      serviceBinder.AddMethod(__Method_WaitForAsyncTaskCompletion, serviceImpl.WaitForAsyncTaskCompletion);
-      serviceBinder.AddMethod(__Method_GetAsyncTasksRange, serviceImpl.GetAsyncTasksRange);
+      serviceBinder.AddMethod(__Method_StartBackgroundOperation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.StartBackgroundOperationRequest, global::CyviRel.StartBackgroundOperationResponse>(serviceImpl.StartBackgroundOperation));
+      serviceBinder.AddMethod(__Method_WaitForBackgroundOperationCompletion, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WaitForBackgroundOperationCompletionRequest, global::CyviRel.WaitForBackgroundOperationCompletionResponse>(serviceImpl.WaitForBackgroundOperationCompletion));
+      serviceBinder.AddMethod(__Method_GetBackgroundOperationStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetBackgroundOperationStatusRequest, global::CyviRel.GetBackgroundOperationStatusResponse>(serviceImpl.GetBackgroundOperationStatus));
+      serviceBinder.AddMethod(__Method_CheckAndRegisterMultiServerResponsibility, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckAndRegisterMultiServerResponsibilityRequest, global::CyviRel.CheckAndRegisterMultiServerResponsibilityResponse>(serviceImpl.CheckAndRegisterMultiServerResponsibility));
+      serviceBinder.AddMethod(__Method_GetAsyncTasks, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAsyncTasksRequest, global::CyviRel.GetAsyncTasksResponse>(serviceImpl.GetAsyncTasks));
+      serviceBinder.AddMethod(__Method_GetAsyncTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAsyncTaskRequest, global::CyviRel.GetAsyncTaskResponse>(serviceImpl.GetAsyncTask));
+      serviceBinder.AddMethod(__Method_QueueAndGetLatestAsyncTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.QueueAndGetLatestAsyncTaskRequest, global::CyviRel.QueueAndGetLatestAsyncTaskResponse>(serviceImpl.QueueAndGetLatestAsyncTask));
+      serviceBinder.AddMethod(__Method_WaitForAsyncTaskCompletion, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WaitForAsyncTaskCompletionRequest, global::CyviRel.WaitForAsyncTaskCompletionResponse>(serviceImpl.WaitForAsyncTaskCompletion));
+      serviceBinder.AddMethod(__Method_GetAsyncTasksRange, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAsyncTasksRangeRequest, global::CyviRel.GetAsyncTasksRangeResponse>(serviceImpl.GetAsyncTasksRange));
     }
 
   }
