@@ -587,15 +587,15 @@ namespace CyviRel {
       // Core gRPC hosting at. serviceImpl may be null when the binder only needs the method list.
       // The explicit delegate construction is written so that it compiles in that case, and the
       // registration order has no effect on routing.
-      serviceBinder.AddMethod(__Method_SetNotificationConfiguration, new grpc::UnaryServerMethod<global::CyviRel.SetNotificationConfigurationRequest, global::CyviRel.SetNotificationConfigurationResponse>(serviceImpl.SetNotificationConfiguration));
-      serviceBinder.AddMethod(__Method_GetNotificationConfiguration, new grpc::UnaryServerMethod<global::CyviRel.GetNotificationConfigurationRequest, global::CyviRel.GetNotificationConfigurationResponse>(serviceImpl.GetNotificationConfiguration));
-      serviceBinder.AddMethod(__Method_CreateEventFreeRequest, new grpc::UnaryServerMethod<global::CyviRel.CreateEventFreeRequestRequest, global::CyviRel.CreateEventFreeRequestResponse>(serviceImpl.CreateEventFreeRequest));
-      serviceBinder.AddMethod(__Method_TestMessageToUser, new grpc::UnaryServerMethod<global::CyviRel.TestMessageToUserRequest, global::CyviRel.TestMessageToUserResponse>(serviceImpl.TestMessageToUser));
-      serviceBinder.AddMethod(__Method_SendCustomNotification, new grpc::UnaryServerMethod<global::CyviRel.SendCustomNotificationRequest, global::CyviRel.SendCustomNotificationResponse>(serviceImpl.SendCustomNotification));
-      serviceBinder.AddMethod(__Method_CreateEventCheckInRequest, new grpc::UnaryServerMethod<global::CyviRel.CreateEventCheckInRequestRequest, global::CyviRel.CreateEventCheckInRequestResponse>(serviceImpl.CreateEventCheckInRequest));
+      serviceBinder.AddMethod(__Method_SetNotificationConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetNotificationConfigurationRequest, global::CyviRel.SetNotificationConfigurationResponse>(serviceImpl.SetNotificationConfiguration));
+      serviceBinder.AddMethod(__Method_GetNotificationConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNotificationConfigurationRequest, global::CyviRel.GetNotificationConfigurationResponse>(serviceImpl.GetNotificationConfiguration));
+      serviceBinder.AddMethod(__Method_CreateEventFreeRequest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateEventFreeRequestRequest, global::CyviRel.CreateEventFreeRequestResponse>(serviceImpl.CreateEventFreeRequest));
+      serviceBinder.AddMethod(__Method_TestMessageToUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TestMessageToUserRequest, global::CyviRel.TestMessageToUserResponse>(serviceImpl.TestMessageToUser));
+      serviceBinder.AddMethod(__Method_SendCustomNotification, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SendCustomNotificationRequest, global::CyviRel.SendCustomNotificationResponse>(serviceImpl.SendCustomNotification));
+      serviceBinder.AddMethod(__Method_CreateEventCheckInRequest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateEventCheckInRequestRequest, global::CyviRel.CreateEventCheckInRequestResponse>(serviceImpl.CreateEventCheckInRequest));
       // Any method added to the service must be registered both here and in the builder above. If
       // it is left out of either one, that server stack answers it as an unknown method.
-      serviceBinder.AddMethod(__Method_CreateEventAssignRequest, new grpc::UnaryServerMethod<global::CyviRel.CreateEventAssignRequestRequest, global::CyviRel.CreateEventAssignRequestResponse>(serviceImpl.CreateEventAssignRequest));
+      serviceBinder.AddMethod(__Method_CreateEventAssignRequest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateEventAssignRequestRequest, global::CyviRel.CreateEventAssignRequestResponse>(serviceImpl.CreateEventAssignRequest));
     }
 
   }
