@@ -302,15 +302,15 @@ namespace CyviRel {
       // This overload registers through a binder supplied by the hosting framework instead of
       // building a definition; the same six pairs must be kept here as in the builder version
       // above, or the two hosting paths will expose different methods.
-      serviceBinder.AddMethod(__Method_DownloadSharedFile_ReadBlock, serviceImpl.DownloadSharedFile_ReadBlock);
-      serviceBinder.AddMethod(__Method_DownloadSharedFile_Begin, serviceImpl.DownloadSharedFile_Begin);
-      serviceBinder.AddMethod(__Method_GetSharedLinkInfo, serviceImpl.GetSharedLinkInfo);
-      serviceBinder.AddMethod(__Method_UploadSharedFile, serviceImpl.UploadSharedFile);
-      serviceBinder.AddMethod(__Method_UploadSharedFileCommit, serviceImpl.UploadSharedFileCommit);
-      // A serviceImpl of null is passed through unchecked here; what happens then depends on the
+      serviceBinder.AddMethod(__Method_DownloadSharedFile_ReadBlock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadSharedFile_ReadBlockRequest, global::CyviRel.DownloadSharedFile_ReadBlockResponse>(serviceImpl.DownloadSharedFile_ReadBlock));
+      serviceBinder.AddMethod(__Method_DownloadSharedFile_Begin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadSharedFile_BeginRequest, global::CyviRel.DownloadSharedFile_BeginResponse>(serviceImpl.DownloadSharedFile_Begin));
+      serviceBinder.AddMethod(__Method_GetSharedLinkInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSharedLinkInfoRequest, global::CyviRel.GetSharedLinkInfoResponse>(serviceImpl.GetSharedLinkInfo));
+      serviceBinder.AddMethod(__Method_UploadSharedFile, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UploadSharedFileRequest, global::CyviRel.UploadSharedFileResponse>(serviceImpl.UploadSharedFile));
+      serviceBinder.AddMethod(__Method_UploadSharedFileCommit, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UploadSharedFileCommitRequest, global::CyviRel.UploadSharedFileCommitResponse>(serviceImpl.UploadSharedFileCommit));
+      // A serviceImpl of null registers each method with a null handler; what happens then depends on the
       // binder, whereas the builder overload above fails at once when it reads the handler
       // delegates.
-      serviceBinder.AddMethod(__Method_GetWOPIFileInfo, serviceImpl.GetWOPIFileInfo);
+      serviceBinder.AddMethod(__Method_GetWOPIFileInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWOPIFileInfoRequest, global::CyviRel.GetWOPIFileInfoResponse>(serviceImpl.GetWOPIFileInfo));
     }
 
   }
