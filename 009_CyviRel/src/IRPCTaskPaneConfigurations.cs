@@ -250,10 +250,10 @@ namespace CyviRel {
       // This binder overload is what ASP.NET Core gRPC uses through the BindServiceMethod
       // attribute. It must register the same four methods as the builder above so both hosting
       // styles expose the same service.
-      serviceBinder.AddMethod(__Method_LoadTaskPaneConfiguration, serviceImpl.LoadTaskPaneConfiguration);
-      serviceBinder.AddMethod(__Method_SaveTaskPaneConfiguration, serviceImpl.SaveTaskPaneConfiguration);
-      serviceBinder.AddMethod(__Method_ResetTaskPaneConfiguration, serviceImpl.ResetTaskPaneConfiguration);
-      serviceBinder.AddMethod(__Method_PublishCurrentTaskPaneConfigurationAsCommonConfiguration, serviceImpl.PublishCurrentTaskPaneConfigurationAsCommonConfiguration);
+      serviceBinder.AddMethod(__Method_LoadTaskPaneConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LoadTaskPaneConfigurationRequest, global::CyviRel.LoadTaskPaneConfigurationResponse>(serviceImpl.LoadTaskPaneConfiguration));
+      serviceBinder.AddMethod(__Method_SaveTaskPaneConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SaveTaskPaneConfigurationRequest, global::CyviRel.SaveTaskPaneConfigurationResponse>(serviceImpl.SaveTaskPaneConfiguration));
+      serviceBinder.AddMethod(__Method_ResetTaskPaneConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ResetTaskPaneConfigurationRequest, global::CyviRel.ResetTaskPaneConfigurationResponse>(serviceImpl.ResetTaskPaneConfiguration));
+      serviceBinder.AddMethod(__Method_PublishCurrentTaskPaneConfigurationAsCommonConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.PublishCurrentTaskPaneConfigurationAsCommonConfigurationRequest, global::CyviRel.PublishCurrentTaskPaneConfigurationAsCommonConfigurationResponse>(serviceImpl.PublishCurrentTaskPaneConfigurationAsCommonConfiguration));
     }
 
   }
