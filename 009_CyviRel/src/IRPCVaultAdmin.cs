@@ -737,27 +737,27 @@ namespace CyviRel {
       // This overload registers the same methods through a binder supplied by the hosting
       // framework; its list must stay in step with the builder above so both hosting paths expose
       // the same methods.
-      serviceBinder.AddMethod(__Method_VerifyVault, serviceImpl.VerifyVault);
-      serviceBinder.AddMethod(__Method_RebuildFullTextSearchIndexes, serviceImpl.RebuildFullTextSearchIndexes);
-      serviceBinder.AddMethod(__Method_CheckForIssue9855Errors, serviceImpl.CheckForIssue9855Errors);
-      serviceBinder.AddMethod(__Method_DismissIssue9855Errors, serviceImpl.DismissIssue9855Errors);
-      serviceBinder.AddMethod(__Method_GetIssue9855ErrorDetails, serviceImpl.GetIssue9855ErrorDetails);
-      serviceBinder.AddMethod(__Method_CheckAnnotationsAndRedlining, serviceImpl.CheckAnnotationsAndRedlining);
-      serviceBinder.AddMethod(__Method_EnableAnnotationsAndRedlining, serviceImpl.EnableAnnotationsAndRedlining);
-      serviceBinder.AddMethod(__Method_ArchiveOldVersions, serviceImpl.ArchiveOldVersions);
-      serviceBinder.AddMethod(__Method_ContainsAutomaticAzureADConfiguration, serviceImpl.ContainsAutomaticAzureADConfiguration);
-      serviceBinder.AddMethod(__Method_DeleteAutomaticAzureADConfiguration, serviceImpl.DeleteAutomaticAzureADConfiguration);
-      serviceBinder.AddMethod(__Method_SetVaultVariables, serviceImpl.SetVaultVariables);
-      serviceBinder.AddMethod(__Method_AddAutomaticAzureADConfiguration, serviceImpl.AddAutomaticAzureADConfiguration);
-      serviceBinder.AddMethod(__Method_GetAzureADProvisioningState, serviceImpl.GetAzureADProvisioningState);
-      serviceBinder.AddMethod(__Method_SetAzureADProvisioningState, serviceImpl.SetAzureADProvisioningState);
-      serviceBinder.AddMethod(__Method_RestoreFromArchive, serviceImpl.RestoreFromArchive);
-      serviceBinder.AddMethod(__Method_ArchiveDocuments, serviceImpl.ArchiveDocuments);
-      serviceBinder.AddMethod(__Method_GetDefaultReplicationConfiguration, serviceImpl.GetDefaultReplicationConfiguration);
-      serviceBinder.AddMethod(__Method_GetIndexOptions, serviceImpl.GetIndexOptions);
-      // A null implementation is passed straight to the binder here, which the comment above
+      serviceBinder.AddMethod(__Method_VerifyVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.VerifyVaultRequest, global::CyviRel.VerifyVaultResponse>(serviceImpl.VerifyVault));
+      serviceBinder.AddMethod(__Method_RebuildFullTextSearchIndexes, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RebuildFullTextSearchIndexesRequest, global::CyviRel.RebuildFullTextSearchIndexesResponse>(serviceImpl.RebuildFullTextSearchIndexes));
+      serviceBinder.AddMethod(__Method_CheckForIssue9855Errors, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckForIssue9855ErrorsRequest, global::CyviRel.CheckForIssue9855ErrorsResponse>(serviceImpl.CheckForIssue9855Errors));
+      serviceBinder.AddMethod(__Method_DismissIssue9855Errors, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DismissIssue9855ErrorsRequest, global::CyviRel.DismissIssue9855ErrorsResponse>(serviceImpl.DismissIssue9855Errors));
+      serviceBinder.AddMethod(__Method_GetIssue9855ErrorDetails, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetIssue9855ErrorDetailsRequest, global::CyviRel.GetIssue9855ErrorDetailsResponse>(serviceImpl.GetIssue9855ErrorDetails));
+      serviceBinder.AddMethod(__Method_CheckAnnotationsAndRedlining, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckAnnotationsAndRedliningRequest, global::CyviRel.CheckAnnotationsAndRedliningResponse>(serviceImpl.CheckAnnotationsAndRedlining));
+      serviceBinder.AddMethod(__Method_EnableAnnotationsAndRedlining, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EnableAnnotationsAndRedliningRequest, global::CyviRel.EnableAnnotationsAndRedliningResponse>(serviceImpl.EnableAnnotationsAndRedlining));
+      serviceBinder.AddMethod(__Method_ArchiveOldVersions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ArchiveOldVersionsRequest, global::CyviRel.ArchiveOldVersionsResponse>(serviceImpl.ArchiveOldVersions));
+      serviceBinder.AddMethod(__Method_ContainsAutomaticAzureADConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ContainsAutomaticAzureADConfigurationRequest, global::CyviRel.ContainsAutomaticAzureADConfigurationResponse>(serviceImpl.ContainsAutomaticAzureADConfiguration));
+      serviceBinder.AddMethod(__Method_DeleteAutomaticAzureADConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DeleteAutomaticAzureADConfigurationRequest, global::CyviRel.DeleteAutomaticAzureADConfigurationResponse>(serviceImpl.DeleteAutomaticAzureADConfiguration));
+      serviceBinder.AddMethod(__Method_SetVaultVariables, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetVaultVariablesRequest, global::CyviRel.SetVaultVariablesResponse>(serviceImpl.SetVaultVariables));
+      serviceBinder.AddMethod(__Method_AddAutomaticAzureADConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddAutomaticAzureADConfigurationRequest, global::CyviRel.AddAutomaticAzureADConfigurationResponse>(serviceImpl.AddAutomaticAzureADConfiguration));
+      serviceBinder.AddMethod(__Method_GetAzureADProvisioningState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAzureADProvisioningStateRequest, global::CyviRel.GetAzureADProvisioningStateResponse>(serviceImpl.GetAzureADProvisioningState));
+      serviceBinder.AddMethod(__Method_SetAzureADProvisioningState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetAzureADProvisioningStateRequest, global::CyviRel.SetAzureADProvisioningStateResponse>(serviceImpl.SetAzureADProvisioningState));
+      serviceBinder.AddMethod(__Method_RestoreFromArchive, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RestoreFromArchiveRequest, global::CyviRel.RestoreFromArchiveResponse>(serviceImpl.RestoreFromArchive));
+      serviceBinder.AddMethod(__Method_ArchiveDocuments, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ArchiveDocumentsRequest, global::CyviRel.ArchiveDocumentsResponse>(serviceImpl.ArchiveDocuments));
+      serviceBinder.AddMethod(__Method_GetDefaultReplicationConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDefaultReplicationConfigurationRequest, global::CyviRel.GetDefaultReplicationConfigurationResponse>(serviceImpl.GetDefaultReplicationConfiguration));
+      serviceBinder.AddMethod(__Method_GetIndexOptions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetIndexOptionsRequest, global::CyviRel.GetIndexOptionsResponse>(serviceImpl.GetIndexOptions));
+      // A null implementation gives null handlers to the binder here, which the comment above
       // allows for binders that only need the method descriptors.
-      serviceBinder.AddMethod(__Method_ExecuteIndexManagementOperation, serviceImpl.ExecuteIndexManagementOperation);
+      serviceBinder.AddMethod(__Method_ExecuteIndexManagementOperation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ExecuteIndexManagementOperationRequest, global::CyviRel.ExecuteIndexManagementOperationResponse>(serviceImpl.ExecuteIndexManagementOperation));
     }
 
   }
