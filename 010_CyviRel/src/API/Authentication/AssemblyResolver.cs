@@ -17,8 +17,8 @@ namespace CyviRel.API.Authentication
         public Assembly AssemblyResolve(object sender, ResolveEventArgs args)
         {
             // installDir is concatenated without a separator, so it must end with a backslash;
-            // args.Name is used as given, so only a request that is already a file name can match.
-            string checkFile = Path.Combine(installDir + "bin\\anycpu", args.Name);
+            // args.Name is a display name, so its simple name plus ".dll" gives the file to look for.
+            string checkFile = Path.Combine(installDir + "bin\\anycpu", new AssemblyName(args.Name).Name + ".dll");
             if (File.Exists(checkFile))
             {
                 return Assembly.LoadFrom(checkFile);
