@@ -126,9 +126,9 @@ namespace CyviRel.API.Authentication
 		/// <param name="guid">GUID of the result.</param>
 		public CyviRelAPI.VaultOnServer GetVault(string guid)
 		{
-			// Unlike LogIn, this does not upper-case the GUID, so only an exact upper-case key
-			// matches; otherwise it throws KeyNotFoundException.
-			return this.vaultsByGuid[guid][0].Value;
+			// Like LogIn, this upper-cases the GUID to match the stored keys; an unknown GUID
+			// throws KeyNotFoundException.
+			return this.vaultsByGuid[guid.ToUpperInvariant()][0].Value;
 		}
 		
 		/// <summary>
