@@ -47,8 +47,8 @@ namespace CyviRel.SynenixMetadata.AutoMetadata
         {
             try
             {
-                // Any read failure yields an empty state, so an Update that follows a failed read
-                // may persist defaults over the stored queue.
+                // Any read failure yields an empty state; Update reads the stored state itself and
+                // skips the write when that read fails.
                 return SharedSettingsHelper.Get(vault, Namespace, StateKey, new AutoMetadataState()) ?? new AutoMetadataState();
             }
             catch (Exception ex)
@@ -70,7 +70,7 @@ namespace CyviRel.SynenixMetadata.AutoMetadata
                 {
                     // Serialising before and after the mutation skips the shared-settings write
                     // when nothing changed, e.g. removing a key that was never present.
-                    var state = Read();
+                    var state = SharedSettingsHelper.Get(vault, Namespace, StateKey, new AutoMetadataState()) ?? new AutoMetadataState();
                     var before = JsonConvert.SerializeObject(state);
                     mutation(state);
                     var after = JsonConvert.SerializeObject(state);
