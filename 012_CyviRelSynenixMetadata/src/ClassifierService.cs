@@ -247,7 +247,7 @@ namespace CyviRel.SynenixMetadata
                                     logger.Trace($"Value list item {vaultReferenceSuggestion.ObjId.ID} from value list ",
                                        $"{vaultReferenceSuggestion.ObjId.Type} suggested with confidence = {vaultReferenceSuggestion.Confidence}");
 
-                                    if (suggestion.Confidence >= maxConfidence)
+                                    if (suggestion.Confidence >= Math.Max(maxConfidence, smartClassifierConfidence))
                                     {
                                         bestSuggestion = vaultReferenceSuggestion;
                                         maxConfidence = (double)vaultReferenceSuggestion.Confidence;
