@@ -136,23 +136,25 @@ namespace CyviRel.SynenixMetadata.Dashboard
                 }
 
                 // A snapshot copy is returned so callers never see later changes to the live list.
-                return requestHistoryData.ToImmutableList();
+                lock (dataStoreLock)
+                {
+                    return requestHistoryData.ToImmutableList();
+                }
             }
         }
 
         public void AddRequestHistory(ExtractMetadataResult item)
         {
-            // This add and trim run outside the lock, while the getter replaces the list under the
-            // lock.
-            requestHistoryData.Add(item);
-            while (requestHistoryData.Count > DashboardDataStore.QueueLength)
-            {
-                // Removes the oldest appended entry first; entries are appended in arrival order.
-                requestHistoryData.RemoveAt(0);
-            }
-
             lock (dataStoreLock)
             {
+                // This add and trim run under the same lock that the getter uses to replace the list.
+                requestHistoryData.Add(item);
+                while (requestHistoryData.Count > DashboardDataStore.QueueLength)
+                {
+                    // Removes the oldest appended entry first; entries are appended in arrival order.
+                    requestHistoryData.RemoveAt(0);
+                }
+
                 // The item has already been added to [requestHistoryData],
                 // so it is enough to queue [item] for write:
                 pendingRequestHistoryUpdates.Add(item);
@@ -255,8 +257,8 @@ namespace CyviRel.SynenixMetadata.Dashboard
                 catch (Exception e)
                 {
                     ctx.Error(e, $"Task failed. Failed to update NVS: {e.Message}");
-                    // Reported as non-retriable, so a concurrent-write conflict drops this batch.
-                    throw new AppTaskException(TaskProcessingJobResult.NonRetriableError, $"Failed to update NVS: {e.Message}", e);
+                    // Reported as retriable, so a concurrent-write conflict is attempted again.
+                    throw new AppTaskException(TaskProcessingJobResult.Error, $"Failed to update NVS: {e.Message}", e);
                 }
 
                 ctx.Info($"Task completed. Writing Synenix Metadata request history to NVS done.");
