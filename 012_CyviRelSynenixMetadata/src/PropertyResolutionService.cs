@@ -77,9 +77,10 @@ namespace CyviRel.SynenixMetadata
 			}
 
 			var propertyDefId = matchResult.PropertyDefId;
-			var configurationEntry = FindConfigurationEntry(propertyDefId);
-			// Configuration is looked up by id only; entries identified by GUID give ID -1 through
-			// IdOf and never match here.
+			var configurationEntry = FindConfigurationEntry(propertyDefId)
+				?? FindConfigurationEntryByGuid(vault, propertyDefId);
+			// Configuration is looked up by id first; entries identified by GUID are then matched
+			// against the property's GUID.
 			if (configurationEntry == null)
 			{
 				return new PropertyClassification(CyviRel.SynenixMetadata.PropertyResolutionCase.InVaultNotConfigured, propertyDefId, resolvedClassId, matchResult.Kind);
@@ -163,8 +164,8 @@ namespace CyviRel.SynenixMetadata
 	       }
 
 	       var customConfiguration = configurationEntity.CustomConfiguration;
-	       // The GUID is the key for the new entry, the suggestion declaration and the
-	       // class-restriction snapshot lookup.
+	       // The GUID is the key for the new entry and the suggestion declaration; an existing
+	       // entry keeps its own key for the class-restriction snapshot lookup.
 	       var propertyGuid = ((IPropertyDef)((IVaultPropertyDefOperations)vault.PropertyDefOperations).GetPropertyDef(propertyDefId)).GUID;
 	       if (customConfiguration.AdditionalPropertyConfigurations == null)
 	       {
@@ -213,7 +214,7 @@ namespace CyviRel.SynenixMetadata
 
 	       // Restore the class restrictions on top of the saved blob (see the snapshot above), merging
 	       // the class this property is being associated with into whatever it already had.
-	       MergeClassRestriction(classRestrictionsByPropertyKey, propertyGuid, classGuid);
+	       MergeClassRestriction(classRestrictionsByPropertyKey, entry?.Property?.ToString() ?? propertyGuid, classGuid);
 	       // This must run after serialization and after AppendSuggestionDeclaration, because it
 	       // rewrites the final JSON text; running it earlier would be overwritten by
 	       // SerializeConfiguration.
@@ -512,6 +513,19 @@ namespace CyviRel.SynenixMetadata
 				}
 			}
 			return null;
+		}
+
+		private CyviRel.SynenixMetadata.Configuration.PropertyConfiguration FindConfigurationEntryByGuid(IVault vault, int propertyDefId)
+		{
+			var guidEntries = configuration.AdditionalPropertyConfigurations?
+				.Where(e => e?.Property != null && !e.Property.SetAsID())
+				.ToList();
+			if (guidEntries == null || guidEntries.Count == 0)
+			{
+				return null;
+			}
+			var propertyGuid = ((IPropertyDef)((IVaultPropertyDefOperations)vault.PropertyDefOperations).GetPropertyDef(propertyDefId)).GUID;
+			return guidEntries.FirstOrDefault(e => PropertyConfigurationMatches(e, propertyDefId, propertyGuid));
 		}
 
 		/// <summary>
