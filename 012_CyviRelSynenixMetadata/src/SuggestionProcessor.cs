@@ -202,7 +202,8 @@ namespace CyviRel.SynenixMetadata
                         var lookups = propertyValue.Value.GetValueAsLookups();
                         valuesMatch = lookups
                             .Cast<Lookup>() // necessary for each to be cast to lookup
-                            .Any(x => x.ObjectType == suggestion.ValueListId.Value
+                            .Any(x => suggestion.ValueListId.HasValue
+                                      && x.ObjectType == suggestion.ValueListId.Value
                                       && suggestion.ValueListItemId != null
                                       && x.Item == suggestion.ValueListItemId.Value);
                     }
@@ -453,7 +454,7 @@ namespace CyviRel.SynenixMetadata
         /// object. Supported data types are:
         /// * Integer → IntegerData
         /// * FloatingPointNumber → RealData
-        /// * Date → TextData (parsed leniently)
+        /// * Date → DateData, or TextData (parsed leniently)
         /// * Timestamp → DateData (time)
         /// * DateTime → DateData (UTC)
         /// * Boolean → BooleanData
@@ -488,7 +489,12 @@ namespace CyviRel.SynenixMetadata
                     case PropertyDataType.Date:
                         // An unparseable date string is dropped here instead of
                         // being sent to the vault.
-                        if (!TryParseLlmDate(suggestion.TextData, out DateTime parsedDate))
+                        DateTime parsedDate;
+                        if (suggestion.DateData.HasValue)
+                        {
+                            parsedDate = suggestion.DateData.Value;
+                        }
+                        else if (!TryParseLlmDate(suggestion.TextData, out parsedDate))
                         {
                             return null;
                         }
