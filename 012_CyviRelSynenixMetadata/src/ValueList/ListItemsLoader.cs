@@ -58,6 +58,7 @@ namespace CyviRel.SynenixMetadata.ValueList
             // Each pass queries the current list for at most the remaining batch budget.
             while (remainingToLoad > 0 && currentListIndex < valueListsIds.Count)
             {
+                int requestedCount = remainingToLoad;
                 logger.Trace($"Getting up to {remainingToLoad} value list items for ", $"ValueListID={valueListsIds[currentListIndex]} starting with ", $"ValueListItemID={currentListItemId}.");
                 CyviRelAPI.ValueListItems items = vault.ValueListItemOperations.GetValueListItemsInIdOrder(
                     valueListsIds[currentListIndex], (uint)currentListItemId.Value, (uint)remainingToLoad
@@ -73,7 +74,7 @@ namespace CyviRel.SynenixMetadata.ValueList
                 }
                 // Fewer items than requested means the list is exhausted; an exactly full page
                 // leaves the list current and the next call queries it again.
-                if (items.Count < remainingToLoad)
+                if (items.Count < requestedCount)
                 {
                     logger.Trace($"Value list {valueListsIds[currentListIndex]} completed.");
                     // List completed, move to next one
