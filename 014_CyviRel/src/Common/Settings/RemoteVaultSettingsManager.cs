@@ -71,9 +71,9 @@ namespace CyviRel.Common.Settings
                             settingsCache[nvt].Add(nsp, namedValueStorage.GetNamedValues(nvt, nsp));
                         }
 
-                        // Throws if the namespace has no value under this key, which aborts
-                        // loading of the remaining groups.
-                        strSettings = settingsCache[nvt][nsp].Value[key].ToString();
+                        // Yields null if the namespace has no value under this key, so that
+                        // group is skipped and the remaining groups still load.
+                        strSettings = settingsCache[nvt][nsp].Value[key]?.ToString();
                     }
 
                     if (strSettings != null)
@@ -121,7 +121,7 @@ namespace CyviRel.Common.Settings
 
                         // Fetches the namespace directly with no per-call cache, because only one
                         // key is needed.
-                        strSettings = namedValueStorage.GetNamedValues(nvt, nsp).Value[key].ToString();
+                        strSettings = namedValueStorage.GetNamedValues(nvt, nsp).Value[key]?.ToString();
                     }
                 }
 
