@@ -115,7 +115,7 @@ namespace SampleWebAPI.Controllers
                 string vaultGuidWithCurlyBrackets = vaultGuid.FormattedVaultString();
                 string methodNameString = methodName;
                 string httpMethod = this.httpContext.Request.Method;
-                string queryString = this.httpContext.Request.Path;
+                string queryString = this.httpContext.Request.Path + this.httpContext.Request.QueryString;
                 var httpHeaders = HttpHelper.ExtractHttpHeaders(this.httpContext.Request.Headers);
                 var requestBody = await HttpHelper.ExtractHttpBodyAsync(this.httpContext);
                 BaseService.ExecuteAnonymousExtensionMethod(vaultGuidWithCurlyBrackets, methodNameString, httpMethod, queryString, httpHeaders, requestBody, out Google.Protobuf.ByteString responseBody, out var anonymousHttpResponseHeaders);
