@@ -137,7 +137,8 @@ namespace PRIVITOR.RestHandlers
 		{
 			ApplicationProvider provider = ApplicationCache.Default.GetApplication(guid, LogicContext);
 
-			if (System.IO.Path.GetFullPath(System.IO.Path.Combine(Helper.GetAbsolutePath(provider.ApplicationPath), path)).StartsWith(System.IO.Path.GetFullPath(Helper.GetAbsolutePath(provider.ApplicationPath))) == false)
+			string appRoot = System.IO.Path.GetFullPath(Helper.GetAbsolutePath(provider.ApplicationPath)).TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
+			if (System.IO.Path.GetFullPath(System.IO.Path.Combine(Helper.GetAbsolutePath(provider.ApplicationPath), path)).StartsWith(appRoot) == false)
 				throw new HttpException(400, "Invalid path.");
 
 			HttpContext.Response.ContentType = this.ApplicationContentType(path);
