@@ -84,11 +84,8 @@ namespace PRIVITOR.RestHandlers
 
                 if (acl != null && acl.CustomComponent != null && acl.CustomComponent.HasNamedACLLink)
                 {
-                    // The link is re-read from the object type's default ACL, not from the ACL
-                    // just checked; for value lists other than 10 and 15 the two differ, so the
-                    // named ACL returned may come from the default rather than from
-                    // AccessControlList.
-                    namedACLLink = ((IObjectType)objType).DefaultAccessControlList.CustomComponent.NamedACLLink;
+                    // The link is read from the ACL just checked.
+                    namedACLLink = acl.CustomComponent.NamedACLLink;
                     namedACL = new Structs.NamedACL(LogicContext.Vault.NamedACLOperations.GetNamedACL(namedACLLink));
                 }
                 else if (acl != null)
