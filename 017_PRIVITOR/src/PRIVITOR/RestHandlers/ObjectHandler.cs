@@ -159,7 +159,6 @@ namespace PRIVITOR.RestHandlers {
                         if (File.Exists(templateFile))
                         {
                             LogicContext.Vault.ObjectFileOperations.UploadFileEx(createdObject.ObjVer.ObjID, fileVer, templateFile);
-                            nFile++;
                         }
                     }
 
@@ -179,9 +178,9 @@ namespace PRIVITOR.RestHandlers {
 
                         // commit the upload
                         Utils.StatelessFileUpload.CommitUpload(LogicContext.Vault, NewFile, createdObject.ObjVer.ObjID, fileVer, NewFile.Size.Value);
-
-                        nFile++;
                     }
+
+                    nFile++;
                 }
 
                 // add predefined files using blocked upload
