@@ -40,6 +40,10 @@ namespace PRIVITOR.Utils
                         }
                         NoOfBytesRead += bytesRead;
                     } while ((NoOfBytesRead < size) && (bytesRead > 0));
+                    if (NoOfBytesRead < size)
+                    {
+                        throw new EndOfStreamException("Input stream ended before the expected size was read.");
+                    }
 
 
                 }
