@@ -300,6 +300,7 @@ namespace CyviRel.VaultSettingsManager.GovernanceAgent.Schema
 					break;
 
 				case MFDataType.MFDatatypeDate:
+				case MFDataType.MFDatatypeTimestamp:
 					System.DateTime date;
 					// Both date and timestamp values are written as ISO text; for example, noon on
 					// 5 March 2024 becomes "2024-03-05T12:00:00".
