@@ -36,7 +36,7 @@ namespace CyviRel.VaultSettingsManager
         /// </summary>
         private const string IndexPathPrefix = "$.Indices[*].";
         /// <summary>
-        /// Stripped from a first path segment so that an array member such as "Fields[*]" is
+        /// Stripped from each path segment so that an array member such as "Fields[*]" is
         /// matched by its plain stored name "Fields".
         /// </summary>
         private const string ArrayMarker = "[*]";
@@ -217,18 +217,56 @@ namespace CyviRel.VaultSettingsManager
             {
                 // Names are compared ordinally, so a stored property whose casing differs from the
                 // schema mapping is not projected.
-                if (!allowedProperties.Value.Contains(property.Name))
-                    continue;
-
-                if (secretProperties.Value.Contains(property.Name))
-                    continue;
-
-                // A deep clone keeps the projected tree detached from the parsed input, so later
-                // edits to one do not reach the other.
-                projected.Add(property.Name, property.Value.DeepClone());
+                JToken value = ProjectToken(property.Value, property.Name, false);
+                if (value != null)
+                    projected.Add(property.Name, value);
             }
 
             return projected;
+        }
+
+        private static JToken ProjectToken(JToken value, string path, bool inAllowedSubtree)
+        {
+            if (secretProperties.Value.Contains(path))
+                return null;
+
+            bool allowed = inAllowedSubtree || allowedProperties.Value.Contains(path);
+            string prefix = path + ".";
+            bool hasNested = allowedProperties.Value.Any(p => p.StartsWith(prefix, StringComparison.Ordinal))
+                || secretProperties.Value.Any(p => p.StartsWith(prefix, StringComparison.Ordinal));
+
+            // A deep clone keeps the projected tree detached from the parsed input, so later
+            // edits to one do not reach the other.
+            if (!hasNested)
+                return allowed ? value.DeepClone() : null;
+
+            if (value is JObject obj)
+            {
+                JObject projected = new JObject();
+                foreach (JProperty property in obj.Properties())
+                {
+                    JToken child = ProjectToken(property.Value, prefix + property.Name, allowed);
+                    if (child != null)
+                        projected.Add(property.Name, child);
+                }
+
+                return projected;
+            }
+
+            if (value is JArray array)
+            {
+                JArray projected = new JArray();
+                foreach (JToken item in array)
+                {
+                    JToken child = ProjectToken(item, path, allowed);
+                    if (child != null)
+                        projected.Add(child);
+                }
+
+                return projected;
+            }
+
+            return allowed ? value.DeepClone() : null;
         }
 
         #region Allow-list resolution
@@ -322,8 +360,8 @@ namespace CyviRel.VaultSettingsManager
         }
 
         /// <summary>
-        /// Resolves the stored (<c>IndexJson</c>) property name of a mapping member from the first
-        /// segment of its map. Members without an <c>IndexJson</c> mapping or whose path does not
+        /// Resolves the stored (<c>IndexJson</c>) property path of a mapping member from its map
+        /// below the index entry. Members without an <c>IndexJson</c> mapping or whose path does not
         /// start at the index entry are ignored.
         /// </summary>
         /// <param name="member">The setting member.</param>
@@ -341,13 +379,9 @@ namespace CyviRel.VaultSettingsManager
                 return;
 
             // Example: "$.Indices[*].AdditionalOptions.MinTermLength" gives
-            // "AdditionalOptions.MinTermLength" here, and the stored name "AdditionalOptions"
-            // below.
+            // "AdditionalOptions.MinTermLength" here, which is also the stored path.
             string remainingPath = indexMapping.Path.Substring(IndexPathPrefix.Length);
-            int separator = remainingPath.IndexOf('.');
-            string storedName = separator < 0 ? remainingPath : remainingPath.Substring(0, separator);
-            if (storedName.EndsWith(ArrayMarker, StringComparison.Ordinal))
-                storedName = storedName.Substring(0, storedName.Length - ArrayMarker.Length);
+            string storedName = remainingPath.Replace(ArrayMarker, string.Empty);
 
             names.Add(storedName);
         }
