@@ -180,8 +180,8 @@ namespace CyviRel.VaultSettingsManager
             map.MapAllValues(source, output);
 
             // The sections are part of the VAF JSON mapping:
-            var sections = (JObject.Parse(CachedJson)).GetValue("_Sections");
-            output.Add("_Sections", sections);
+            var sections = (JObject.Parse(CachedJson ?? this.LoadJson())).GetValue("_Sections");
+            output["_Sections"] = sections;
 
             return output;
         }
