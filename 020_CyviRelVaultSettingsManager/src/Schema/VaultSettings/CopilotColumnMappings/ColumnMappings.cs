@@ -7,8 +7,8 @@ using CyviRel.VAF.Configuration.JsonMapping;
 namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.CopilotColumnMappings
 {
 	/// <summary>
-	/// The list entry's display name comes from its propertyDef member. This class has no
-	/// DataContract attribute, unlike the other nodes.
+	/// The list entry's display name comes from its propertyDef member. This class has a
+	/// DataContract attribute, like the other nodes.
 	/// </summary>
 	[JsonConfEditor(
 		NameMember = "propertyDef",
@@ -16,6 +16,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.CopilotColumnMapping
 		HelpText = "$$$__HelpText",
 		ResourceIdPrefix = "SpeMapping"
 		)]
+	[DataContract]
 	public class ColumnMapping
 	{
 		/// <summary>
