@@ -49,14 +49,14 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.ExternalConnections
 		public bool DisableOleDbPluginInstall { get; set; }
 
 		/// <summary>
-		/// The editor default is true, but the CLR default is false and EmitDefaultValue is off, so
-		/// an explicit false is dropped when saved.
+		/// The editor default is true, matching the initializer, and the value is always emitted, so
+		/// an explicit false is kept when saved.
 		/// </summary>
-		[DataMember(Name = "extDBAllowEmptyRecordset", EmitDefaultValue = false, Order = 99)]
+		[DataMember(Name = "extDBAllowEmptyRecordset", EmitDefaultValue = true, Order = 99)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "ExternalConnections_ExtDBAllowEmptyRecordset", DefaultValue = true)]
 		[JsonMapping("ServerJson", "$.MFServer.ExtDBAllowEmptyRecordset")]
 		[Security(ChangeBy = SecurityAttribute.UserLevel.VaultAdmin)]
-		public bool ExtDBAllowEmptyRecordset { get; set; }
+		public bool ExtDBAllowEmptyRecordset { get; set; } = true;
 
 		[DataMember(Name = "skipSubitemsWithoutOwners", EmitDefaultValue = false, Order = 99)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "ExternalConnections_SkipSubitemsWithoutOwners", DefaultValue = false)]
@@ -65,14 +65,14 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.ExternalConnections
 		public bool SkipSubitemsWithoutOwners { get; set; }
 
 		/// <summary>
-		/// Hidden from the editor but still mapped to the server JSON; the same false-dropping rule
-		/// applies.
+		/// Hidden from the editor but still mapped to the server JSON; as above, an explicit false is
+		/// kept.
 		/// </summary>
-		[DataMember(Name = "cancelRefreshWhenNewTriggered", EmitDefaultValue = false, Order = 99)]
+		[DataMember(Name = "cancelRefreshWhenNewTriggered", EmitDefaultValue = true, Order = 99)]
 		[JsonConfEditor(Hidden = true, DefaultValue = true)]
 		[JsonMapping("ServerJson", "$.MFServer.CancelRefreshWhenNewTriggered")]
 		[Security(ChangeBy = SecurityAttribute.UserLevel.VaultAdmin)]
-		public bool CancelRefreshWhenNewTriggered { get; set; }
+		public bool CancelRefreshWhenNewTriggered { get; set; } = true;
 
 		[DataMember(Name = "integration", EmitDefaultValue = false, Order = 99)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "ExternalConnections_Integration")]
