@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.IntelligenceServices
 {
 	/// <summary>
-	/// UseCache is a plain bool that starts as true. With EmitDefaultValue false, a false value is
-	/// left out of the contract output, while true is written.
+	/// UseCache is a plain bool that starts as true. With EmitDefaultValue true, both false and
+	/// true values are written to the contract output.
 	/// </summary>
 	[DataContract]
 	public class IntelligenceServicesNode
@@ -15,7 +15,7 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.IntelligenceServices
 		/// Whether MarkdownCache should be used or not.
 		/// MarkdownCache caches the parsed Markdown documents used for providing answers in the Chat Experiences.
 		/// </summary>
-		[DataMember(Name = "useCache", EmitDefaultValue = false, Order = 99)]
+		[DataMember(Name = "useCache", EmitDefaultValue = true, Order = 99)]
 		[JsonConfEditor(Label = Resources.IntelligenceServices.UseCache.LabelResourceKey,
 			HelpText = Resources.IntelligenceServices.UseCache.HelpResourceKey,
 			ResourceIdPrefix = "IntelligenceServices_UseCache",
