@@ -34,13 +34,13 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.PowerP
         public bool? PreconvertNumbers { get; set; }
 
         /// <summary>
-        /// Non-nullable bool with EmitDefaultValue = false, so only true is written. The editor
+        /// Non-nullable bool with EmitDefaultValue = true, so both true and false are written. The editor
         /// default is true.
         /// </summary>
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.PowerPoint.UpdateOnlyCyviRelFieldsOnFileMetadataSync")]
-        [DataMember(Name = "updateOnlyCyviRelFieldsOnFileMetadataSync", EmitDefaultValue = false, Order = 99)]
+        [DataMember(Name = "updateOnlyCyviRelFieldsOnFileMetadataSync", EmitDefaultValue = true, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Powerpoint_UpdateOnlyCyviRelFieldsOnFileMetadataSync", DefaultValue = true)]
         [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
-        public bool UpdateOnlyCyviRelFieldsOnFileMetadataSync { get; set; }
+        public bool UpdateOnlyCyviRelFieldsOnFileMetadataSync { get; set; } = true;
     }
 }
