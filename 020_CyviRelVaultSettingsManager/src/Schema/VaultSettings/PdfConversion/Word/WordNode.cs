@@ -68,14 +68,14 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.PdfConversion.Word
         public HyphenateOptionsNode HyphenateOptions { get; set; }
 
         /// <summary>
-        /// This is a non-nullable bool with EmitDefaultValue = false, so false is never written out
-        /// and cannot be told apart from "unset". The editor default is true.
+        /// This is a non-nullable bool with EmitDefaultValue = true, so false is always written out
+        /// and not mistaken for "unset". The editor default is true.
         /// </summary>
         [JsonMapping("ServerJson", "$.MFServer.PDFConverter.Word.UpdateOnlyCyviRelFieldsOnFileMetadataSync")]
-        [DataMember(Name = "updateOnlyCyviRelFieldsOnFileMetadataSync", EmitDefaultValue = false, Order = 99)]
+        [DataMember(Name = "updateOnlyCyviRelFieldsOnFileMetadataSync", EmitDefaultValue = true, Order = 99)]
         [JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "PdfConversion_Word_UpdateOnlyCyviRelFieldsOnFileMetadataSync", DefaultValue = true)]
         [Security(ChangeBy = SecurityAttribute.UserLevel.Admin)]
-        public bool UpdateOnlyCyviRelFieldsOnFileMetadataSync { get; set; }
+        public bool UpdateOnlyCyviRelFieldsOnFileMetadataSync { get; set; } = true;
 
         /// <summary>
         /// Non-nullable float, so 0 is dropped on serialization. The editor default is 2.4.
