@@ -202,8 +202,8 @@ namespace CyviRel.VaultSettingsManager
 
                 content += "<h2 style='margin:12px;padding:0px;'>Original JSON</h2>";
                 content += "<div style='margin:12px;white-space:pre-wrap;font-family:consolas'>";
-                // The original JSON is inserted as raw text inside HTML without escaping.
-                content += mfAdmin.OriginalSource.ToString(Formatting.Indented);
+                // The original JSON is HTML-encoded so that it is shown as text inside HTML.
+                content += System.Net.WebUtility.HtmlEncode(mfAdmin.OriginalSource.ToString(Formatting.Indented));
                 content += "</div>";
             }
 
