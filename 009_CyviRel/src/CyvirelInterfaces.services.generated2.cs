@@ -807,28 +807,28 @@ namespace CyviRel {
       // This overload hands each method to a binder chosen by the host, such as ASP.NET Core gRPC,
       // instead of building a ServerServiceDefinition. It must stay in step with the builder list
       // above, or the two hosting paths would expose different methods.
-      serviceBinder.AddMethod(__Method_GetNextObjectsForMIX, serviceImpl.GetNextObjectsForMIX);
-      serviceBinder.AddMethod(__Method_GetNextFilesForFIX, serviceImpl.GetNextFilesForFIX);
-      serviceBinder.AddMethod(__Method_DownloadFile_BeginForFIX, serviceImpl.DownloadFile_BeginForFIX);
-      serviceBinder.AddMethod(__Method_DownloadFile_EndForFIX, serviceImpl.DownloadFile_EndForFIX);
-      serviceBinder.AddMethod(__Method_DownloadFile_ReadBlockForFIX, serviceImpl.DownloadFile_ReadBlockForFIX);
-      serviceBinder.AddMethod(__Method_HasMoreObjectsForMetadataIX, serviceImpl.HasMoreObjectsForMetadataIX);
-      serviceBinder.AddMethod(__Method_HasMoreObjectsForFiledataIX, serviceImpl.HasMoreObjectsForFiledataIX);
-      serviceBinder.AddMethod(__Method_GetFullTextSearchLanguage, serviceImpl.GetFullTextSearchLanguage);
-      serviceBinder.AddMethod(__Method_GetObjectTypesWithPropertyDefs, serviceImpl.GetObjectTypesWithPropertyDefs);
-      serviceBinder.AddMethod(__Method_GetNextObjectsForIX, serviceImpl.GetNextObjectsForIX);
-      serviceBinder.AddMethod(__Method_HasMoreObjectsForIX, serviceImpl.HasMoreObjectsForIX);
-      serviceBinder.AddMethod(__Method_GetSmallestTimestampForMetadataIX, serviceImpl.GetSmallestTimestampForMetadataIX);
-      serviceBinder.AddMethod(__Method_GetSmallestTimestampForFiledataIX, serviceImpl.GetSmallestTimestampForFiledataIX);
-      serviceBinder.AddMethod(__Method_GetEnabledIndexes, serviceImpl.GetEnabledIndexes);
-      serviceBinder.AddMethod(__Method_CacheFileForIndexing, serviceImpl.CacheFileForIndexing);
-      serviceBinder.AddMethod(__Method_ConvertDestructionTimestampToLogical, serviceImpl.ConvertDestructionTimestampToLogical);
-      serviceBinder.AddMethod(__Method_GetFacetSources, serviceImpl.GetFacetSources);
-      serviceBinder.AddMethod(__Method_GetIndexingOptions, serviceImpl.GetIndexingOptions);
+      serviceBinder.AddMethod(__Method_GetNextObjectsForMIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNextObjectsForMIXRequest, global::CyviRel.GetNextObjectsForMIXResponse>(serviceImpl.GetNextObjectsForMIX));
+      serviceBinder.AddMethod(__Method_GetNextFilesForFIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNextFilesForFIXRequest, global::CyviRel.GetNextFilesForFIXResponse>(serviceImpl.GetNextFilesForFIX));
+      serviceBinder.AddMethod(__Method_DownloadFile_BeginForFIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadFile_BeginForFIXRequest, global::CyviRel.DownloadFile_BeginForFIXResponse>(serviceImpl.DownloadFile_BeginForFIX));
+      serviceBinder.AddMethod(__Method_DownloadFile_EndForFIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadFile_EndForFIXRequest, global::CyviRel.DownloadFile_EndForFIXResponse>(serviceImpl.DownloadFile_EndForFIX));
+      serviceBinder.AddMethod(__Method_DownloadFile_ReadBlockForFIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadFile_ReadBlockForFIXRequest, global::CyviRel.DownloadFile_ReadBlockForFIXResponse>(serviceImpl.DownloadFile_ReadBlockForFIX));
+      serviceBinder.AddMethod(__Method_HasMoreObjectsForMetadataIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.HasMoreObjectsForMetadataIXRequest, global::CyviRel.HasMoreObjectsForMetadataIXResponse>(serviceImpl.HasMoreObjectsForMetadataIX));
+      serviceBinder.AddMethod(__Method_HasMoreObjectsForFiledataIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.HasMoreObjectsForFiledataIXRequest, global::CyviRel.HasMoreObjectsForFiledataIXResponse>(serviceImpl.HasMoreObjectsForFiledataIX));
+      serviceBinder.AddMethod(__Method_GetFullTextSearchLanguage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFullTextSearchLanguageRequest, global::CyviRel.GetFullTextSearchLanguageResponse>(serviceImpl.GetFullTextSearchLanguage));
+      serviceBinder.AddMethod(__Method_GetObjectTypesWithPropertyDefs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetObjectTypesWithPropertyDefsRequest, global::CyviRel.GetObjectTypesWithPropertyDefsResponse>(serviceImpl.GetObjectTypesWithPropertyDefs));
+      serviceBinder.AddMethod(__Method_GetNextObjectsForIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNextObjectsForIXRequest, global::CyviRel.GetNextObjectsForIXResponse>(serviceImpl.GetNextObjectsForIX));
+      serviceBinder.AddMethod(__Method_HasMoreObjectsForIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.HasMoreObjectsForIXRequest, global::CyviRel.HasMoreObjectsForIXResponse>(serviceImpl.HasMoreObjectsForIX));
+      serviceBinder.AddMethod(__Method_GetSmallestTimestampForMetadataIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSmallestTimestampForMetadataIXRequest, global::CyviRel.GetSmallestTimestampForMetadataIXResponse>(serviceImpl.GetSmallestTimestampForMetadataIX));
+      serviceBinder.AddMethod(__Method_GetSmallestTimestampForFiledataIX, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSmallestTimestampForFiledataIXRequest, global::CyviRel.GetSmallestTimestampForFiledataIXResponse>(serviceImpl.GetSmallestTimestampForFiledataIX));
+      serviceBinder.AddMethod(__Method_GetEnabledIndexes, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetEnabledIndexesRequest, global::CyviRel.GetEnabledIndexesResponse>(serviceImpl.GetEnabledIndexes));
+      serviceBinder.AddMethod(__Method_CacheFileForIndexing, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CacheFileForIndexingRequest, global::CyviRel.CacheFileForIndexingResponse>(serviceImpl.CacheFileForIndexing));
+      serviceBinder.AddMethod(__Method_ConvertDestructionTimestampToLogical, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ConvertDestructionTimestampToLogicalRequest, global::CyviRel.ConvertDestructionTimestampToLogicalResponse>(serviceImpl.ConvertDestructionTimestampToLogical));
+      serviceBinder.AddMethod(__Method_GetFacetSources, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFacetSourcesRequest, global::CyviRel.GetFacetSourcesResponse>(serviceImpl.GetFacetSources));
+      serviceBinder.AddMethod(__Method_GetIndexingOptions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetIndexingOptionsRequest, global::CyviRel.GetIndexingOptionsResponse>(serviceImpl.GetIndexingOptions));
       // This is the last method of the service. A new RPC has to be added here, in the builder
       // chain, as a Method field with its marshallers, as a base handler and as client overloads,
       // or one side will not see it.
-      serviceBinder.AddMethod(__Method_GetVaultTempFilePath, serviceImpl.GetVaultTempFilePath);
+      serviceBinder.AddMethod(__Method_GetVaultTempFilePath, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultTempFilePathRequest, global::CyviRel.GetVaultTempFilePathResponse>(serviceImpl.GetVaultTempFilePath));
     }
 
   }
