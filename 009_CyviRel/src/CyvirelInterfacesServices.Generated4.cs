@@ -227,12 +227,11 @@ namespace CyviRel {
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCSubstituteUsersBase serviceImpl)
     {
       // This overload serves hosts that supply their own binder and may pass a null implementation
-      // just to learn the method list; the method-group conversions here would then throw, so such
-      // binders must be fed a real instance.
-      serviceBinder.AddMethod(__Method_GetSubstituteUsers, serviceImpl.GetSubstituteUsers);
-      serviceBinder.AddMethod(__Method_SetSubstituteUsers, serviceImpl.SetSubstituteUsers);
-      serviceBinder.AddMethod(__Method_GetSubstituteUsersOfUser, serviceImpl.GetSubstituteUsersOfUser);
-      serviceBinder.AddMethod(__Method_GetUsersBySubstituteUser, serviceImpl.GetUsersBySubstituteUser);
+      // just to learn the method list; each method is then registered with a null handler.
+      serviceBinder.AddMethod(__Method_GetSubstituteUsers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSubstituteUsersRequest, global::CyviRel.GetSubstituteUsersResponse>(serviceImpl.GetSubstituteUsers));
+      serviceBinder.AddMethod(__Method_SetSubstituteUsers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetSubstituteUsersRequest, global::CyviRel.SetSubstituteUsersResponse>(serviceImpl.SetSubstituteUsers));
+      serviceBinder.AddMethod(__Method_GetSubstituteUsersOfUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSubstituteUsersOfUserRequest, global::CyviRel.GetSubstituteUsersOfUserResponse>(serviceImpl.GetSubstituteUsersOfUser));
+      serviceBinder.AddMethod(__Method_GetUsersBySubstituteUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersBySubstituteUserRequest, global::CyviRel.GetUsersBySubstituteUserResponse>(serviceImpl.GetUsersBySubstituteUser));
     }
 
   }
