@@ -170,8 +170,8 @@ namespace CyviRel {
     {
       // This overload lets a hosting framework supply its own binder; the method set must match
       // the builder overload above so both hosting paths expose the same calls.
-      serviceBinder.AddMethod(__Method_UploadFileCommit2, new grpc::UnaryServerMethod<global::CyviRel.UploadFileCommit2Request, global::CyviRel.UploadFileCommit2Response>(serviceImpl.UploadFileCommit2));
-      serviceBinder.AddMethod(__Method_GetFileOutline, new grpc::UnaryServerMethod<global::CyviRel.GetFileOutlineRequest, global::CyviRel.GetFileOutlineResponse>(serviceImpl.GetFileOutline));
+      serviceBinder.AddMethod(__Method_UploadFileCommit2, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UploadFileCommit2Request, global::CyviRel.UploadFileCommit2Response>(serviceImpl.UploadFileCommit2));
+      serviceBinder.AddMethod(__Method_GetFileOutline, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFileOutlineRequest, global::CyviRel.GetFileOutlineResponse>(serviceImpl.GetFileOutline));
     }
 
   }
@@ -327,8 +327,8 @@ namespace CyviRel {
     {
       // Must register the same methods as the builder overload above so both hosting paths expose
       // identical calls.
-      serviceBinder.AddMethod(__Method_AddEmptyElectronicSignature, new grpc::UnaryServerMethod<global::CyviRel.AddEmptyElectronicSignatureRequest, global::CyviRel.AddEmptyElectronicSignatureResponse>(serviceImpl.AddEmptyElectronicSignature));
-      serviceBinder.AddMethod(__Method_DisconnectElectronicSignature, new grpc::UnaryServerMethod<global::CyviRel.DisconnectElectronicSignatureRequest, global::CyviRel.DisconnectElectronicSignatureResponse>(serviceImpl.DisconnectElectronicSignature));
+      serviceBinder.AddMethod(__Method_AddEmptyElectronicSignature, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddEmptyElectronicSignatureRequest, global::CyviRel.AddEmptyElectronicSignatureResponse>(serviceImpl.AddEmptyElectronicSignature));
+      serviceBinder.AddMethod(__Method_DisconnectElectronicSignature, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DisconnectElectronicSignatureRequest, global::CyviRel.DisconnectElectronicSignatureResponse>(serviceImpl.DisconnectElectronicSignature));
     }
 
   }
