@@ -200,8 +200,8 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCAnonymousLoginOperationsBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_SetAnonymousAuthenticationSettings, serviceImpl.SetAnonymousAuthenticationSettings);
-      serviceBinder.AddMethod(__Method_GetAnonymousAuthenticationSettings, serviceImpl.GetAnonymousAuthenticationSettings);
+      serviceBinder.AddMethod(__Method_SetAnonymousAuthenticationSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetAnonymousAuthenticationSettingsRequest, global::CyviRel.SetAnonymousAuthenticationSettingsResponse>(serviceImpl.SetAnonymousAuthenticationSettings));
+      serviceBinder.AddMethod(__Method_GetAnonymousAuthenticationSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAnonymousAuthenticationSettingsRequest, global::CyviRel.GetAnonymousAuthenticationSettingsResponse>(serviceImpl.GetAnonymousAuthenticationSettings));
     }
 
   }
