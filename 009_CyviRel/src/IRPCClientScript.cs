@@ -643,25 +643,25 @@ namespace CyviRel {
       // This overload hands each descriptor and handler to an external binder instead of building
       // a definition here. It must register the same fifteen methods as the builder version, or
       // the two hosting styles diverge in what they serve.
-      serviceBinder.AddMethod(__Method_DownloadScriptApplicationFile_Begin, serviceImpl.DownloadScriptApplicationFile_Begin);
-      serviceBinder.AddMethod(__Method_DownloadScriptApplicationFile_ReadBlock, serviceImpl.DownloadScriptApplicationFile_ReadBlock);
-      serviceBinder.AddMethod(__Method_UploadScriptApplicationFileBlock, serviceImpl.UploadScriptApplicationFileBlock);
-      serviceBinder.AddMethod(__Method_RemoveScriptApplication, serviceImpl.RemoveScriptApplication);
-      serviceBinder.AddMethod(__Method_GetVaultApplicationLicense, serviceImpl.GetVaultApplicationLicense);
-      serviceBinder.AddMethod(__Method_SetVaultApplicationLicense, serviceImpl.SetVaultApplicationLicense);
-      serviceBinder.AddMethod(__Method_GetVaultApplicationLicenseStatus, serviceImpl.GetVaultApplicationLicenseStatus);
-      serviceBinder.AddMethod(__Method_GetScriptApplicationServerEnable, serviceImpl.GetScriptApplicationServerEnable);
-      serviceBinder.AddMethod(__Method_SetScriptApplicationServerEnable, serviceImpl.SetScriptApplicationServerEnable);
-      serviceBinder.AddMethod(__Method_DownloadScriptApplication, serviceImpl.DownloadScriptApplication);
-      serviceBinder.AddMethod(__Method_GetScriptApplication, serviceImpl.GetScriptApplication);
-      serviceBinder.AddMethod(__Method_GetScriptApplicationsEx, serviceImpl.GetScriptApplicationsEx);
+      serviceBinder.AddMethod(__Method_DownloadScriptApplicationFile_Begin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadScriptApplicationFile_BeginRequest, global::CyviRel.DownloadScriptApplicationFile_BeginResponse>(serviceImpl.DownloadScriptApplicationFile_Begin));
+      serviceBinder.AddMethod(__Method_DownloadScriptApplicationFile_ReadBlock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadScriptApplicationFile_ReadBlockRequest, global::CyviRel.DownloadScriptApplicationFile_ReadBlockResponse>(serviceImpl.DownloadScriptApplicationFile_ReadBlock));
+      serviceBinder.AddMethod(__Method_UploadScriptApplicationFileBlock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UploadScriptApplicationFileBlockRequest, global::CyviRel.UploadScriptApplicationFileBlockResponse>(serviceImpl.UploadScriptApplicationFileBlock));
+      serviceBinder.AddMethod(__Method_RemoveScriptApplication, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveScriptApplicationRequest, global::CyviRel.RemoveScriptApplicationResponse>(serviceImpl.RemoveScriptApplication));
+      serviceBinder.AddMethod(__Method_GetVaultApplicationLicense, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultApplicationLicenseRequest, global::CyviRel.GetVaultApplicationLicenseResponse>(serviceImpl.GetVaultApplicationLicense));
+      serviceBinder.AddMethod(__Method_SetVaultApplicationLicense, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetVaultApplicationLicenseRequest, global::CyviRel.SetVaultApplicationLicenseResponse>(serviceImpl.SetVaultApplicationLicense));
+      serviceBinder.AddMethod(__Method_GetVaultApplicationLicenseStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultApplicationLicenseStatusRequest, global::CyviRel.GetVaultApplicationLicenseStatusResponse>(serviceImpl.GetVaultApplicationLicenseStatus));
+      serviceBinder.AddMethod(__Method_GetScriptApplicationServerEnable, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScriptApplicationServerEnableRequest, global::CyviRel.GetScriptApplicationServerEnableResponse>(serviceImpl.GetScriptApplicationServerEnable));
+      serviceBinder.AddMethod(__Method_SetScriptApplicationServerEnable, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetScriptApplicationServerEnableRequest, global::CyviRel.SetScriptApplicationServerEnableResponse>(serviceImpl.SetScriptApplicationServerEnable));
+      serviceBinder.AddMethod(__Method_DownloadScriptApplication, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadScriptApplicationRequest, global::CyviRel.DownloadScriptApplicationResponse>(serviceImpl.DownloadScriptApplication));
+      serviceBinder.AddMethod(__Method_GetScriptApplication, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScriptApplicationRequest, global::CyviRel.GetScriptApplicationResponse>(serviceImpl.GetScriptApplication));
+      serviceBinder.AddMethod(__Method_GetScriptApplicationsEx, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScriptApplicationsExRequest, global::CyviRel.GetScriptApplicationsExResponse>(serviceImpl.GetScriptApplicationsEx));
       // The session-identifier and download routes are registered one by one. Omitting any of them
       // makes only that step fail with Unimplemented while the others keep working.
-      serviceBinder.AddMethod(__Method_GetDownloadSessionIdOfScriptApplicationFile, serviceImpl.GetDownloadSessionIdOfScriptApplicationFile);
-      serviceBinder.AddMethod(__Method_GetClientScriptApplicationsDetails, serviceImpl.GetClientScriptApplicationsDetails);
+      serviceBinder.AddMethod(__Method_GetDownloadSessionIdOfScriptApplicationFile, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDownloadSessionIdOfScriptApplicationFileRequest, global::CyviRel.GetDownloadSessionIdOfScriptApplicationFileResponse>(serviceImpl.GetDownloadSessionIdOfScriptApplicationFile));
+      serviceBinder.AddMethod(__Method_GetClientScriptApplicationsDetails, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetClientScriptApplicationsDetailsRequest, global::CyviRel.GetClientScriptApplicationsDetailsResponse>(serviceImpl.GetClientScriptApplicationsDetails));
       // The Ex upload is bound alongside the older upload route. Both must stay registered for
       // clients that use either one.
-      serviceBinder.AddMethod(__Method_UploadScriptApplicationFileBlockEx, serviceImpl.UploadScriptApplicationFileBlockEx);
+      serviceBinder.AddMethod(__Method_UploadScriptApplicationFileBlockEx, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UploadScriptApplicationFileBlockExRequest, global::CyviRel.UploadScriptApplicationFileBlockExResponse>(serviceImpl.UploadScriptApplicationFileBlockEx));
     }
 
   }
