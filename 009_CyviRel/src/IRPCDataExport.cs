@@ -277,11 +277,11 @@ namespace CyviRel {
     {
       // This binder form registers the same five methods as the builder form above. Keep the two
       // lists in step, or the two hosting paths will expose different methods.
-      serviceBinder.AddMethod(__Method_SearchExportedObjects, serviceImpl.SearchExportedObjects);
-      serviceBinder.AddMethod(__Method_GetExportedValueListItems, serviceImpl.GetExportedValueListItems);
-      serviceBinder.AddMethod(__Method_GetExportedValueListItemsByID, serviceImpl.GetExportedValueListItemsByID);
-      serviceBinder.AddMethod(__Method_GetExportedObjectProperties, serviceImpl.GetExportedObjectProperties);
-      serviceBinder.AddMethod(__Method_GetPropertyValueHistory, serviceImpl.GetPropertyValueHistory);
+      serviceBinder.AddMethod(__Method_SearchExportedObjects, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SearchExportedObjectsRequest, global::CyviRel.SearchExportedObjectsResponse>(serviceImpl.SearchExportedObjects));
+      serviceBinder.AddMethod(__Method_GetExportedValueListItems, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedValueListItemsRequest, global::CyviRel.GetExportedValueListItemsResponse>(serviceImpl.GetExportedValueListItems));
+      serviceBinder.AddMethod(__Method_GetExportedValueListItemsByID, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedValueListItemsByIDRequest, global::CyviRel.GetExportedValueListItemsByIDResponse>(serviceImpl.GetExportedValueListItemsByID));
+      serviceBinder.AddMethod(__Method_GetExportedObjectProperties, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedObjectPropertiesRequest, global::CyviRel.GetExportedObjectPropertiesResponse>(serviceImpl.GetExportedObjectProperties));
+      serviceBinder.AddMethod(__Method_GetPropertyValueHistory, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPropertyValueHistoryRequest, global::CyviRel.GetPropertyValueHistoryResponse>(serviceImpl.GetPropertyValueHistory));
     }
 
   }
