@@ -247,10 +247,10 @@ namespace CyviRel
             // This overload does the same registration through a binder supplied by the hosting
             // framework, so both BindService overloads must list the same four methods to expose
             // an identical service.
-            serviceBinder.AddMethod(__Method_RemoveDocClassGroup, serviceImpl.RemoveDocClassGroup);
-            serviceBinder.AddMethod(__Method_AddDocClassGroup, serviceImpl.AddDocClassGroup);
-            serviceBinder.AddMethod(__Method_GetDocClassGroups, serviceImpl.GetDocClassGroups);
-            serviceBinder.AddMethod(__Method_ModifyDocClassGroup, serviceImpl.ModifyDocClassGroup);
+            serviceBinder.AddMethod(__Method_RemoveDocClassGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveDocClassGroupRequest, global::CyviRel.RemoveDocClassGroupResponse>(serviceImpl.RemoveDocClassGroup));
+            serviceBinder.AddMethod(__Method_AddDocClassGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddDocClassGroupRequest, global::CyviRel.AddDocClassGroupResponse>(serviceImpl.AddDocClassGroup));
+            serviceBinder.AddMethod(__Method_GetDocClassGroups, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDocClassGroupsRequest, global::CyviRel.GetDocClassGroupsResponse>(serviceImpl.GetDocClassGroups));
+            serviceBinder.AddMethod(__Method_ModifyDocClassGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyDocClassGroupRequest, global::CyviRel.ModifyDocClassGroupResponse>(serviceImpl.ModifyDocClassGroup));
         }
 
     }
