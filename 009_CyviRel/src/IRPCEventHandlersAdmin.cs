@@ -220,10 +220,10 @@ namespace CyviRel {
     {
       // Same four bindings as the builder above, for hosts that register services through a
       // binder; both lists must stay in step when a method is added.
-      serviceBinder.AddMethod(__Method_GetVaultEventHandlers, serviceImpl.GetVaultEventHandlers);
-      serviceBinder.AddMethod(__Method_SetVaultEventHandlers, serviceImpl.SetVaultEventHandlers);
-      serviceBinder.AddMethod(__Method_GetServerEventHandlers, serviceImpl.GetServerEventHandlers);
-      serviceBinder.AddMethod(__Method_SetServerEventHandlers, serviceImpl.SetServerEventHandlers);
+      serviceBinder.AddMethod(__Method_GetVaultEventHandlers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultEventHandlersRequest, global::CyviRel.GetVaultEventHandlersResponse>(serviceImpl.GetVaultEventHandlers));
+      serviceBinder.AddMethod(__Method_SetVaultEventHandlers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetVaultEventHandlersRequest, global::CyviRel.SetVaultEventHandlersResponse>(serviceImpl.SetVaultEventHandlers));
+      serviceBinder.AddMethod(__Method_GetServerEventHandlers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerEventHandlersRequest, global::CyviRel.GetServerEventHandlersResponse>(serviceImpl.GetServerEventHandlers));
+      serviceBinder.AddMethod(__Method_SetServerEventHandlers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetServerEventHandlersRequest, global::CyviRel.SetServerEventHandlersResponse>(serviceImpl.SetServerEventHandlers));
     }
 
   }
