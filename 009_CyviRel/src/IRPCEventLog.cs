@@ -106,7 +106,7 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCEventLogBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_AddCustomEventEntry, serviceImpl.AddCustomEventEntry);
+      serviceBinder.AddMethod(__Method_AddCustomEventEntry, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddCustomEventEntryRequest, global::CyviRel.AddCustomEventEntryResponse>(serviceImpl.AddCustomEventEntry));
     }
 
   }
