@@ -524,19 +524,19 @@ namespace CyviRel {
       // Binder form used by hosts that supply their own ServiceBinderBase; the method descriptors
       // and handlers must match the builder form above one to one so both hosting styles expose
       // the same eleven methods.
-      serviceBinder.AddMethod(__Method_EnableEventLogging, new grpc::UnaryServerMethod<global::CyviRel.EnableEventLoggingRequest, global::CyviRel.EnableEventLoggingResponse>(serviceImpl.EnableEventLogging));
-      serviceBinder.AddMethod(__Method_IsEventLoggingEnabled, new grpc::UnaryServerMethod<global::CyviRel.IsEventLoggingEnabledRequest, global::CyviRel.IsEventLoggingEnabledResponse>(serviceImpl.IsEventLoggingEnabled));
-      serviceBinder.AddMethod(__Method_ClearEvents, new grpc::UnaryServerMethod<global::CyviRel.ClearEventsRequest, global::CyviRel.ClearEventsResponse>(serviceImpl.ClearEvents));
-      serviceBinder.AddMethod(__Method_DeleteEventsRange, new grpc::UnaryServerMethod<global::CyviRel.DeleteEventsRangeRequest, global::CyviRel.DeleteEventsRangeResponse>(serviceImpl.DeleteEventsRange));
-      serviceBinder.AddMethod(__Method_EventsExported, new grpc::UnaryServerMethod<global::CyviRel.EventsExportedRequest, global::CyviRel.EventsExportedResponse>(serviceImpl.EventsExported));
-      serviceBinder.AddMethod(__Method_GetMinAndMaxEventIDs, new grpc::UnaryServerMethod<global::CyviRel.GetMinAndMaxEventIDsRequest, global::CyviRel.GetMinAndMaxEventIDsResponse>(serviceImpl.GetMinAndMaxEventIDs));
-      serviceBinder.AddMethod(__Method_GetEvents, new grpc::UnaryServerMethod<global::CyviRel.GetEventsRequest, global::CyviRel.GetEventsResponse>(serviceImpl.GetEvents));
-      serviceBinder.AddMethod(__Method_GetEventsRange, new grpc::UnaryServerMethod<global::CyviRel.GetEventsRangeRequest, global::CyviRel.GetEventsRangeResponse>(serviceImpl.GetEventsRange));
-      serviceBinder.AddMethod(__Method_SaveEventLogFilter, new grpc::UnaryServerMethod<global::CyviRel.SaveEventLogFilterRequest, global::CyviRel.SaveEventLogFilterResponse>(serviceImpl.SaveEventLogFilter));
-      serviceBinder.AddMethod(__Method_GetEventLogFilters, new grpc::UnaryServerMethod<global::CyviRel.GetEventLogFiltersRequest, global::CyviRel.GetEventLogFiltersResponse>(serviceImpl.GetEventLogFilters));
+      serviceBinder.AddMethod(__Method_EnableEventLogging, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EnableEventLoggingRequest, global::CyviRel.EnableEventLoggingResponse>(serviceImpl.EnableEventLogging));
+      serviceBinder.AddMethod(__Method_IsEventLoggingEnabled, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.IsEventLoggingEnabledRequest, global::CyviRel.IsEventLoggingEnabledResponse>(serviceImpl.IsEventLoggingEnabled));
+      serviceBinder.AddMethod(__Method_ClearEvents, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ClearEventsRequest, global::CyviRel.ClearEventsResponse>(serviceImpl.ClearEvents));
+      serviceBinder.AddMethod(__Method_DeleteEventsRange, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DeleteEventsRangeRequest, global::CyviRel.DeleteEventsRangeResponse>(serviceImpl.DeleteEventsRange));
+      serviceBinder.AddMethod(__Method_EventsExported, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EventsExportedRequest, global::CyviRel.EventsExportedResponse>(serviceImpl.EventsExported));
+      serviceBinder.AddMethod(__Method_GetMinAndMaxEventIDs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMinAndMaxEventIDsRequest, global::CyviRel.GetMinAndMaxEventIDsResponse>(serviceImpl.GetMinAndMaxEventIDs));
+      serviceBinder.AddMethod(__Method_GetEvents, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetEventsRequest, global::CyviRel.GetEventsResponse>(serviceImpl.GetEvents));
+      serviceBinder.AddMethod(__Method_GetEventsRange, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetEventsRangeRequest, global::CyviRel.GetEventsRangeResponse>(serviceImpl.GetEventsRange));
+      serviceBinder.AddMethod(__Method_SaveEventLogFilter, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SaveEventLogFilterRequest, global::CyviRel.SaveEventLogFilterResponse>(serviceImpl.SaveEventLogFilter));
+      serviceBinder.AddMethod(__Method_GetEventLogFilters, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetEventLogFiltersRequest, global::CyviRel.GetEventLogFiltersResponse>(serviceImpl.GetEventLogFilters));
       // Registering the same method descriptor twice on one binder is not expected, so each RPC
       // appears exactly once in this list.
-      serviceBinder.AddMethod(__Method_DeleteEventLogFilters, new grpc::UnaryServerMethod<global::CyviRel.DeleteEventLogFiltersRequest, global::CyviRel.DeleteEventLogFiltersResponse>(serviceImpl.DeleteEventLogFilters));
+      serviceBinder.AddMethod(__Method_DeleteEventLogFilters, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DeleteEventLogFiltersRequest, global::CyviRel.DeleteEventLogFiltersResponse>(serviceImpl.DeleteEventLogFilters));
     }
 
   }
