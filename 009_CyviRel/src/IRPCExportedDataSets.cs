@@ -328,13 +328,13 @@ namespace CyviRel {
       // This overload lets a host with its own binder, such as an ASP.NET Core gRPC server,
       // register the same seven methods. Its list must stay in step with the builder-based
       // overload above so both hosts expose the same contract.
-      serviceBinder.AddMethod(__Method_GetDataSetAuxiliaryExecutionControlState, serviceImpl.GetDataSetAuxiliaryExecutionControlState);
-      serviceBinder.AddMethod(__Method_UpdateExportedDataSetExecutionStatus, serviceImpl.UpdateExportedDataSetExecutionStatus);
-      serviceBinder.AddMethod(__Method_TriggerExportedDataSetRefresh, serviceImpl.TriggerExportedDataSetRefresh);
-      serviceBinder.AddMethod(__Method_GetDataSetExportingStatusBasic, serviceImpl.GetDataSetExportingStatusBasic);
-      serviceBinder.AddMethod(__Method_GetDataSetExportingReferenceTimestamp, serviceImpl.GetDataSetExportingReferenceTimestamp);
-      serviceBinder.AddMethod(__Method_GetExportedDataSet, serviceImpl.GetExportedDataSet);
-      serviceBinder.AddMethod(__Method_GetExportedDataSets, serviceImpl.GetExportedDataSets);
+      serviceBinder.AddMethod(__Method_GetDataSetAuxiliaryExecutionControlState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDataSetAuxiliaryExecutionControlStateRequest, global::CyviRel.GetDataSetAuxiliaryExecutionControlStateResponse>(serviceImpl.GetDataSetAuxiliaryExecutionControlState));
+      serviceBinder.AddMethod(__Method_UpdateExportedDataSetExecutionStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdateExportedDataSetExecutionStatusRequest, global::CyviRel.UpdateExportedDataSetExecutionStatusResponse>(serviceImpl.UpdateExportedDataSetExecutionStatus));
+      serviceBinder.AddMethod(__Method_TriggerExportedDataSetRefresh, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TriggerExportedDataSetRefreshRequest, global::CyviRel.TriggerExportedDataSetRefreshResponse>(serviceImpl.TriggerExportedDataSetRefresh));
+      serviceBinder.AddMethod(__Method_GetDataSetExportingStatusBasic, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDataSetExportingStatusBasicRequest, global::CyviRel.GetDataSetExportingStatusBasicResponse>(serviceImpl.GetDataSetExportingStatusBasic));
+      serviceBinder.AddMethod(__Method_GetDataSetExportingReferenceTimestamp, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDataSetExportingReferenceTimestampRequest, global::CyviRel.GetDataSetExportingReferenceTimestampResponse>(serviceImpl.GetDataSetExportingReferenceTimestamp));
+      serviceBinder.AddMethod(__Method_GetExportedDataSet, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedDataSetRequest, global::CyviRel.GetExportedDataSetResponse>(serviceImpl.GetExportedDataSet));
+      serviceBinder.AddMethod(__Method_GetExportedDataSets, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedDataSetsRequest, global::CyviRel.GetExportedDataSetsResponse>(serviceImpl.GetExportedDataSets));
     }
 
   }
