@@ -465,17 +465,17 @@ namespace CyviRel {
       // The binder overload lets hosts that supply their own ServiceBinderBase, such as ASP.NET
       // Core gRPC, register the same handlers; the list must be kept in step with the builder form
       // above.
-      serviceBinder.AddMethod(__Method_AddNewExportedDataSet, new grpc::UnaryServerMethod<global::CyviRel.AddNewExportedDataSetRequest, global::CyviRel.AddNewExportedDataSetResponse>(serviceImpl.AddNewExportedDataSet));
-      serviceBinder.AddMethod(__Method_ModifyExportedDataSet, new grpc::UnaryServerMethod<global::CyviRel.ModifyExportedDataSetRequest, global::CyviRel.ModifyExportedDataSetResponse>(serviceImpl.ModifyExportedDataSet));
-      serviceBinder.AddMethod(__Method_RemoveExportedDataSet, new grpc::UnaryServerMethod<global::CyviRel.RemoveExportedDataSetRequest, global::CyviRel.RemoveExportedDataSetResponse>(serviceImpl.RemoveExportedDataSet));
-      serviceBinder.AddMethod(__Method_TriggerExportedDataSetExecution, new grpc::UnaryServerMethod<global::CyviRel.TriggerExportedDataSetExecutionRequest, global::CyviRel.TriggerExportedDataSetExecutionResponse>(serviceImpl.TriggerExportedDataSetExecution));
-      serviceBinder.AddMethod(__Method_CancelExportedDataSetExecution, new grpc::UnaryServerMethod<global::CyviRel.CancelExportedDataSetExecutionRequest, global::CyviRel.CancelExportedDataSetExecutionResponse>(serviceImpl.CancelExportedDataSetExecution));
-      serviceBinder.AddMethod(__Method_GetExportedDataSetExecutionStatus, new grpc::UnaryServerMethod<global::CyviRel.GetExportedDataSetExecutionStatusRequest, global::CyviRel.GetExportedDataSetExecutionStatusResponse>(serviceImpl.GetExportedDataSetExecutionStatus));
-      serviceBinder.AddMethod(__Method_SetReportAccessCredentials, new grpc::UnaryServerMethod<global::CyviRel.SetReportAccessCredentialsRequest, global::CyviRel.SetReportAccessCredentialsResponse>(serviceImpl.SetReportAccessCredentials));
-      serviceBinder.AddMethod(__Method_GetReportAccessCredentialsAdmin, new grpc::UnaryServerMethod<global::CyviRel.GetReportAccessCredentialsAdminRequest, global::CyviRel.GetReportAccessCredentialsAdminResponse>(serviceImpl.GetReportAccessCredentialsAdmin));
+      serviceBinder.AddMethod(__Method_AddNewExportedDataSet, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddNewExportedDataSetRequest, global::CyviRel.AddNewExportedDataSetResponse>(serviceImpl.AddNewExportedDataSet));
+      serviceBinder.AddMethod(__Method_ModifyExportedDataSet, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyExportedDataSetRequest, global::CyviRel.ModifyExportedDataSetResponse>(serviceImpl.ModifyExportedDataSet));
+      serviceBinder.AddMethod(__Method_RemoveExportedDataSet, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveExportedDataSetRequest, global::CyviRel.RemoveExportedDataSetResponse>(serviceImpl.RemoveExportedDataSet));
+      serviceBinder.AddMethod(__Method_TriggerExportedDataSetExecution, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TriggerExportedDataSetExecutionRequest, global::CyviRel.TriggerExportedDataSetExecutionResponse>(serviceImpl.TriggerExportedDataSetExecution));
+      serviceBinder.AddMethod(__Method_CancelExportedDataSetExecution, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CancelExportedDataSetExecutionRequest, global::CyviRel.CancelExportedDataSetExecutionResponse>(serviceImpl.CancelExportedDataSetExecution));
+      serviceBinder.AddMethod(__Method_GetExportedDataSetExecutionStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedDataSetExecutionStatusRequest, global::CyviRel.GetExportedDataSetExecutionStatusResponse>(serviceImpl.GetExportedDataSetExecutionStatus));
+      serviceBinder.AddMethod(__Method_SetReportAccessCredentials, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetReportAccessCredentialsRequest, global::CyviRel.SetReportAccessCredentialsResponse>(serviceImpl.SetReportAccessCredentials));
+      serviceBinder.AddMethod(__Method_GetReportAccessCredentialsAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetReportAccessCredentialsAdminRequest, global::CyviRel.GetReportAccessCredentialsAdminResponse>(serviceImpl.GetReportAccessCredentialsAdmin));
       // Each handler is wrapped in an explicit UnaryServerMethod delegate so the binder receives
       // the exact delegate type its unary AddMethod overload expects.
-      serviceBinder.AddMethod(__Method_GetExportedDataSetsAdmin, new grpc::UnaryServerMethod<global::CyviRel.GetExportedDataSetsAdminRequest, global::CyviRel.GetExportedDataSetsAdminResponse>(serviceImpl.GetExportedDataSetsAdmin));
+      serviceBinder.AddMethod(__Method_GetExportedDataSetsAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExportedDataSetsAdminRequest, global::CyviRel.GetExportedDataSetsAdminResponse>(serviceImpl.GetExportedDataSetsAdmin));
     }
 
   }
