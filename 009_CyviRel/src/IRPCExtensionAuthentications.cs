@@ -665,14 +665,14 @@ namespace CyviRel {
       // This overload binds the same eight methods as the builder version but through a
       // caller-supplied binder, so a method added to one overload must be added to the other or
       // the two hosting paths will expose different surfaces.
-      serviceBinder.AddMethod(__Method_GetExtensionAuthenticationTargets, serviceImpl.GetExtensionAuthenticationTargets);
-      serviceBinder.AddMethod(__Method_LoginWithExtensionAuthentication, serviceImpl.LoginWithExtensionAuthentication);
-      serviceBinder.AddMethod(__Method_LogoutWithExtensionAuthentication, serviceImpl.LogoutWithExtensionAuthentication);
-      serviceBinder.AddMethod(__Method_LogInAsDifferentUserForExtensionAuthentication, serviceImpl.LogInAsDifferentUserForExtensionAuthentication);
-      serviceBinder.AddMethod(__Method_GetExtensionAuthenticationStatus, serviceImpl.GetExtensionAuthenticationStatus);
-      serviceBinder.AddMethod(__Method_StoreExtensionAuthenticationSpecialCredentials, serviceImpl.StoreExtensionAuthenticationSpecialCredentials);
-      serviceBinder.AddMethod(__Method_RemoveExtensionAuthenticationSpecialCredentials, serviceImpl.RemoveExtensionAuthenticationSpecialCredentials);
-      serviceBinder.AddMethod(__Method_StoreExtensionAuthenticationCredentials, serviceImpl.StoreExtensionAuthenticationCredentials);
+      serviceBinder.AddMethod(__Method_GetExtensionAuthenticationTargets, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExtensionAuthenticationTargetsRequest, global::CyviRel.GetExtensionAuthenticationTargetsResponse>(serviceImpl.GetExtensionAuthenticationTargets));
+      serviceBinder.AddMethod(__Method_LoginWithExtensionAuthentication, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LoginWithExtensionAuthenticationRequest, global::CyviRel.LoginWithExtensionAuthenticationResponse>(serviceImpl.LoginWithExtensionAuthentication));
+      serviceBinder.AddMethod(__Method_LogoutWithExtensionAuthentication, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LogoutWithExtensionAuthenticationRequest, global::CyviRel.LogoutWithExtensionAuthenticationResponse>(serviceImpl.LogoutWithExtensionAuthentication));
+      serviceBinder.AddMethod(__Method_LogInAsDifferentUserForExtensionAuthentication, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LogInAsDifferentUserForExtensionAuthenticationRequest, global::CyviRel.LogInAsDifferentUserForExtensionAuthenticationResponse>(serviceImpl.LogInAsDifferentUserForExtensionAuthentication));
+      serviceBinder.AddMethod(__Method_GetExtensionAuthenticationStatus, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExtensionAuthenticationStatusRequest, global::CyviRel.GetExtensionAuthenticationStatusResponse>(serviceImpl.GetExtensionAuthenticationStatus));
+      serviceBinder.AddMethod(__Method_StoreExtensionAuthenticationSpecialCredentials, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.StoreExtensionAuthenticationSpecialCredentialsRequest, global::CyviRel.StoreExtensionAuthenticationSpecialCredentialsResponse>(serviceImpl.StoreExtensionAuthenticationSpecialCredentials));
+      serviceBinder.AddMethod(__Method_RemoveExtensionAuthenticationSpecialCredentials, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveExtensionAuthenticationSpecialCredentialsRequest, global::CyviRel.RemoveExtensionAuthenticationSpecialCredentialsResponse>(serviceImpl.RemoveExtensionAuthenticationSpecialCredentials));
+      serviceBinder.AddMethod(__Method_StoreExtensionAuthenticationCredentials, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.StoreExtensionAuthenticationCredentialsRequest, global::CyviRel.StoreExtensionAuthenticationCredentialsResponse>(serviceImpl.StoreExtensionAuthenticationCredentials));
     }
 
   }
