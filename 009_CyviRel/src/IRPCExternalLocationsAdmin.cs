@@ -359,12 +359,12 @@ namespace CyviRel {
       // This variant registers the same six methods through a binder, for hosts that supply their
       // own binder instead of a ServerServiceDefinition. It must list the same methods as the
       // builder version above, or the two hosting paths expose different operations.
-      serviceBinder.AddMethod(__Method_RemoveExternalLocation, serviceImpl.RemoveExternalLocation);
-      serviceBinder.AddMethod(__Method_RefreshExternalLocation, serviceImpl.RefreshExternalLocation);
-      serviceBinder.AddMethod(__Method_AddExternalLocation, serviceImpl.AddExternalLocation);
-      serviceBinder.AddMethod(__Method_ModifyExternalLocation, serviceImpl.ModifyExternalLocation);
-      serviceBinder.AddMethod(__Method_GetExternalLocations, serviceImpl.GetExternalLocations);
-      serviceBinder.AddMethod(__Method_ImportFilesFromLinkedLocation, serviceImpl.ImportFilesFromLinkedLocation);
+      serviceBinder.AddMethod(__Method_RemoveExternalLocation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveExternalLocationRequest, global::CyviRel.RemoveExternalLocationResponse>(serviceImpl.RemoveExternalLocation));
+      serviceBinder.AddMethod(__Method_RefreshExternalLocation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RefreshExternalLocationRequest, global::CyviRel.RefreshExternalLocationResponse>(serviceImpl.RefreshExternalLocation));
+      serviceBinder.AddMethod(__Method_AddExternalLocation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddExternalLocationRequest, global::CyviRel.AddExternalLocationResponse>(serviceImpl.AddExternalLocation));
+      serviceBinder.AddMethod(__Method_ModifyExternalLocation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyExternalLocationRequest, global::CyviRel.ModifyExternalLocationResponse>(serviceImpl.ModifyExternalLocation));
+      serviceBinder.AddMethod(__Method_GetExternalLocations, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExternalLocationsRequest, global::CyviRel.GetExternalLocationsResponse>(serviceImpl.GetExternalLocations));
+      serviceBinder.AddMethod(__Method_ImportFilesFromLinkedLocation, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ImportFilesFromLinkedLocationRequest, global::CyviRel.ImportFilesFromLinkedLocationResponse>(serviceImpl.ImportFilesFromLinkedLocation));
     }
 
   }
