@@ -271,11 +271,11 @@ namespace CyviRel {
     {
       // This overload binds the same five methods as the builder overload above. Keep the two
       // lists in step when methods are added, or one hosting path will lack the new method.
-      serviceBinder.AddMethod(__Method_GetFolderUISettings, serviceImpl.GetFolderUISettings);
-      serviceBinder.AddMethod(__Method_ResetFolderUISettingsToDefaults, serviceImpl.ResetFolderUISettingsToDefaults);
-      serviceBinder.AddMethod(__Method_SaveFolderUISettings, serviceImpl.SaveFolderUISettings);
-      serviceBinder.AddMethod(__Method_GetFolderUIState, serviceImpl.GetFolderUIState);
-      serviceBinder.AddMethod(__Method_SetFolderUIState, serviceImpl.SetFolderUIState);
+      serviceBinder.AddMethod(__Method_GetFolderUISettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFolderUISettingsRequest, global::CyviRel.GetFolderUISettingsResponse>(serviceImpl.GetFolderUISettings));
+      serviceBinder.AddMethod(__Method_ResetFolderUISettingsToDefaults, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ResetFolderUISettingsToDefaultsRequest, global::CyviRel.ResetFolderUISettingsToDefaultsResponse>(serviceImpl.ResetFolderUISettingsToDefaults));
+      serviceBinder.AddMethod(__Method_SaveFolderUISettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SaveFolderUISettingsRequest, global::CyviRel.SaveFolderUISettingsResponse>(serviceImpl.SaveFolderUISettings));
+      serviceBinder.AddMethod(__Method_GetFolderUIState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFolderUIStateRequest, global::CyviRel.GetFolderUIStateResponse>(serviceImpl.GetFolderUIState));
+      serviceBinder.AddMethod(__Method_SetFolderUIState, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetFolderUIStateRequest, global::CyviRel.SetFolderUIStateResponse>(serviceImpl.SetFolderUIState));
     }
 
   }
