@@ -99,7 +99,7 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCGroundLinkBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_OpenGroundLinkChannel, serviceImpl.OpenGroundLinkChannel);
+      serviceBinder.AddMethod(__Method_OpenGroundLinkChannel, serviceImpl == null ? null : new grpc::DuplexStreamingServerMethod<global::CyviRel.GroundLinkMessage, global::CyviRel.GroundLinkMessage>(serviceImpl.OpenGroundLinkChannel));
     }
 
   }
