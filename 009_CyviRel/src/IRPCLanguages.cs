@@ -163,8 +163,8 @@ namespace CyviRel {
     {
       // Binds both handlers to the binder, for hosts such as ASP.NET Core that register methods
       // through a ServiceBinderBase instead of a built definition.
-      serviceBinder.AddMethod(__Method_GetLanguages, serviceImpl.GetLanguages);
-      serviceBinder.AddMethod(__Method_ChangeLanguage, serviceImpl.ChangeLanguage);
+      serviceBinder.AddMethod(__Method_GetLanguages, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLanguagesRequest, global::CyviRel.GetLanguagesResponse>(serviceImpl.GetLanguages));
+      serviceBinder.AddMethod(__Method_ChangeLanguage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ChangeLanguageRequest, global::CyviRel.ChangeLanguageResponse>(serviceImpl.ChangeLanguage));
     }
 
   }
