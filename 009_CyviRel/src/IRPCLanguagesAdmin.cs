@@ -255,11 +255,11 @@ namespace CyviRel {
     {
       // This overload registers the same five methods through a binder so a host can control
       // binding; its method list must stay in step with the builder-based overload above.
-      serviceBinder.AddMethod(__Method_AddLanguage, new grpc::UnaryServerMethod<global::CyviRel.AddLanguageRequest, global::CyviRel.AddLanguageResponse>(serviceImpl.AddLanguage));
-      serviceBinder.AddMethod(__Method_ModifyLanguage, new grpc::UnaryServerMethod<global::CyviRel.ModifyLanguageRequest, global::CyviRel.ModifyLanguageResponse>(serviceImpl.ModifyLanguage));
-      serviceBinder.AddMethod(__Method_RemoveLanguage, new grpc::UnaryServerMethod<global::CyviRel.RemoveLanguageRequest, global::CyviRel.RemoveLanguageResponse>(serviceImpl.RemoveLanguage));
-      serviceBinder.AddMethod(__Method_GetTranslations, new grpc::UnaryServerMethod<global::CyviRel.GetTranslationsRequest, global::CyviRel.GetTranslationsResponse>(serviceImpl.GetTranslations));
-      serviceBinder.AddMethod(__Method_ApplyTranslations, new grpc::UnaryServerMethod<global::CyviRel.ApplyTranslationsRequest, global::CyviRel.ApplyTranslationsResponse>(serviceImpl.ApplyTranslations));
+      serviceBinder.AddMethod(__Method_AddLanguage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddLanguageRequest, global::CyviRel.AddLanguageResponse>(serviceImpl.AddLanguage));
+      serviceBinder.AddMethod(__Method_ModifyLanguage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyLanguageRequest, global::CyviRel.ModifyLanguageResponse>(serviceImpl.ModifyLanguage));
+      serviceBinder.AddMethod(__Method_RemoveLanguage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveLanguageRequest, global::CyviRel.RemoveLanguageResponse>(serviceImpl.RemoveLanguage));
+      serviceBinder.AddMethod(__Method_GetTranslations, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetTranslationsRequest, global::CyviRel.GetTranslationsResponse>(serviceImpl.GetTranslations));
+      serviceBinder.AddMethod(__Method_ApplyTranslations, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ApplyTranslationsRequest, global::CyviRel.ApplyTranslationsResponse>(serviceImpl.ApplyTranslations));
     }
 
   }
