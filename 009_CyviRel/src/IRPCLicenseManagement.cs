@@ -303,12 +303,12 @@ namespace CyviRel {
       // This overload registers the same six methods through a binder instead of building a
       // definition, and must list exactly the same methods as the builder version above so both
       // ways of hosting the service expose the same calls.
-      serviceBinder.AddMethod(__Method_GetLicenseCodeAndSerialNumber, serviceImpl.GetLicenseCodeAndSerialNumber);
-      serviceBinder.AddMethod(__Method_SetLicenseCodeAndSerialNumber, serviceImpl.SetLicenseCodeAndSerialNumber);
-      serviceBinder.AddMethod(__Method_GetLicenseUsage, serviceImpl.GetLicenseUsage);
-      serviceBinder.AddMethod(__Method_DoesLicenseHaveFeature, serviceImpl.DoesLicenseHaveFeature);
-      serviceBinder.AddMethod(__Method_RefreshLicenseCode, serviceImpl.RefreshLicenseCode);
-      serviceBinder.AddMethod(__Method_DoesLicenseHaveFeatureByVaultDNS, serviceImpl.DoesLicenseHaveFeatureByVaultDNS);
+      serviceBinder.AddMethod(__Method_GetLicenseCodeAndSerialNumber, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLicenseCodeAndSerialNumberRequest, global::CyviRel.GetLicenseCodeAndSerialNumberResponse>(serviceImpl.GetLicenseCodeAndSerialNumber));
+      serviceBinder.AddMethod(__Method_SetLicenseCodeAndSerialNumber, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetLicenseCodeAndSerialNumberRequest, global::CyviRel.SetLicenseCodeAndSerialNumberResponse>(serviceImpl.SetLicenseCodeAndSerialNumber));
+      serviceBinder.AddMethod(__Method_GetLicenseUsage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLicenseUsageRequest, global::CyviRel.GetLicenseUsageResponse>(serviceImpl.GetLicenseUsage));
+      serviceBinder.AddMethod(__Method_DoesLicenseHaveFeature, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DoesLicenseHaveFeatureRequest, global::CyviRel.DoesLicenseHaveFeatureResponse>(serviceImpl.DoesLicenseHaveFeature));
+      serviceBinder.AddMethod(__Method_RefreshLicenseCode, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RefreshLicenseCodeRequest, global::CyviRel.RefreshLicenseCodeResponse>(serviceImpl.RefreshLicenseCode));
+      serviceBinder.AddMethod(__Method_DoesLicenseHaveFeatureByVaultDNS, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DoesLicenseHaveFeatureByVaultDNSRequest, global::CyviRel.DoesLicenseHaveFeatureByVaultDNSResponse>(serviceImpl.DoesLicenseHaveFeatureByVaultDNS));
     }
 
   }
