@@ -916,33 +916,33 @@ namespace CyviRel {
       // This second binding path registers the same methods through a binder. Keep its list
       // identical to the builder list above, or the two hosting styles serve different sets of
       // calls.
-      serviceBinder.AddMethod(__Method_KeepAlive, new grpc::UnaryServerMethod<global::CyviRel.KeepAliveRequest, global::CyviRel.KeepAliveResponse>(serviceImpl.KeepAlive));
-      serviceBinder.AddMethod(__Method_LogOut, new grpc::UnaryServerMethod<global::CyviRel.LogOutRequest, global::CyviRel.LogOutResponse>(serviceImpl.LogOut));
-      serviceBinder.AddMethod(__Method_LoginForAutomaticUpdates, new grpc::UnaryServerMethod<global::CyviRel.LoginForAutomaticUpdatesRequest, global::CyviRel.LoginForAutomaticUpdatesResponse>(serviceImpl.LoginForAutomaticUpdates));
-      serviceBinder.AddMethod(__Method_IsServerRunningInEvaluationMode, new grpc::UnaryServerMethod<global::CyviRel.IsServerRunningInEvaluationModeRequest, global::CyviRel.IsServerRunningInEvaluationModeResponse>(serviceImpl.IsServerRunningInEvaluationMode));
-      serviceBinder.AddMethod(__Method_VerifyLicenseSubscriptionTime, new grpc::UnaryServerMethod<global::CyviRel.VerifyLicenseSubscriptionTimeRequest, global::CyviRel.VerifyLicenseSubscriptionTimeResponse>(serviceImpl.VerifyLicenseSubscriptionTime));
-      serviceBinder.AddMethod(__Method_GetLicenseExpirationInfo, new grpc::UnaryServerMethod<global::CyviRel.GetLicenseExpirationInfoRequest, global::CyviRel.GetLicenseExpirationInfoResponse>(serviceImpl.GetLicenseExpirationInfo));
-      serviceBinder.AddMethod(__Method_SetOpenSessionCheck, new grpc::UnaryServerMethod<global::CyviRel.SetOpenSessionCheckRequest, global::CyviRel.SetOpenSessionCheckResponse>(serviceImpl.SetOpenSessionCheck));
-      serviceBinder.AddMethod(__Method_GetAuthenticationPlugins, new grpc::UnaryServerMethod<global::CyviRel.GetAuthenticationPluginsRequest, global::CyviRel.GetAuthenticationPluginsResponse>(serviceImpl.GetAuthenticationPlugins));
-      serviceBinder.AddMethod(__Method_GetAuthenticationConfiguration, new grpc::UnaryServerMethod<global::CyviRel.GetAuthenticationConfigurationRequest, global::CyviRel.GetAuthenticationConfigurationResponse>(serviceImpl.GetAuthenticationConfiguration));
-      serviceBinder.AddMethod(__Method_GetRPCOverCOMInterface, new grpc::UnaryServerMethod<global::CyviRel.GetRPCOverCOMInterfaceRequest, global::CyviRel.GetRPCOverCOMInterfaceResponse>(serviceImpl.GetRPCOverCOMInterface));
-      serviceBinder.AddMethod(__Method_GetVaultConnectionInfo, new grpc::UnaryServerMethod<global::CyviRel.GetVaultConnectionInfoRequest, global::CyviRel.GetVaultConnectionInfoResponse>(serviceImpl.GetVaultConnectionInfo));
-      serviceBinder.AddMethod(__Method_DisconnectDevice, new grpc::UnaryServerMethod<global::CyviRel.DisconnectDeviceRequest, global::CyviRel.DisconnectDeviceResponse>(serviceImpl.DisconnectDevice));
-      serviceBinder.AddMethod(__Method_GetServerCapabilities, new grpc::UnaryServerMethod<global::CyviRel.GetServerCapabilitiesRequest, global::CyviRel.GetServerCapabilitiesResponse>(serviceImpl.GetServerCapabilities));
-      serviceBinder.AddMethod(__Method_CreateUserSession, new grpc::UnaryServerMethod<global::CyviRel.CreateUserSessionRequest, global::CyviRel.CreateUserSessionResponse>(serviceImpl.CreateUserSession));
-      serviceBinder.AddMethod(__Method_LogIn, new grpc::UnaryServerMethod<global::CyviRel.LogInRequest, global::CyviRel.LogInResponse>(serviceImpl.LogIn));
-      serviceBinder.AddMethod(__Method_LogInWithSession, new grpc::UnaryServerMethod<global::CyviRel.LogInWithSessionRequest, global::CyviRel.LogInWithSessionResponse>(serviceImpl.LogInWithSession));
-      serviceBinder.AddMethod(__Method_LogInRemote, new grpc::UnaryServerMethod<global::CyviRel.LogInRemoteRequest, global::CyviRel.LogInRemoteResponse>(serviceImpl.LogInRemote));
-      serviceBinder.AddMethod(__Method_Relogin, new grpc::UnaryServerMethod<global::CyviRel.ReloginRequest, global::CyviRel.ReloginResponse>(serviceImpl.Relogin));
-      serviceBinder.AddMethod(__Method_ChangePassword, new grpc::UnaryServerMethod<global::CyviRel.ChangePasswordRequest, global::CyviRel.ChangePasswordResponse>(serviceImpl.ChangePassword));
-      serviceBinder.AddMethod(__Method_GetLoginSettings, new grpc::UnaryServerMethod<global::CyviRel.GetLoginSettingsRequest, global::CyviRel.GetLoginSettingsResponse>(serviceImpl.GetLoginSettings));
-      serviceBinder.AddMethod(__Method_GetPublicKey, new grpc::UnaryServerMethod<global::CyviRel.GetPublicKeyRequest, global::CyviRel.GetPublicKeyResponse>(serviceImpl.GetPublicKey));
-      serviceBinder.AddMethod(__Method_GetPublicKeyAnonymous, new grpc::UnaryServerMethod<global::CyviRel.GetPublicKeyAnonymousRequest, global::CyviRel.GetPublicKeyAnonymousResponse>(serviceImpl.GetPublicKeyAnonymous));
-      serviceBinder.AddMethod(__Method_GetClientSettingsByType, new grpc::UnaryServerMethod<global::CyviRel.GetClientSettingsByTypeRequest, global::CyviRel.GetClientSettingsByTypeResponse>(serviceImpl.GetClientSettingsByType));
-      serviceBinder.AddMethod(__Method_GetVaultSessionInfo, new grpc::UnaryServerMethod<global::CyviRel.GetVaultSessionInfoRequest, global::CyviRel.GetVaultSessionInfoResponse>(serviceImpl.GetVaultSessionInfo));
+      serviceBinder.AddMethod(__Method_KeepAlive, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.KeepAliveRequest, global::CyviRel.KeepAliveResponse>(serviceImpl.KeepAlive));
+      serviceBinder.AddMethod(__Method_LogOut, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LogOutRequest, global::CyviRel.LogOutResponse>(serviceImpl.LogOut));
+      serviceBinder.AddMethod(__Method_LoginForAutomaticUpdates, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LoginForAutomaticUpdatesRequest, global::CyviRel.LoginForAutomaticUpdatesResponse>(serviceImpl.LoginForAutomaticUpdates));
+      serviceBinder.AddMethod(__Method_IsServerRunningInEvaluationMode, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.IsServerRunningInEvaluationModeRequest, global::CyviRel.IsServerRunningInEvaluationModeResponse>(serviceImpl.IsServerRunningInEvaluationMode));
+      serviceBinder.AddMethod(__Method_VerifyLicenseSubscriptionTime, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.VerifyLicenseSubscriptionTimeRequest, global::CyviRel.VerifyLicenseSubscriptionTimeResponse>(serviceImpl.VerifyLicenseSubscriptionTime));
+      serviceBinder.AddMethod(__Method_GetLicenseExpirationInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLicenseExpirationInfoRequest, global::CyviRel.GetLicenseExpirationInfoResponse>(serviceImpl.GetLicenseExpirationInfo));
+      serviceBinder.AddMethod(__Method_SetOpenSessionCheck, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetOpenSessionCheckRequest, global::CyviRel.SetOpenSessionCheckResponse>(serviceImpl.SetOpenSessionCheck));
+      serviceBinder.AddMethod(__Method_GetAuthenticationPlugins, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAuthenticationPluginsRequest, global::CyviRel.GetAuthenticationPluginsResponse>(serviceImpl.GetAuthenticationPlugins));
+      serviceBinder.AddMethod(__Method_GetAuthenticationConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAuthenticationConfigurationRequest, global::CyviRel.GetAuthenticationConfigurationResponse>(serviceImpl.GetAuthenticationConfiguration));
+      serviceBinder.AddMethod(__Method_GetRPCOverCOMInterface, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetRPCOverCOMInterfaceRequest, global::CyviRel.GetRPCOverCOMInterfaceResponse>(serviceImpl.GetRPCOverCOMInterface));
+      serviceBinder.AddMethod(__Method_GetVaultConnectionInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultConnectionInfoRequest, global::CyviRel.GetVaultConnectionInfoResponse>(serviceImpl.GetVaultConnectionInfo));
+      serviceBinder.AddMethod(__Method_DisconnectDevice, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DisconnectDeviceRequest, global::CyviRel.DisconnectDeviceResponse>(serviceImpl.DisconnectDevice));
+      serviceBinder.AddMethod(__Method_GetServerCapabilities, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerCapabilitiesRequest, global::CyviRel.GetServerCapabilitiesResponse>(serviceImpl.GetServerCapabilities));
+      serviceBinder.AddMethod(__Method_CreateUserSession, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateUserSessionRequest, global::CyviRel.CreateUserSessionResponse>(serviceImpl.CreateUserSession));
+      serviceBinder.AddMethod(__Method_LogIn, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LogInRequest, global::CyviRel.LogInResponse>(serviceImpl.LogIn));
+      serviceBinder.AddMethod(__Method_LogInWithSession, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LogInWithSessionRequest, global::CyviRel.LogInWithSessionResponse>(serviceImpl.LogInWithSession));
+      serviceBinder.AddMethod(__Method_LogInRemote, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.LogInRemoteRequest, global::CyviRel.LogInRemoteResponse>(serviceImpl.LogInRemote));
+      serviceBinder.AddMethod(__Method_Relogin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ReloginRequest, global::CyviRel.ReloginResponse>(serviceImpl.Relogin));
+      serviceBinder.AddMethod(__Method_ChangePassword, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ChangePasswordRequest, global::CyviRel.ChangePasswordResponse>(serviceImpl.ChangePassword));
+      serviceBinder.AddMethod(__Method_GetLoginSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLoginSettingsRequest, global::CyviRel.GetLoginSettingsResponse>(serviceImpl.GetLoginSettings));
+      serviceBinder.AddMethod(__Method_GetPublicKey, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPublicKeyRequest, global::CyviRel.GetPublicKeyResponse>(serviceImpl.GetPublicKey));
+      serviceBinder.AddMethod(__Method_GetPublicKeyAnonymous, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPublicKeyAnonymousRequest, global::CyviRel.GetPublicKeyAnonymousResponse>(serviceImpl.GetPublicKeyAnonymous));
+      serviceBinder.AddMethod(__Method_GetClientSettingsByType, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetClientSettingsByTypeRequest, global::CyviRel.GetClientSettingsByTypeResponse>(serviceImpl.GetClientSettingsByType));
+      serviceBinder.AddMethod(__Method_GetVaultSessionInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultSessionInfoRequest, global::CyviRel.GetVaultSessionInfoResponse>(serviceImpl.GetVaultSessionInfo));
       // Each delegate is bound to the virtual method, so an override in a subclass of
       // IRPCLoginBase is what runs. Methods that are not overridden answer Unimplemented.
-      serviceBinder.AddMethod(__Method_ResolveMaturityOfFeature, new grpc::UnaryServerMethod<global::CyviRel.ResolveMaturityOfFeatureRequest, global::CyviRel.ResolveMaturityOfFeatureResponse>(serviceImpl.ResolveMaturityOfFeature));
+      serviceBinder.AddMethod(__Method_ResolveMaturityOfFeature, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ResolveMaturityOfFeatureRequest, global::CyviRel.ResolveMaturityOfFeatureResponse>(serviceImpl.ResolveMaturityOfFeature));
     }
 
   }
