@@ -740,28 +740,28 @@ namespace CyviRel {
       // This binder overload is used by hosts that discover services through a ServiceBinderBase,
       // such as ASP.NET Core gRPC. Keep its list identical to the builder version above so that
       // both hosting paths expose the same set of methods.
-      serviceBinder.AddMethod(__Method_GetLogins, new grpc::UnaryServerMethod<global::CyviRel.GetLoginsRequest, global::CyviRel.GetLoginsResponse>(serviceImpl.GetLogins));
-      serviceBinder.AddMethod(__Method_GetLogin, new grpc::UnaryServerMethod<global::CyviRel.GetLoginRequest, global::CyviRel.GetLoginResponse>(serviceImpl.GetLogin));
-      serviceBinder.AddMethod(__Method_RemoveLogin, new grpc::UnaryServerMethod<global::CyviRel.RemoveLoginRequest, global::CyviRel.RemoveLoginResponse>(serviceImpl.RemoveLogin));
-      serviceBinder.AddMethod(__Method_GetDomainName, new grpc::UnaryServerMethod<global::CyviRel.GetDomainNameRequest, global::CyviRel.GetDomainNameResponse>(serviceImpl.GetDomainName));
-      serviceBinder.AddMethod(__Method_GetComputerName, new grpc::UnaryServerMethod<global::CyviRel.GetComputerNameRequest, global::CyviRel.GetComputerNameResponse>(serviceImpl.GetComputerName));
-      serviceBinder.AddMethod(__Method_GetFullNameAndEmail, new grpc::UnaryServerMethod<global::CyviRel.GetFullNameAndEmailRequest, global::CyviRel.GetFullNameAndEmailResponse>(serviceImpl.GetFullNameAndEmail));
-      serviceBinder.AddMethod(__Method_GetWindowsGroups, new grpc::UnaryServerMethod<global::CyviRel.GetWindowsGroupsRequest, global::CyviRel.GetWindowsGroupsResponse>(serviceImpl.GetWindowsGroups));
-      serviceBinder.AddMethod(__Method_GetWindowsGroupMembers, new grpc::UnaryServerMethod<global::CyviRel.GetWindowsGroupMembersRequest, global::CyviRel.GetWindowsGroupMembersResponse>(serviceImpl.GetWindowsGroupMembers));
-      serviceBinder.AddMethod(__Method_GetAllDomains, new grpc::UnaryServerMethod<global::CyviRel.GetAllDomainsRequest, global::CyviRel.GetAllDomainsResponse>(serviceImpl.GetAllDomains));
-      serviceBinder.AddMethod(__Method_GetOrganizationalUnitsForDomain, new grpc::UnaryServerMethod<global::CyviRel.GetOrganizationalUnitsForDomainRequest, global::CyviRel.GetOrganizationalUnitsForDomainResponse>(serviceImpl.GetOrganizationalUnitsForDomain));
-      serviceBinder.AddMethod(__Method_GetLoginsWithSessions, new grpc::UnaryServerMethod<global::CyviRel.GetLoginsWithSessionsRequest, global::CyviRel.GetLoginsWithSessionsResponse>(serviceImpl.GetLoginsWithSessions));
-      serviceBinder.AddMethod(__Method_ForceLogout, new grpc::UnaryServerMethod<global::CyviRel.ForceLogoutRequest, global::CyviRel.ForceLogoutResponse>(serviceImpl.ForceLogout));
-      serviceBinder.AddMethod(__Method_CreatePasswordResetRequest, new grpc::UnaryServerMethod<global::CyviRel.CreatePasswordResetRequestRequest, global::CyviRel.CreatePasswordResetRequestResponse>(serviceImpl.CreatePasswordResetRequest));
-      serviceBinder.AddMethod(__Method_CreatePasswordResetRequestAdmin, new grpc::UnaryServerMethod<global::CyviRel.CreatePasswordResetRequestAdminRequest, global::CyviRel.CreatePasswordResetRequestAdminResponse>(serviceImpl.CreatePasswordResetRequestAdmin));
-      serviceBinder.AddMethod(__Method_AddLogin, new grpc::UnaryServerMethod<global::CyviRel.AddLoginRequest, global::CyviRel.AddLoginResponse>(serviceImpl.AddLogin));
-      serviceBinder.AddMethod(__Method_ModifyLogin, new grpc::UnaryServerMethod<global::CyviRel.ModifyLoginRequest, global::CyviRel.ModifyLoginResponse>(serviceImpl.ModifyLogin));
-      serviceBinder.AddMethod(__Method_GetPasswordHash, new grpc::UnaryServerMethod<global::CyviRel.GetPasswordHashRequest, global::CyviRel.GetPasswordHashResponse>(serviceImpl.GetPasswordHash));
-      serviceBinder.AddMethod(__Method_SetPasswordHash, new grpc::UnaryServerMethod<global::CyviRel.SetPasswordHashRequest, global::CyviRel.SetPasswordHashResponse>(serviceImpl.SetPasswordHash));
+      serviceBinder.AddMethod(__Method_GetLogins, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLoginsRequest, global::CyviRel.GetLoginsResponse>(serviceImpl.GetLogins));
+      serviceBinder.AddMethod(__Method_GetLogin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLoginRequest, global::CyviRel.GetLoginResponse>(serviceImpl.GetLogin));
+      serviceBinder.AddMethod(__Method_RemoveLogin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveLoginRequest, global::CyviRel.RemoveLoginResponse>(serviceImpl.RemoveLogin));
+      serviceBinder.AddMethod(__Method_GetDomainName, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDomainNameRequest, global::CyviRel.GetDomainNameResponse>(serviceImpl.GetDomainName));
+      serviceBinder.AddMethod(__Method_GetComputerName, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetComputerNameRequest, global::CyviRel.GetComputerNameResponse>(serviceImpl.GetComputerName));
+      serviceBinder.AddMethod(__Method_GetFullNameAndEmail, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFullNameAndEmailRequest, global::CyviRel.GetFullNameAndEmailResponse>(serviceImpl.GetFullNameAndEmail));
+      serviceBinder.AddMethod(__Method_GetWindowsGroups, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWindowsGroupsRequest, global::CyviRel.GetWindowsGroupsResponse>(serviceImpl.GetWindowsGroups));
+      serviceBinder.AddMethod(__Method_GetWindowsGroupMembers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWindowsGroupMembersRequest, global::CyviRel.GetWindowsGroupMembersResponse>(serviceImpl.GetWindowsGroupMembers));
+      serviceBinder.AddMethod(__Method_GetAllDomains, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAllDomainsRequest, global::CyviRel.GetAllDomainsResponse>(serviceImpl.GetAllDomains));
+      serviceBinder.AddMethod(__Method_GetOrganizationalUnitsForDomain, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetOrganizationalUnitsForDomainRequest, global::CyviRel.GetOrganizationalUnitsForDomainResponse>(serviceImpl.GetOrganizationalUnitsForDomain));
+      serviceBinder.AddMethod(__Method_GetLoginsWithSessions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLoginsWithSessionsRequest, global::CyviRel.GetLoginsWithSessionsResponse>(serviceImpl.GetLoginsWithSessions));
+      serviceBinder.AddMethod(__Method_ForceLogout, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ForceLogoutRequest, global::CyviRel.ForceLogoutResponse>(serviceImpl.ForceLogout));
+      serviceBinder.AddMethod(__Method_CreatePasswordResetRequest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreatePasswordResetRequestRequest, global::CyviRel.CreatePasswordResetRequestResponse>(serviceImpl.CreatePasswordResetRequest));
+      serviceBinder.AddMethod(__Method_CreatePasswordResetRequestAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreatePasswordResetRequestAdminRequest, global::CyviRel.CreatePasswordResetRequestAdminResponse>(serviceImpl.CreatePasswordResetRequestAdmin));
+      serviceBinder.AddMethod(__Method_AddLogin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddLoginRequest, global::CyviRel.AddLoginResponse>(serviceImpl.AddLogin));
+      serviceBinder.AddMethod(__Method_ModifyLogin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyLoginRequest, global::CyviRel.ModifyLoginResponse>(serviceImpl.ModifyLogin));
+      serviceBinder.AddMethod(__Method_GetPasswordHash, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPasswordHashRequest, global::CyviRel.GetPasswordHashResponse>(serviceImpl.GetPasswordHash));
+      serviceBinder.AddMethod(__Method_SetPasswordHash, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetPasswordHashRequest, global::CyviRel.SetPasswordHashResponse>(serviceImpl.SetPasswordHash));
       // ResetPassword is the last entry. A new RPC must be added to both binding lists and to the
       // base class, the client and the descriptor fields together, or the two sides fall out of
       // step.
-      serviceBinder.AddMethod(__Method_ResetPassword, new grpc::UnaryServerMethod<global::CyviRel.ResetPasswordRequest, global::CyviRel.ResetPasswordResponse>(serviceImpl.ResetPassword));
+      serviceBinder.AddMethod(__Method_ResetPassword, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ResetPasswordRequest, global::CyviRel.ResetPasswordResponse>(serviceImpl.ResetPassword));
     }
 
   }
