@@ -198,9 +198,9 @@ namespace CyviRel {
     {
       // This overload serves hosts that supply their own binder; it must add the same three calls
       // as the builder above so both hosting paths expose the same service.
-      serviceBinder.AddMethod(__Method_GetIndicatorSources, new grpc::UnaryServerMethod<global::CyviRel.GetIndicatorSourcesRequest, global::CyviRel.GetIndicatorSourcesResponse>(serviceImpl.GetIndicatorSources));
-      serviceBinder.AddMethod(__Method_GetIndicators, new grpc::UnaryServerMethod<global::CyviRel.GetIndicatorsRequest, global::CyviRel.GetIndicatorsResponse>(serviceImpl.GetIndicators));
-      serviceBinder.AddMethod(__Method_GetActiveNotifications, new grpc::UnaryServerMethod<global::CyviRel.GetActiveNotificationsRequest, global::CyviRel.GetActiveNotificationsResponse>(serviceImpl.GetActiveNotifications));
+      serviceBinder.AddMethod(__Method_GetIndicatorSources, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetIndicatorSourcesRequest, global::CyviRel.GetIndicatorSourcesResponse>(serviceImpl.GetIndicatorSources));
+      serviceBinder.AddMethod(__Method_GetIndicators, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetIndicatorsRequest, global::CyviRel.GetIndicatorsResponse>(serviceImpl.GetIndicators));
+      serviceBinder.AddMethod(__Method_GetActiveNotifications, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetActiveNotificationsRequest, global::CyviRel.GetActiveNotificationsResponse>(serviceImpl.GetActiveNotifications));
     }
 
   }
