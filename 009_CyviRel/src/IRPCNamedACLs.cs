@@ -123,7 +123,7 @@ namespace CyviRel {
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCNamedACLsBase serviceImpl)
     {
       // Must add the same call as the builder above so both hosting paths expose the same service.
-      serviceBinder.AddMethod(__Method_GetNamedACLs, new grpc::UnaryServerMethod<global::CyviRel.GetNamedACLsRequest, global::CyviRel.GetNamedACLsResponse>(serviceImpl.GetNamedACLs));
+      serviceBinder.AddMethod(__Method_GetNamedACLs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNamedACLsRequest, global::CyviRel.GetNamedACLsResponse>(serviceImpl.GetNamedACLs));
     }
 
   }
