@@ -266,11 +266,11 @@ namespace CyviRel {
     {
       // This overload suits hosts that bind through a ServiceBinderBase; it must list the same
       // five methods as the builder above, or the two hosting paths will expose different sets.
-      serviceBinder.AddMethod(__Method_AddNamedACL, new grpc::UnaryServerMethod<global::CyviRel.AddNamedACLRequest, global::CyviRel.AddNamedACLResponse>(serviceImpl.AddNamedACL));
-      serviceBinder.AddMethod(__Method_GetNamedACLsForAdmin, new grpc::UnaryServerMethod<global::CyviRel.GetNamedACLsForAdminRequest, global::CyviRel.GetNamedACLsForAdminResponse>(serviceImpl.GetNamedACLsForAdmin));
-      serviceBinder.AddMethod(__Method_IsNamedACLUsedInAutomaticPermissions, new grpc::UnaryServerMethod<global::CyviRel.IsNamedACLUsedInAutomaticPermissionsRequest, global::CyviRel.IsNamedACLUsedInAutomaticPermissionsResponse>(serviceImpl.IsNamedACLUsedInAutomaticPermissions));
-      serviceBinder.AddMethod(__Method_ModifyNamedACL, new grpc::UnaryServerMethod<global::CyviRel.ModifyNamedACLRequest, global::CyviRel.ModifyNamedACLResponse>(serviceImpl.ModifyNamedACL));
-      serviceBinder.AddMethod(__Method_RemoveNamedACL, new grpc::UnaryServerMethod<global::CyviRel.RemoveNamedACLRequest, global::CyviRel.RemoveNamedACLResponse>(serviceImpl.RemoveNamedACL));
+      serviceBinder.AddMethod(__Method_AddNamedACL, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddNamedACLRequest, global::CyviRel.AddNamedACLResponse>(serviceImpl.AddNamedACL));
+      serviceBinder.AddMethod(__Method_GetNamedACLsForAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNamedACLsForAdminRequest, global::CyviRel.GetNamedACLsForAdminResponse>(serviceImpl.GetNamedACLsForAdmin));
+      serviceBinder.AddMethod(__Method_IsNamedACLUsedInAutomaticPermissions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.IsNamedACLUsedInAutomaticPermissionsRequest, global::CyviRel.IsNamedACLUsedInAutomaticPermissionsResponse>(serviceImpl.IsNamedACLUsedInAutomaticPermissions));
+      serviceBinder.AddMethod(__Method_ModifyNamedACL, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyNamedACLRequest, global::CyviRel.ModifyNamedACLResponse>(serviceImpl.ModifyNamedACL));
+      serviceBinder.AddMethod(__Method_RemoveNamedACL, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveNamedACLRequest, global::CyviRel.RemoveNamedACLResponse>(serviceImpl.RemoveNamedACL));
     }
 
   }
