@@ -110,9 +110,9 @@ namespace CyviRel {
     {
       // Same three registrations as the builder overload, but delegated to a binder. ASP.NET
       // Core's gRPC hosting uses this path, with the binder deciding how handlers are created.
-      serviceBinder.AddMethod(__Method_GetNamedValues, serviceImpl.GetNamedValues);
-      serviceBinder.AddMethod(__Method_RemoveNamedValues, serviceImpl.RemoveNamedValues);
-      serviceBinder.AddMethod(__Method_SetNamedValues, serviceImpl.SetNamedValues);
+      serviceBinder.AddMethod(__Method_GetNamedValues, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNamedValuesRequest, global::CyviRel.GetNamedValuesResponse>(serviceImpl.GetNamedValues));
+      serviceBinder.AddMethod(__Method_RemoveNamedValues, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveNamedValuesRequest, global::CyviRel.RemoveNamedValuesResponse>(serviceImpl.RemoveNamedValues));
+      serviceBinder.AddMethod(__Method_SetNamedValues, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetNamedValuesRequest, global::CyviRel.SetNamedValuesResponse>(serviceImpl.SetNamedValues));
     }
 
     /// <summary>Client for IRPCNamedValueStorage</summary>
