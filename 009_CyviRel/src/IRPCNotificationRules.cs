@@ -190,10 +190,10 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCNotificationRulesBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_RemoveNotificationRule, new grpc::UnaryServerMethod<global::CyviRel.RemoveNotificationRuleRequest, global::CyviRel.RemoveNotificationRuleResponse>(serviceImpl.RemoveNotificationRule));
-      serviceBinder.AddMethod(__Method_AddNotificationRule, new grpc::UnaryServerMethod<global::CyviRel.AddNotificationRuleRequest, global::CyviRel.AddNotificationRuleResponse>(serviceImpl.AddNotificationRule));
-      serviceBinder.AddMethod(__Method_ModifyNotificationRule, new grpc::UnaryServerMethod<global::CyviRel.ModifyNotificationRuleRequest, global::CyviRel.ModifyNotificationRuleResponse>(serviceImpl.ModifyNotificationRule));
-      serviceBinder.AddMethod(__Method_GetNotificationRules, new grpc::UnaryServerMethod<global::CyviRel.GetNotificationRulesRequest, global::CyviRel.GetNotificationRulesResponse>(serviceImpl.GetNotificationRules));
+      serviceBinder.AddMethod(__Method_RemoveNotificationRule, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveNotificationRuleRequest, global::CyviRel.RemoveNotificationRuleResponse>(serviceImpl.RemoveNotificationRule));
+      serviceBinder.AddMethod(__Method_AddNotificationRule, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddNotificationRuleRequest, global::CyviRel.AddNotificationRuleResponse>(serviceImpl.AddNotificationRule));
+      serviceBinder.AddMethod(__Method_ModifyNotificationRule, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyNotificationRuleRequest, global::CyviRel.ModifyNotificationRuleResponse>(serviceImpl.ModifyNotificationRule));
+      serviceBinder.AddMethod(__Method_GetNotificationRules, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNotificationRulesRequest, global::CyviRel.GetNotificationRulesResponse>(serviceImpl.GetNotificationRules));
     }
 
   }
