@@ -195,9 +195,9 @@ namespace CyviRel {
       // This is the same set of methods as above, added through a binder for hosts that take that
       // route. Both overloads must list the same methods, or the two hosting paths will expose
       // different calls.
-      serviceBinder.AddMethod(__Method_RefreshExternalObjectType, new grpc::UnaryServerMethod<RefreshExternalObjectTypeRequest, RefreshExternalObjectTypeResponse>(serviceImpl.RefreshExternalObjectType));
-      serviceBinder.AddMethod(__Method_GetObjectTypes, new grpc::UnaryServerMethod<GetObjectTypesRequest, GetObjectTypesResponse>(serviceImpl.GetObjectTypes));
-      serviceBinder.AddMethod(__Method_GetObjectType, new grpc::UnaryServerMethod<GetObjectTypeRequest, GetObjectTypeResponse>(serviceImpl.GetObjectType));
+      serviceBinder.AddMethod(__Method_RefreshExternalObjectType, serviceImpl == null ? null : new grpc::UnaryServerMethod<RefreshExternalObjectTypeRequest, RefreshExternalObjectTypeResponse>(serviceImpl.RefreshExternalObjectType));
+      serviceBinder.AddMethod(__Method_GetObjectTypes, serviceImpl == null ? null : new grpc::UnaryServerMethod<GetObjectTypesRequest, GetObjectTypesResponse>(serviceImpl.GetObjectTypes));
+      serviceBinder.AddMethod(__Method_GetObjectType, serviceImpl == null ? null : new grpc::UnaryServerMethod<GetObjectTypeRequest, GetObjectTypeResponse>(serviceImpl.GetObjectType));
     }
 
   }
