@@ -240,10 +240,10 @@ namespace CyviRel {
     {
       // Wrapping the method group in an explicit UnaryServerMethod delegate chooses the unary
       // AddMethod overload, matching the MethodType.Unary given in the descriptor.
-      serviceBinder.AddMethod(__Method_GetPropertyDefs, new grpc::UnaryServerMethod<global::CyviRel.GetPropertyDefsRequest, global::CyviRel.GetPropertyDefsResponse>(serviceImpl.GetPropertyDefs));
-      serviceBinder.AddMethod(__Method_GetPropertyDef, new grpc::UnaryServerMethod<global::CyviRel.GetPropertyDefRequest, global::CyviRel.GetPropertyDefResponse>(serviceImpl.GetPropertyDef));
-      serviceBinder.AddMethod(__Method_GetObjectClassesAndGroups, new grpc::UnaryServerMethod<global::CyviRel.GetObjectClassesAndGroupsRequest, global::CyviRel.GetObjectClassesAndGroupsResponse>(serviceImpl.GetObjectClassesAndGroups));
-      serviceBinder.AddMethod(__Method_GetObjectClass, new grpc::UnaryServerMethod<global::CyviRel.GetObjectClassRequest, global::CyviRel.GetObjectClassResponse>(serviceImpl.GetObjectClass));
+      serviceBinder.AddMethod(__Method_GetPropertyDefs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPropertyDefsRequest, global::CyviRel.GetPropertyDefsResponse>(serviceImpl.GetPropertyDefs));
+      serviceBinder.AddMethod(__Method_GetPropertyDef, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPropertyDefRequest, global::CyviRel.GetPropertyDefResponse>(serviceImpl.GetPropertyDef));
+      serviceBinder.AddMethod(__Method_GetObjectClassesAndGroups, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetObjectClassesAndGroupsRequest, global::CyviRel.GetObjectClassesAndGroupsResponse>(serviceImpl.GetObjectClassesAndGroups));
+      serviceBinder.AddMethod(__Method_GetObjectClass, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetObjectClassRequest, global::CyviRel.GetObjectClassResponse>(serviceImpl.GetObjectClass));
     }
 
   }
