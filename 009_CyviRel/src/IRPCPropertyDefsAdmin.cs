@@ -804,20 +804,20 @@ namespace CyviRel {
       // This overload registers the same fourteen methods through a binder instead of building a
       // definition. Keep it in step with the builder above, or the two hosting paths will expose
       // different sets of methods.
-      serviceBinder.AddMethod(__Method_GetAssociatedPropertyDefs, serviceImpl.GetAssociatedPropertyDefs);
-      serviceBinder.AddMethod(__Method_RemovePropertyDef, serviceImpl.RemovePropertyDef);
-      serviceBinder.AddMethod(__Method_RemoveObjectClass, serviceImpl.RemoveObjectClass);
-      serviceBinder.AddMethod(__Method_UpdateObjectNames, serviceImpl.UpdateObjectNames);
-      serviceBinder.AddMethod(__Method_RecalculateProperty, serviceImpl.RecalculateProperty);
-      serviceBinder.AddMethod(__Method_GetObjectClasses, serviceImpl.GetObjectClasses);
-      serviceBinder.AddMethod(__Method_AddObjectClass, serviceImpl.AddObjectClass);
-      serviceBinder.AddMethod(__Method_GetPropertyDefsAdmin, serviceImpl.GetPropertyDefsAdmin);
-      serviceBinder.AddMethod(__Method_GetPropertyDefAdmin, serviceImpl.GetPropertyDefAdmin);
-      serviceBinder.AddMethod(__Method_AddPropertyDef, serviceImpl.AddPropertyDef);
-      serviceBinder.AddMethod(__Method_GetLastUsedValue, serviceImpl.GetLastUsedValue);
-      serviceBinder.AddMethod(__Method_IsPropertyFullTextSearchIndexable, serviceImpl.IsPropertyFullTextSearchIndexable);
-      serviceBinder.AddMethod(__Method_UpdatePropertyDef, serviceImpl.UpdatePropertyDef);
-      serviceBinder.AddMethod(__Method_ModifyObjectClass, serviceImpl.ModifyObjectClass);
+      serviceBinder.AddMethod(__Method_GetAssociatedPropertyDefs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAssociatedPropertyDefsRequest, global::CyviRel.GetAssociatedPropertyDefsResponse>(serviceImpl.GetAssociatedPropertyDefs));
+      serviceBinder.AddMethod(__Method_RemovePropertyDef, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemovePropertyDefRequest, global::CyviRel.RemovePropertyDefResponse>(serviceImpl.RemovePropertyDef));
+      serviceBinder.AddMethod(__Method_RemoveObjectClass, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveObjectClassRequest, global::CyviRel.RemoveObjectClassResponse>(serviceImpl.RemoveObjectClass));
+      serviceBinder.AddMethod(__Method_UpdateObjectNames, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdateObjectNamesRequest, global::CyviRel.UpdateObjectNamesResponse>(serviceImpl.UpdateObjectNames));
+      serviceBinder.AddMethod(__Method_RecalculateProperty, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RecalculatePropertyRequest, global::CyviRel.RecalculatePropertyResponse>(serviceImpl.RecalculateProperty));
+      serviceBinder.AddMethod(__Method_GetObjectClasses, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetObjectClassesRequest, global::CyviRel.GetObjectClassesResponse>(serviceImpl.GetObjectClasses));
+      serviceBinder.AddMethod(__Method_AddObjectClass, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddObjectClassRequest, global::CyviRel.AddObjectClassResponse>(serviceImpl.AddObjectClass));
+      serviceBinder.AddMethod(__Method_GetPropertyDefsAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPropertyDefsAdminRequest, global::CyviRel.GetPropertyDefsAdminResponse>(serviceImpl.GetPropertyDefsAdmin));
+      serviceBinder.AddMethod(__Method_GetPropertyDefAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPropertyDefAdminRequest, global::CyviRel.GetPropertyDefAdminResponse>(serviceImpl.GetPropertyDefAdmin));
+      serviceBinder.AddMethod(__Method_AddPropertyDef, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddPropertyDefRequest, global::CyviRel.AddPropertyDefResponse>(serviceImpl.AddPropertyDef));
+      serviceBinder.AddMethod(__Method_GetLastUsedValue, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLastUsedValueRequest, global::CyviRel.GetLastUsedValueResponse>(serviceImpl.GetLastUsedValue));
+      serviceBinder.AddMethod(__Method_IsPropertyFullTextSearchIndexable, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.IsPropertyFullTextSearchIndexableRequest, global::CyviRel.IsPropertyFullTextSearchIndexableResponse>(serviceImpl.IsPropertyFullTextSearchIndexable));
+      serviceBinder.AddMethod(__Method_UpdatePropertyDef, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdatePropertyDefRequest, global::CyviRel.UpdatePropertyDefResponse>(serviceImpl.UpdatePropertyDef));
+      serviceBinder.AddMethod(__Method_ModifyObjectClass, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyObjectClassRequest, global::CyviRel.ModifyObjectClassResponse>(serviceImpl.ModifyObjectClass));
     }
 
   }
