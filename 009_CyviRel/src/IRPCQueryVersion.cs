@@ -128,7 +128,7 @@ namespace CyviRel {
     {
       // Same binding as above, but through a caller-supplied binder so a host can customize
       // registration.
-      serviceBinder.AddMethod(__Method_QueryVersion, serviceImpl.QueryVersion);
+      serviceBinder.AddMethod(__Method_QueryVersion, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.QueryVersionRequest, global::CyviRel.QueryVersionResponse>(serviceImpl.QueryVersion));
     }
 
   }
