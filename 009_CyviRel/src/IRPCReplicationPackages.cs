@@ -177,8 +177,8 @@ namespace CyviRel {
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCReplicationPackagesBase serviceImpl)
     {
       // Binder registration mirrors the builder above; keep the two lists of methods in sync.
-      serviceBinder.AddMethod(__Method_GetReplicationPackages, serviceImpl.GetReplicationPackages);
-      serviceBinder.AddMethod(__Method_DeleteReplicationPackages, serviceImpl.DeleteReplicationPackages);
+      serviceBinder.AddMethod(__Method_GetReplicationPackages, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetReplicationPackagesRequest, global::CyviRel.GetReplicationPackagesResponse>(serviceImpl.GetReplicationPackages));
+      serviceBinder.AddMethod(__Method_DeleteReplicationPackages, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DeleteReplicationPackagesRequest, global::CyviRel.DeleteReplicationPackagesResponse>(serviceImpl.DeleteReplicationPackages));
     }
 
   }
