@@ -317,14 +317,14 @@ namespace CyviRel {
     {
       // This overload registers the same six handlers through a binder, so hosts that build their
       // own binding, such as ASP.NET Core gRPC, see the same method set as the builder overload.
-      serviceBinder.AddMethod(__Method_OCROperation_Status, new grpc::UnaryServerMethod<global::CyviRel.OCROperation_StatusRequest, global::CyviRel.OCROperation_StatusResponse>(serviceImpl.OCROperation_Status));
-      serviceBinder.AddMethod(__Method_GetScanningAndOCROptions, new grpc::UnaryServerMethod<global::CyviRel.GetScanningAndOCROptionsRequest, global::CyviRel.GetScanningAndOCROptionsResponse>(serviceImpl.GetScanningAndOCROptions));
-      serviceBinder.AddMethod(__Method_OCROperation_BeginAfterUpload, new grpc::UnaryServerMethod<global::CyviRel.OCROperation_BeginAfterUploadRequest, global::CyviRel.OCROperation_BeginAfterUploadResponse>(serviceImpl.OCROperation_BeginAfterUpload));
-      serviceBinder.AddMethod(__Method_OCROperation_Begin, new grpc::UnaryServerMethod<global::CyviRel.OCROperation_BeginRequest, global::CyviRel.OCROperation_BeginResponse>(serviceImpl.OCROperation_Begin));
-      serviceBinder.AddMethod(__Method_OCROperation_End, new grpc::UnaryServerMethod<global::CyviRel.OCROperation_EndRequest, global::CyviRel.OCROperation_EndResponse>(serviceImpl.OCROperation_End));
+      serviceBinder.AddMethod(__Method_OCROperation_Status, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OCROperation_StatusRequest, global::CyviRel.OCROperation_StatusResponse>(serviceImpl.OCROperation_Status));
+      serviceBinder.AddMethod(__Method_GetScanningAndOCROptions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScanningAndOCROptionsRequest, global::CyviRel.GetScanningAndOCROptionsResponse>(serviceImpl.GetScanningAndOCROptions));
+      serviceBinder.AddMethod(__Method_OCROperation_BeginAfterUpload, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OCROperation_BeginAfterUploadRequest, global::CyviRel.OCROperation_BeginAfterUploadResponse>(serviceImpl.OCROperation_BeginAfterUpload));
+      serviceBinder.AddMethod(__Method_OCROperation_Begin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OCROperation_BeginRequest, global::CyviRel.OCROperation_BeginResponse>(serviceImpl.OCROperation_Begin));
+      serviceBinder.AddMethod(__Method_OCROperation_End, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OCROperation_EndRequest, global::CyviRel.OCROperation_EndResponse>(serviceImpl.OCROperation_End));
       // Each handler is wrapped as a unary server delegate, matching the Unary type declared on
       // its method descriptor; a mismatch between the two would fail at binding time.
-      serviceBinder.AddMethod(__Method_OCROperation_EndWithDownload, new grpc::UnaryServerMethod<global::CyviRel.OCROperation_EndWithDownloadRequest, global::CyviRel.OCROperation_EndWithDownloadResponse>(serviceImpl.OCROperation_EndWithDownload));
+      serviceBinder.AddMethod(__Method_OCROperation_EndWithDownload, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OCROperation_EndWithDownloadRequest, global::CyviRel.OCROperation_EndWithDownloadResponse>(serviceImpl.OCROperation_EndWithDownload));
     }
 
   }
