@@ -718,15 +718,15 @@ namespace CyviRel {
     {
       // This overload registers the same nine methods as the builder version above. Both lists
       // must be kept in step when a method is added or removed.
-      serviceBinder.AddMethod(__Method_RemoveScheduledJob, new grpc::UnaryServerMethod<global::CyviRel.RemoveScheduledJobRequest, global::CyviRel.RemoveScheduledJobResponse>(serviceImpl.RemoveScheduledJob));
-      serviceBinder.AddMethod(__Method_StartScheduledJob, new grpc::UnaryServerMethod<global::CyviRel.StartScheduledJobRequest, global::CyviRel.StartScheduledJobResponse>(serviceImpl.StartScheduledJob));
-      serviceBinder.AddMethod(__Method_CancelScheduledJob, new grpc::UnaryServerMethod<global::CyviRel.CancelScheduledJobRequest, global::CyviRel.CancelScheduledJobResponse>(serviceImpl.CancelScheduledJob));
-      serviceBinder.AddMethod(__Method_DownloadScheduledJobOutputFile_ReadBlock, new grpc::UnaryServerMethod<global::CyviRel.DownloadScheduledJobOutputFile_ReadBlockRequest, global::CyviRel.DownloadScheduledJobOutputFile_ReadBlockResponse>(serviceImpl.DownloadScheduledJobOutputFile_ReadBlock));
-      serviceBinder.AddMethod(__Method_GetScheduledJobRunInfo, new grpc::UnaryServerMethod<global::CyviRel.GetScheduledJobRunInfoRequest, global::CyviRel.GetScheduledJobRunInfoResponse>(serviceImpl.GetScheduledJobRunInfo));
-      serviceBinder.AddMethod(__Method_GetScheduledJobs, new grpc::UnaryServerMethod<global::CyviRel.GetScheduledJobsRequest, global::CyviRel.GetScheduledJobsResponse>(serviceImpl.GetScheduledJobs));
-      serviceBinder.AddMethod(__Method_AddScheduledJob, new grpc::UnaryServerMethod<global::CyviRel.AddScheduledJobRequest, global::CyviRel.AddScheduledJobResponse>(serviceImpl.AddScheduledJob));
-      serviceBinder.AddMethod(__Method_ModifyScheduledJob, new grpc::UnaryServerMethod<global::CyviRel.ModifyScheduledJobRequest, global::CyviRel.ModifyScheduledJobResponse>(serviceImpl.ModifyScheduledJob));
-      serviceBinder.AddMethod(__Method_GetScheduledJob, new grpc::UnaryServerMethod<global::CyviRel.GetScheduledJobRequest, global::CyviRel.GetScheduledJobResponse>(serviceImpl.GetScheduledJob));
+      serviceBinder.AddMethod(__Method_RemoveScheduledJob, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveScheduledJobRequest, global::CyviRel.RemoveScheduledJobResponse>(serviceImpl.RemoveScheduledJob));
+      serviceBinder.AddMethod(__Method_StartScheduledJob, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.StartScheduledJobRequest, global::CyviRel.StartScheduledJobResponse>(serviceImpl.StartScheduledJob));
+      serviceBinder.AddMethod(__Method_CancelScheduledJob, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CancelScheduledJobRequest, global::CyviRel.CancelScheduledJobResponse>(serviceImpl.CancelScheduledJob));
+      serviceBinder.AddMethod(__Method_DownloadScheduledJobOutputFile_ReadBlock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadScheduledJobOutputFile_ReadBlockRequest, global::CyviRel.DownloadScheduledJobOutputFile_ReadBlockResponse>(serviceImpl.DownloadScheduledJobOutputFile_ReadBlock));
+      serviceBinder.AddMethod(__Method_GetScheduledJobRunInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScheduledJobRunInfoRequest, global::CyviRel.GetScheduledJobRunInfoResponse>(serviceImpl.GetScheduledJobRunInfo));
+      serviceBinder.AddMethod(__Method_GetScheduledJobs, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScheduledJobsRequest, global::CyviRel.GetScheduledJobsResponse>(serviceImpl.GetScheduledJobs));
+      serviceBinder.AddMethod(__Method_AddScheduledJob, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddScheduledJobRequest, global::CyviRel.AddScheduledJobResponse>(serviceImpl.AddScheduledJob));
+      serviceBinder.AddMethod(__Method_ModifyScheduledJob, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyScheduledJobRequest, global::CyviRel.ModifyScheduledJobResponse>(serviceImpl.ModifyScheduledJob));
+      serviceBinder.AddMethod(__Method_GetScheduledJob, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetScheduledJobRequest, global::CyviRel.GetScheduledJobResponse>(serviceImpl.GetScheduledJob));
     }
 
   }
