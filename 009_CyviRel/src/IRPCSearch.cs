@@ -523,17 +523,17 @@ namespace CyviRel {
       // This variant hands each method to a caller-supplied binder instead of building a
       // definition. It must list the same methods as the builder above, or the two hosting paths
       // would expose different sets.
-      serviceBinder.AddMethod(__Method_GetFolderObjectsCount, serviceImpl.GetFolderObjectsCount);
-      serviceBinder.AddMethod(__Method_GetFacetValues, serviceImpl.GetFacetValues);
-      serviceBinder.AddMethod(__Method_GetSearchHits, serviceImpl.GetSearchHits);
-      serviceBinder.AddMethod(__Method_GetObjectCountInSearch, serviceImpl.GetObjectCountInSearch);
-      serviceBinder.AddMethod(__Method_SearchReferencedValueListItems, serviceImpl.SearchReferencedValueListItems);
-      serviceBinder.AddMethod(__Method_GetPrefillProperties, serviceImpl.GetPrefillProperties);
-      serviceBinder.AddMethod(__Method_GetObjectsCountForNotifications, serviceImpl.GetObjectsCountForNotifications);
-      serviceBinder.AddMethod(__Method_GetFolderContentsOfPinboard, serviceImpl.GetFolderContentsOfPinboard);
-      serviceBinder.AddMethod(__Method_SearchObjects, serviceImpl.SearchObjects);
-      serviceBinder.AddMethod(__Method_GetFolderContents, serviceImpl.GetFolderContents);
-      serviceBinder.AddMethod(__Method_GetFolderContentsOrDelta, serviceImpl.GetFolderContentsOrDelta);
+      serviceBinder.AddMethod(__Method_GetFolderObjectsCount, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFolderObjectsCountRequest, global::CyviRel.GetFolderObjectsCountResponse>(serviceImpl.GetFolderObjectsCount));
+      serviceBinder.AddMethod(__Method_GetFacetValues, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFacetValuesRequest, global::CyviRel.GetFacetValuesResponse>(serviceImpl.GetFacetValues));
+      serviceBinder.AddMethod(__Method_GetSearchHits, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSearchHitsRequest, global::CyviRel.GetSearchHitsResponse>(serviceImpl.GetSearchHits));
+      serviceBinder.AddMethod(__Method_GetObjectCountInSearch, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetObjectCountInSearchRequest, global::CyviRel.GetObjectCountInSearchResponse>(serviceImpl.GetObjectCountInSearch));
+      serviceBinder.AddMethod(__Method_SearchReferencedValueListItems, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SearchReferencedValueListItemsRequest, global::CyviRel.SearchReferencedValueListItemsResponse>(serviceImpl.SearchReferencedValueListItems));
+      serviceBinder.AddMethod(__Method_GetPrefillProperties, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPrefillPropertiesRequest, global::CyviRel.GetPrefillPropertiesResponse>(serviceImpl.GetPrefillProperties));
+      serviceBinder.AddMethod(__Method_GetObjectsCountForNotifications, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetObjectsCountForNotificationsRequest, global::CyviRel.GetObjectsCountForNotificationsResponse>(serviceImpl.GetObjectsCountForNotifications));
+      serviceBinder.AddMethod(__Method_GetFolderContentsOfPinboard, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFolderContentsOfPinboardRequest, global::CyviRel.GetFolderContentsOfPinboardResponse>(serviceImpl.GetFolderContentsOfPinboard));
+      serviceBinder.AddMethod(__Method_SearchObjects, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SearchObjectsRequest, global::CyviRel.SearchObjectsResponse>(serviceImpl.SearchObjects));
+      serviceBinder.AddMethod(__Method_GetFolderContents, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFolderContentsRequest, global::CyviRel.GetFolderContentsResponse>(serviceImpl.GetFolderContents));
+      serviceBinder.AddMethod(__Method_GetFolderContentsOrDelta, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFolderContentsOrDeltaRequest, global::CyviRel.GetFolderContentsOrDeltaResponse>(serviceImpl.GetFolderContentsOrDelta));
     }
 
   }
