@@ -868,29 +868,29 @@ public static partial class IRPCServerAdmin
     // This overload must register the same set of methods as the builder above, so the two binding
     // paths serve identical calls. Keep the two lists in step whenever a method is added or
     // removed.
-    serviceBinder.AddMethod(__Method_Shutdown, serviceImpl.Shutdown);
-    serviceBinder.AddMethod(__Method_IsRunningOnNT4, serviceImpl.IsRunningOnNT4);
-    serviceBinder.AddMethod(__Method_SetNotificationSettings, serviceImpl.SetNotificationSettings);
-    serviceBinder.AddMethod(__Method_GetNotificationSettings, serviceImpl.GetNotificationSettings);
-    serviceBinder.AddMethod(__Method_GetServerActivityAsJSON, serviceImpl.GetServerActivityAsJSON);
-    serviceBinder.AddMethod(__Method_ResetServerActivityBuffer, serviceImpl.ResetServerActivityBuffer);
-    serviceBinder.AddMethod(__Method_BeginPerformanceMeasurementsAsJSON, serviceImpl.BeginPerformanceMeasurementsAsJSON);
-    serviceBinder.AddMethod(__Method_EndPerformanceMeasurementsAsJSON, serviceImpl.EndPerformanceMeasurementsAsJSON);
-    serviceBinder.AddMethod(__Method_GetPerformanceMeasurementsAsJSON, serviceImpl.GetPerformanceMeasurementsAsJSON);
-    serviceBinder.AddMethod(__Method_BackUpMasterDB, serviceImpl.BackUpMasterDB);
-    serviceBinder.AddMethod(__Method_RestoreMasterDB, serviceImpl.RestoreMasterDB);
-    serviceBinder.AddMethod(__Method_BackUp, serviceImpl.BackUp);
-    serviceBinder.AddMethod(__Method_GetServerEndpointSettings, serviceImpl.GetServerEndpointSettings);
-    serviceBinder.AddMethod(__Method_SetServerEndpointSettings, serviceImpl.SetServerEndpointSettings);
-    serviceBinder.AddMethod(__Method_GetSubscriptionInfo, serviceImpl.GetSubscriptionInfo);
-    serviceBinder.AddMethod(__Method_JoinSubscription, serviceImpl.JoinSubscription);
-    serviceBinder.AddMethod(__Method_GetServerUsers, serviceImpl.GetServerUsers);
-    serviceBinder.AddMethod(__Method_UpsertServerUser, serviceImpl.UpsertServerUser);
-    serviceBinder.AddMethod(__Method_RemoveServerUser, serviceImpl.RemoveServerUser);
-    serviceBinder.AddMethod(__Method_JoinSubscriptionTest, serviceImpl.JoinSubscriptionTest);
+    serviceBinder.AddMethod(__Method_Shutdown, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ShutdownRequest, global::CyviRel.ShutdownResponse>(serviceImpl.Shutdown));
+    serviceBinder.AddMethod(__Method_IsRunningOnNT4, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.IsRunningOnNT4Request, global::CyviRel.IsRunningOnNT4Response>(serviceImpl.IsRunningOnNT4));
+    serviceBinder.AddMethod(__Method_SetNotificationSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetNotificationSettingsRequest, global::CyviRel.SetNotificationSettingsResponse>(serviceImpl.SetNotificationSettings));
+    serviceBinder.AddMethod(__Method_GetNotificationSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNotificationSettingsRequest, global::CyviRel.GetNotificationSettingsResponse>(serviceImpl.GetNotificationSettings));
+    serviceBinder.AddMethod(__Method_GetServerActivityAsJSON, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerActivityAsJSONRequest, global::CyviRel.GetServerActivityAsJSONResponse>(serviceImpl.GetServerActivityAsJSON));
+    serviceBinder.AddMethod(__Method_ResetServerActivityBuffer, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ResetServerActivityBufferRequest, global::CyviRel.ResetServerActivityBufferResponse>(serviceImpl.ResetServerActivityBuffer));
+    serviceBinder.AddMethod(__Method_BeginPerformanceMeasurementsAsJSON, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.BeginPerformanceMeasurementsAsJSONRequest, global::CyviRel.BeginPerformanceMeasurementsAsJSONResponse>(serviceImpl.BeginPerformanceMeasurementsAsJSON));
+    serviceBinder.AddMethod(__Method_EndPerformanceMeasurementsAsJSON, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EndPerformanceMeasurementsAsJSONRequest, global::CyviRel.EndPerformanceMeasurementsAsJSONResponse>(serviceImpl.EndPerformanceMeasurementsAsJSON));
+    serviceBinder.AddMethod(__Method_GetPerformanceMeasurementsAsJSON, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetPerformanceMeasurementsAsJSONRequest, global::CyviRel.GetPerformanceMeasurementsAsJSONResponse>(serviceImpl.GetPerformanceMeasurementsAsJSON));
+    serviceBinder.AddMethod(__Method_BackUpMasterDB, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.BackUpMasterDBRequest, global::CyviRel.BackUpMasterDBResponse>(serviceImpl.BackUpMasterDB));
+    serviceBinder.AddMethod(__Method_RestoreMasterDB, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RestoreMasterDBRequest, global::CyviRel.RestoreMasterDBResponse>(serviceImpl.RestoreMasterDB));
+    serviceBinder.AddMethod(__Method_BackUp, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.BackUpRequest, global::CyviRel.BackUpResponse>(serviceImpl.BackUp));
+    serviceBinder.AddMethod(__Method_GetServerEndpointSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerEndpointSettingsRequest, global::CyviRel.GetServerEndpointSettingsResponse>(serviceImpl.GetServerEndpointSettings));
+    serviceBinder.AddMethod(__Method_SetServerEndpointSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetServerEndpointSettingsRequest, global::CyviRel.SetServerEndpointSettingsResponse>(serviceImpl.SetServerEndpointSettings));
+    serviceBinder.AddMethod(__Method_GetSubscriptionInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSubscriptionInfoRequest, global::CyviRel.GetSubscriptionInfoResponse>(serviceImpl.GetSubscriptionInfo));
+    serviceBinder.AddMethod(__Method_JoinSubscription, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.JoinSubscriptionRequest, global::CyviRel.JoinSubscriptionResponse>(serviceImpl.JoinSubscription));
+    serviceBinder.AddMethod(__Method_GetServerUsers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerUsersRequest, global::CyviRel.GetServerUsersResponse>(serviceImpl.GetServerUsers));
+    serviceBinder.AddMethod(__Method_UpsertServerUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpsertServerUserRequest, global::CyviRel.UpsertServerUserResponse>(serviceImpl.UpsertServerUser));
+    serviceBinder.AddMethod(__Method_RemoveServerUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveServerUserRequest, global::CyviRel.RemoveServerUserResponse>(serviceImpl.RemoveServerUser));
+    serviceBinder.AddMethod(__Method_JoinSubscriptionTest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.JoinSubscriptionTestRequest, global::CyviRel.JoinSubscriptionTestResponse>(serviceImpl.JoinSubscriptionTest));
     // Registration order does not affect dispatch, because calls are routed by their full method
     // path.
-    serviceBinder.AddMethod(__Method_ConnectToCloud, serviceImpl.ConnectToCloud);
+    serviceBinder.AddMethod(__Method_ConnectToCloud, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ConnectToCloudRequest, global::CyviRel.ConnectToCloudResponse>(serviceImpl.ConnectToCloud));
   }
 
 }
