@@ -170,8 +170,8 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCServerDataPushBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_OpenServerDataPush, serviceImpl.OpenServerDataPush);
-      serviceBinder.AddMethod(__Method_SendDataPushResponse, serviceImpl.SendDataPushResponse);
+      serviceBinder.AddMethod(__Method_OpenServerDataPush, serviceImpl == null ? null : new grpc::ServerStreamingServerMethod<global::CyviRel.OpenServerDataPushRequest, global::CyviRel.ServerDataPushItem>(serviceImpl.OpenServerDataPush));
+      serviceBinder.AddMethod(__Method_SendDataPushResponse, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SendDataPushResponseRequest, global::CyviRel.SendDataPushResponseResponse>(serviceImpl.SendDataPushResponse));
     }
 
   }
