@@ -361,14 +361,14 @@ namespace CyviRel {
     {
       // This overload binds the same eight methods through a binder instead of building a
       // definition; adding a method to the service means adding it to both overloads.
-      serviceBinder.AddMethod(__Method_CreateSharedLink, serviceImpl.CreateSharedLink);
-      serviceBinder.AddMethod(__Method_DeleteSharedLink, serviceImpl.DeleteSharedLink);
-      serviceBinder.AddMethod(__Method_GetSharedLink, serviceImpl.GetSharedLink);
-      serviceBinder.AddMethod(__Method_GetSharedLinks, serviceImpl.GetSharedLinks);
-      serviceBinder.AddMethod(__Method_GetSharedLinksByObject, serviceImpl.GetSharedLinksByObject);
-      serviceBinder.AddMethod(__Method_GetWOPILock, serviceImpl.GetWOPILock);
-      serviceBinder.AddMethod(__Method_SetWOPILock, serviceImpl.SetWOPILock);
-      serviceBinder.AddMethod(__Method_RemoveWOPILock, serviceImpl.RemoveWOPILock);
+      serviceBinder.AddMethod(__Method_CreateSharedLink, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateSharedLinkRequest, global::CyviRel.CreateSharedLinkResponse>(serviceImpl.CreateSharedLink));
+      serviceBinder.AddMethod(__Method_DeleteSharedLink, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DeleteSharedLinkRequest, global::CyviRel.DeleteSharedLinkResponse>(serviceImpl.DeleteSharedLink));
+      serviceBinder.AddMethod(__Method_GetSharedLink, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSharedLinkRequest, global::CyviRel.GetSharedLinkResponse>(serviceImpl.GetSharedLink));
+      serviceBinder.AddMethod(__Method_GetSharedLinks, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSharedLinksRequest, global::CyviRel.GetSharedLinksResponse>(serviceImpl.GetSharedLinks));
+      serviceBinder.AddMethod(__Method_GetSharedLinksByObject, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetSharedLinksByObjectRequest, global::CyviRel.GetSharedLinksByObjectResponse>(serviceImpl.GetSharedLinksByObject));
+      serviceBinder.AddMethod(__Method_GetWOPILock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWOPILockRequest, global::CyviRel.GetWOPILockResponse>(serviceImpl.GetWOPILock));
+      serviceBinder.AddMethod(__Method_SetWOPILock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetWOPILockRequest, global::CyviRel.SetWOPILockResponse>(serviceImpl.SetWOPILock));
+      serviceBinder.AddMethod(__Method_RemoveWOPILock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveWOPILockRequest, global::CyviRel.RemoveWOPILockResponse>(serviceImpl.RemoveWOPILock));
     }
 
   }
