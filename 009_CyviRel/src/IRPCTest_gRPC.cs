@@ -343,15 +343,15 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCTestBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_TestConnectionToServer, new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToServerRequest, global::CyviRel.TestConnectionToServerResponse>(serviceImpl.TestConnectionToServer));
-      serviceBinder.AddMethod(__Method_TestConnectionToVault, new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToVaultRequest, global::CyviRel.TestConnectionToVaultResponse>(serviceImpl.TestConnectionToVault));
-      serviceBinder.AddMethod(__Method_TestConnectionToRemoteServer, new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToRemoteServerRequest, global::CyviRel.TestConnectionToRemoteServerResponse>(serviceImpl.TestConnectionToRemoteServer));
-      serviceBinder.AddMethod(__Method_TestVaultAvailability, new grpc::UnaryServerMethod<global::CyviRel.TestVaultAvailabilityRequest, global::CyviRel.TestVaultAvailabilityResponse>(serviceImpl.TestVaultAvailability));
-      serviceBinder.AddMethod(__Method_DownloadTestFile_Begin, new grpc::UnaryServerMethod<global::CyviRel.DownloadTestFile_BeginRequest, global::CyviRel.DownloadTestFile_BeginResponse>(serviceImpl.DownloadTestFile_Begin));
-      serviceBinder.AddMethod(__Method_UploadTestFile_Begin, new grpc::UnaryServerMethod<global::CyviRel.UploadTestFile_BeginRequest, global::CyviRel.UploadTestFile_BeginResponse>(serviceImpl.UploadTestFile_Begin));
-      serviceBinder.AddMethod(__Method_CheckServerHealthAnonymous, new grpc::UnaryServerMethod<global::CyviRel.CheckServerHealthAnonymousRequest, global::CyviRel.CheckServerHealthAnonymousResponse>(serviceImpl.CheckServerHealthAnonymous));
-      serviceBinder.AddMethod(__Method_GetServerHealth, new grpc::UnaryServerMethod<global::CyviRel.GetServerHealthRequest, global::CyviRel.GetServerHealthResponse>(serviceImpl.GetServerHealth));
-      serviceBinder.AddMethod(__Method_CheckVaultHealthAnonymous, new grpc::UnaryServerMethod<global::CyviRel.CheckVaultHealthAnonymousRequest, global::CyviRel.CheckVaultHealthAnonymousResponse>(serviceImpl.CheckVaultHealthAnonymous));
+      serviceBinder.AddMethod(__Method_TestConnectionToServer, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToServerRequest, global::CyviRel.TestConnectionToServerResponse>(serviceImpl.TestConnectionToServer));
+      serviceBinder.AddMethod(__Method_TestConnectionToVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToVaultRequest, global::CyviRel.TestConnectionToVaultResponse>(serviceImpl.TestConnectionToVault));
+      serviceBinder.AddMethod(__Method_TestConnectionToRemoteServer, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToRemoteServerRequest, global::CyviRel.TestConnectionToRemoteServerResponse>(serviceImpl.TestConnectionToRemoteServer));
+      serviceBinder.AddMethod(__Method_TestVaultAvailability, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TestVaultAvailabilityRequest, global::CyviRel.TestVaultAvailabilityResponse>(serviceImpl.TestVaultAvailability));
+      serviceBinder.AddMethod(__Method_DownloadTestFile_Begin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DownloadTestFile_BeginRequest, global::CyviRel.DownloadTestFile_BeginResponse>(serviceImpl.DownloadTestFile_Begin));
+      serviceBinder.AddMethod(__Method_UploadTestFile_Begin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UploadTestFile_BeginRequest, global::CyviRel.UploadTestFile_BeginResponse>(serviceImpl.UploadTestFile_Begin));
+      serviceBinder.AddMethod(__Method_CheckServerHealthAnonymous, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckServerHealthAnonymousRequest, global::CyviRel.CheckServerHealthAnonymousResponse>(serviceImpl.CheckServerHealthAnonymous));
+      serviceBinder.AddMethod(__Method_GetServerHealth, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerHealthRequest, global::CyviRel.GetServerHealthResponse>(serviceImpl.GetServerHealth));
+      serviceBinder.AddMethod(__Method_CheckVaultHealthAnonymous, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckVaultHealthAnonymousRequest, global::CyviRel.CheckVaultHealthAnonymousResponse>(serviceImpl.CheckVaultHealthAnonymous));
     }
 
   }
