@@ -436,18 +436,18 @@ namespace CyviRel {
       // This overload serves hosts that bind through a ServiceBinderBase instead of a prebuilt
       // definition. Its method list must stay in step with the builder-based overload above so
       // both hosting paths expose the same operations.
-      serviceBinder.AddMethod(__Method_RemoveUserGroup, new grpc::UnaryServerMethod<global::CyviRel.RemoveUserGroupRequest, global::CyviRel.RemoveUserGroupResponse>(serviceImpl.RemoveUserGroup));
+      serviceBinder.AddMethod(__Method_RemoveUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveUserGroupRequest, global::CyviRel.RemoveUserGroupResponse>(serviceImpl.RemoveUserGroup));
       // The delegate binds to the virtual method, so a derived class's override is the one invoked
       // for each incoming call.
-      serviceBinder.AddMethod(__Method_SyncExternalWindowsGroup, new grpc::UnaryServerMethod<global::CyviRel.SyncExternalWindowsGroupRequest, global::CyviRel.SyncExternalWindowsGroupResponse>(serviceImpl.SyncExternalWindowsGroup));
-      serviceBinder.AddMethod(__Method_AddUserGroup, new grpc::UnaryServerMethod<global::CyviRel.AddUserGroupRequest, global::CyviRel.AddUserGroupResponse>(serviceImpl.AddUserGroup));
-      serviceBinder.AddMethod(__Method_GetUserGroupsAdmin, new grpc::UnaryServerMethod<global::CyviRel.GetUserGroupsAdminRequest, global::CyviRel.GetUserGroupsAdminResponse>(serviceImpl.GetUserGroupsAdmin));
-      serviceBinder.AddMethod(__Method_ModifyUserGroup, new grpc::UnaryServerMethod<global::CyviRel.ModifyUserGroupRequest, global::CyviRel.ModifyUserGroupResponse>(serviceImpl.ModifyUserGroup));
-      serviceBinder.AddMethod(__Method_AddOrUndeleteUserGroup, new grpc::UnaryServerMethod<global::CyviRel.AddOrUndeleteUserGroupRequest, global::CyviRel.AddOrUndeleteUserGroupResponse>(serviceImpl.AddOrUndeleteUserGroup));
-      serviceBinder.AddMethod(__Method_GetUserGroupAdmin, new grpc::UnaryServerMethod<global::CyviRel.GetUserGroupAdminRequest, global::CyviRel.GetUserGroupAdminResponse>(serviceImpl.GetUserGroupAdmin));
-      serviceBinder.AddMethod(__Method_GetUserContainersAdmin, new grpc::UnaryServerMethod<global::CyviRel.GetUserContainersAdminRequest, global::CyviRel.GetUserContainersAdminResponse>(serviceImpl.GetUserContainersAdmin));
-      serviceBinder.AddMethod(__Method_AddMemberToUserGroup, new grpc::UnaryServerMethod<global::CyviRel.AddMemberToUserGroupRequest, global::CyviRel.AddMemberToUserGroupResponse>(serviceImpl.AddMemberToUserGroup));
-      serviceBinder.AddMethod(__Method_RemoveMemberFromUserGroup, new grpc::UnaryServerMethod<global::CyviRel.RemoveMemberFromUserGroupRequest, global::CyviRel.RemoveMemberFromUserGroupResponse>(serviceImpl.RemoveMemberFromUserGroup));
+      serviceBinder.AddMethod(__Method_SyncExternalWindowsGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SyncExternalWindowsGroupRequest, global::CyviRel.SyncExternalWindowsGroupResponse>(serviceImpl.SyncExternalWindowsGroup));
+      serviceBinder.AddMethod(__Method_AddUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddUserGroupRequest, global::CyviRel.AddUserGroupResponse>(serviceImpl.AddUserGroup));
+      serviceBinder.AddMethod(__Method_GetUserGroupsAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserGroupsAdminRequest, global::CyviRel.GetUserGroupsAdminResponse>(serviceImpl.GetUserGroupsAdmin));
+      serviceBinder.AddMethod(__Method_ModifyUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyUserGroupRequest, global::CyviRel.ModifyUserGroupResponse>(serviceImpl.ModifyUserGroup));
+      serviceBinder.AddMethod(__Method_AddOrUndeleteUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddOrUndeleteUserGroupRequest, global::CyviRel.AddOrUndeleteUserGroupResponse>(serviceImpl.AddOrUndeleteUserGroup));
+      serviceBinder.AddMethod(__Method_GetUserGroupAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserGroupAdminRequest, global::CyviRel.GetUserGroupAdminResponse>(serviceImpl.GetUserGroupAdmin));
+      serviceBinder.AddMethod(__Method_GetUserContainersAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserContainersAdminRequest, global::CyviRel.GetUserContainersAdminResponse>(serviceImpl.GetUserContainersAdmin));
+      serviceBinder.AddMethod(__Method_AddMemberToUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddMemberToUserGroupRequest, global::CyviRel.AddMemberToUserGroupResponse>(serviceImpl.AddMemberToUserGroup));
+      serviceBinder.AddMethod(__Method_RemoveMemberFromUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveMemberFromUserGroupRequest, global::CyviRel.RemoveMemberFromUserGroupResponse>(serviceImpl.RemoveMemberFromUserGroup));
     }
 
   }
