@@ -682,17 +682,17 @@ namespace CyviRel {
       // This overload serves binders that register methods one by one, such as a hosted gRPC
       // service. It must list the same nine methods as the builder version above, or the two
       // hosting styles will expose different sets.
-      serviceBinder.AddMethod(__Method_GetUsers, new grpc::UnaryServerMethod<global::CyviRel.GetUsersRequest, global::CyviRel.GetUsersResponse>(serviceImpl.GetUsers));
-      serviceBinder.AddMethod(__Method_ModifyUser, new grpc::UnaryServerMethod<global::CyviRel.ModifyUserRequest, global::CyviRel.ModifyUserResponse>(serviceImpl.ModifyUser));
-      serviceBinder.AddMethod(__Method_RemoveUser, new grpc::UnaryServerMethod<global::CyviRel.RemoveUserRequest, global::CyviRel.RemoveUserResponse>(serviceImpl.RemoveUser));
-      serviceBinder.AddMethod(__Method_AddOrUndeleteUser, new grpc::UnaryServerMethod<global::CyviRel.AddOrUndeleteUserRequest, global::CyviRel.AddOrUndeleteUserResponse>(serviceImpl.AddOrUndeleteUser));
-      serviceBinder.AddMethod(__Method_AddOrUndeleteUserViaADSync, new grpc::UnaryServerMethod<global::CyviRel.AddOrUndeleteUserViaADSyncRequest, global::CyviRel.AddOrUndeleteUserViaADSyncResponse>(serviceImpl.AddOrUndeleteUserViaADSync));
-      serviceBinder.AddMethod(__Method_GetUser, new grpc::UnaryServerMethod<global::CyviRel.GetUserRequest, global::CyviRel.GetUserResponse>(serviceImpl.GetUser));
-      serviceBinder.AddMethod(__Method_SearchForUser, new grpc::UnaryServerMethod<global::CyviRel.SearchForUserRequest, global::CyviRel.SearchForUserResponse>(serviceImpl.SearchForUser));
-      serviceBinder.AddMethod(__Method_UndeleteUserByGUID, new grpc::UnaryServerMethod<global::CyviRel.UndeleteUserByGUIDRequest, global::CyviRel.UndeleteUserByGUIDResponse>(serviceImpl.UndeleteUserByGUID));
+      serviceBinder.AddMethod(__Method_GetUsers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersRequest, global::CyviRel.GetUsersResponse>(serviceImpl.GetUsers));
+      serviceBinder.AddMethod(__Method_ModifyUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyUserRequest, global::CyviRel.ModifyUserResponse>(serviceImpl.ModifyUser));
+      serviceBinder.AddMethod(__Method_RemoveUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveUserRequest, global::CyviRel.RemoveUserResponse>(serviceImpl.RemoveUser));
+      serviceBinder.AddMethod(__Method_AddOrUndeleteUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddOrUndeleteUserRequest, global::CyviRel.AddOrUndeleteUserResponse>(serviceImpl.AddOrUndeleteUser));
+      serviceBinder.AddMethod(__Method_AddOrUndeleteUserViaADSync, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddOrUndeleteUserViaADSyncRequest, global::CyviRel.AddOrUndeleteUserViaADSyncResponse>(serviceImpl.AddOrUndeleteUserViaADSync));
+      serviceBinder.AddMethod(__Method_GetUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserRequest, global::CyviRel.GetUserResponse>(serviceImpl.GetUser));
+      serviceBinder.AddMethod(__Method_SearchForUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SearchForUserRequest, global::CyviRel.SearchForUserResponse>(serviceImpl.SearchForUser));
+      serviceBinder.AddMethod(__Method_UndeleteUserByGUID, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UndeleteUserByGUIDRequest, global::CyviRel.UndeleteUserByGUIDResponse>(serviceImpl.UndeleteUserByGUID));
       // AddUser is the last registration. Any new method declared above must also be added here
       // and in the builder chain, or no server will route it.
-      serviceBinder.AddMethod(__Method_AddUser, new grpc::UnaryServerMethod<global::CyviRel.AddUserRequest, global::CyviRel.AddUserResponse>(serviceImpl.AddUser));
+      serviceBinder.AddMethod(__Method_AddUser, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddUserRequest, global::CyviRel.AddUserResponse>(serviceImpl.AddUser));
     }
 
   }
