@@ -1063,31 +1063,31 @@ namespace CyviRel {
       // BindServiceMethod attribute on the base class, which names "BindService". Renaming this
       // method breaks that discovery. It must list the same 23 methods as the builder form above,
       // or the two hosting routes expose different services.
-      serviceBinder.AddMethod(__Method_GetVault, serviceImpl.GetVault);
-      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdByGUID, serviceImpl.GetMetadataStructureItemIdByGUID);
-      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdByAlias, serviceImpl.GetMetadataStructureItemIdByAlias);
-      serviceBinder.AddMethod(__Method_SendPushDataResponse, serviceImpl.SendPushDataResponse);
-      serviceBinder.AddMethod(__Method_SendPushDataPendingHeartbeat, serviceImpl.SendPushDataPendingHeartbeat);
-      serviceBinder.AddMethod(__Method_GetAllTranslations, serviceImpl.GetAllTranslations);
-      serviceBinder.AddMethod(__Method_GetReportAccessCredentials, serviceImpl.GetReportAccessCredentials);
-      serviceBinder.AddMethod(__Method_GetUsersAndUserGroupsList, serviceImpl.GetUsersAndUserGroupsList);
-      serviceBinder.AddMethod(__Method_GetUserGroups, serviceImpl.GetUserGroups);
-      serviceBinder.AddMethod(__Method_GetUserGroup, serviceImpl.GetUserGroup);
-      serviceBinder.AddMethod(__Method_GetGroupsOfUserOrGroup, serviceImpl.GetGroupsOfUserOrGroup);
-      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdsByAliases, serviceImpl.GetMetadataStructureItemIdsByAliases);
-      serviceBinder.AddMethod(__Method_GetUsersAndUserGroups, serviceImpl.GetUsersAndUserGroups);
-      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdsByAliases_Compressed, serviceImpl.GetMetadataStructureItemIdsByAliases_Compressed);
-      serviceBinder.AddMethod(__Method_GetUsersAndUserGroupsOrDelta, serviceImpl.GetUsersAndUserGroupsOrDelta);
-      serviceBinder.AddMethod(__Method_GetUserContainers, serviceImpl.GetUserContainers);
-      serviceBinder.AddMethod(__Method_GetUsersAndUserContainers, serviceImpl.GetUsersAndUserContainers);
-      serviceBinder.AddMethod(__Method_GetUsersAndUserContainersOrDelta, serviceImpl.GetUsersAndUserContainersOrDelta);
-      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdsFromMDCardConfiguration, serviceImpl.GetMetadataStructureItemIdsFromMDCardConfiguration);
-      serviceBinder.AddMethod(__Method_GetVaultServerAttachments, serviceImpl.GetVaultServerAttachments);
-      serviceBinder.AddMethod(__Method_BroadcastRequest, serviceImpl.BroadcastRequest);
-      serviceBinder.AddMethod(__Method_GetServerRoles, serviceImpl.GetServerRoles);
+      serviceBinder.AddMethod(__Method_GetVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultRequest, global::CyviRel.GetVaultResponse>(serviceImpl.GetVault));
+      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdByGUID, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMetadataStructureItemIdByGUIDRequest, global::CyviRel.GetMetadataStructureItemIdByGUIDResponse>(serviceImpl.GetMetadataStructureItemIdByGUID));
+      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdByAlias, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMetadataStructureItemIdByAliasRequest, global::CyviRel.GetMetadataStructureItemIdByAliasResponse>(serviceImpl.GetMetadataStructureItemIdByAlias));
+      serviceBinder.AddMethod(__Method_SendPushDataResponse, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SendPushDataResponseRequest, global::CyviRel.SendPushDataResponseResponse>(serviceImpl.SendPushDataResponse));
+      serviceBinder.AddMethod(__Method_SendPushDataPendingHeartbeat, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SendPushDataPendingHeartbeatRequest, global::CyviRel.SendPushDataPendingHeartbeatResponse>(serviceImpl.SendPushDataPendingHeartbeat));
+      serviceBinder.AddMethod(__Method_GetAllTranslations, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAllTranslationsRequest, global::CyviRel.GetAllTranslationsResponse>(serviceImpl.GetAllTranslations));
+      serviceBinder.AddMethod(__Method_GetReportAccessCredentials, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetReportAccessCredentialsRequest, global::CyviRel.GetReportAccessCredentialsResponse>(serviceImpl.GetReportAccessCredentials));
+      serviceBinder.AddMethod(__Method_GetUsersAndUserGroupsList, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersAndUserGroupsListRequest, global::CyviRel.GetUsersAndUserGroupsListResponse>(serviceImpl.GetUsersAndUserGroupsList));
+      serviceBinder.AddMethod(__Method_GetUserGroups, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserGroupsRequest, global::CyviRel.GetUserGroupsResponse>(serviceImpl.GetUserGroups));
+      serviceBinder.AddMethod(__Method_GetUserGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserGroupRequest, global::CyviRel.GetUserGroupResponse>(serviceImpl.GetUserGroup));
+      serviceBinder.AddMethod(__Method_GetGroupsOfUserOrGroup, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetGroupsOfUserOrGroupRequest, global::CyviRel.GetGroupsOfUserOrGroupResponse>(serviceImpl.GetGroupsOfUserOrGroup));
+      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdsByAliases, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMetadataStructureItemIdsByAliasesRequest, global::CyviRel.GetMetadataStructureItemIdsByAliasesResponse>(serviceImpl.GetMetadataStructureItemIdsByAliases));
+      serviceBinder.AddMethod(__Method_GetUsersAndUserGroups, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersAndUserGroupsRequest, global::CyviRel.GetUsersAndUserGroupsResponse>(serviceImpl.GetUsersAndUserGroups));
+      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdsByAliases_Compressed, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMetadataStructureItemIdsByAliases_CompressedRequest, global::CyviRel.GetMetadataStructureItemIdsByAliases_CompressedResponse>(serviceImpl.GetMetadataStructureItemIdsByAliases_Compressed));
+      serviceBinder.AddMethod(__Method_GetUsersAndUserGroupsOrDelta, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersAndUserGroupsOrDeltaRequest, global::CyviRel.GetUsersAndUserGroupsOrDeltaResponse>(serviceImpl.GetUsersAndUserGroupsOrDelta));
+      serviceBinder.AddMethod(__Method_GetUserContainers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUserContainersRequest, global::CyviRel.GetUserContainersResponse>(serviceImpl.GetUserContainers));
+      serviceBinder.AddMethod(__Method_GetUsersAndUserContainers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersAndUserContainersRequest, global::CyviRel.GetUsersAndUserContainersResponse>(serviceImpl.GetUsersAndUserContainers));
+      serviceBinder.AddMethod(__Method_GetUsersAndUserContainersOrDelta, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetUsersAndUserContainersOrDeltaRequest, global::CyviRel.GetUsersAndUserContainersOrDeltaResponse>(serviceImpl.GetUsersAndUserContainersOrDelta));
+      serviceBinder.AddMethod(__Method_GetMetadataStructureItemIdsFromMDCardConfiguration, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMetadataStructureItemIdsFromMDCardConfigurationRequest, global::CyviRel.GetMetadataStructureItemIdsFromMDCardConfigurationResponse>(serviceImpl.GetMetadataStructureItemIdsFromMDCardConfiguration));
+      serviceBinder.AddMethod(__Method_GetVaultServerAttachments, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultServerAttachmentsRequest, global::CyviRel.GetVaultServerAttachmentsResponse>(serviceImpl.GetVaultServerAttachments));
+      serviceBinder.AddMethod(__Method_BroadcastRequest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.BroadcastRequestRequest, global::CyviRel.BroadcastRequestResponse>(serviceImpl.BroadcastRequest));
+      serviceBinder.AddMethod(__Method_GetServerRoles, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetServerRolesRequest, global::CyviRel.GetServerRolesResponse>(serviceImpl.GetServerRoles));
       // The last registration. A method left out here stays unreachable through this route even
       // when it is overridden.
-      serviceBinder.AddMethod(__Method_GetAllMetadataStructureItemIdswithAliases, serviceImpl.GetAllMetadataStructureItemIdswithAliases);
+      serviceBinder.AddMethod(__Method_GetAllMetadataStructureItemIdswithAliases, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAllMetadataStructureItemIdswithAliasesRequest, global::CyviRel.GetAllMetadataStructureItemIdswithAliasesResponse>(serviceImpl.GetAllMetadataStructureItemIdswithAliases));
     }
 
   }
