@@ -250,10 +250,10 @@ namespace CyviRel {
       // The binder overload registers the same four methods for hosts that supply their own
       // binder; the list must stay in step with the builder overload above, or one hosting style
       // would miss a method.
-      serviceBinder.AddMethod(__Method_ExecuteExtensionMethod, serviceImpl.ExecuteExtensionMethod);
-      serviceBinder.AddMethod(__Method_IsExtensionMethodAvailable, serviceImpl.IsExtensionMethodAvailable);
-      serviceBinder.AddMethod(__Method_ExecuteExtensionMethodEx, serviceImpl.ExecuteExtensionMethodEx);
-      serviceBinder.AddMethod(__Method_ExecuteAnonymousExtensionMethod, serviceImpl.ExecuteAnonymousExtensionMethod);
+      serviceBinder.AddMethod(__Method_ExecuteExtensionMethod, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ExecuteExtensionMethodRequest, global::CyviRel.ExecuteExtensionMethodResponse>(serviceImpl.ExecuteExtensionMethod));
+      serviceBinder.AddMethod(__Method_IsExtensionMethodAvailable, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.IsExtensionMethodAvailableRequest, global::CyviRel.IsExtensionMethodAvailableResponse>(serviceImpl.IsExtensionMethodAvailable));
+      serviceBinder.AddMethod(__Method_ExecuteExtensionMethodEx, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ExecuteExtensionMethodExRequest, global::CyviRel.ExecuteExtensionMethodExResponse>(serviceImpl.ExecuteExtensionMethodEx));
+      serviceBinder.AddMethod(__Method_ExecuteAnonymousExtensionMethod, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ExecuteAnonymousExtensionMethodRequest, global::CyviRel.ExecuteAnonymousExtensionMethodResponse>(serviceImpl.ExecuteAnonymousExtensionMethod));
     }
 
   }
