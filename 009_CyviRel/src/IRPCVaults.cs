@@ -195,9 +195,9 @@ namespace CyviRel {
       // This overload lets a different host register the same three methods through a binder; it
       // must list the same methods as the builder above so both hosting paths expose an identical
       // service.
-      serviceBinder.AddMethod(__Method_GetReplicasOfVaults, new grpc::UnaryServerMethod<global::CyviRel.GetReplicasOfVaultsRequest, global::CyviRel.GetReplicasOfVaultsResponse>(serviceImpl.GetReplicasOfVaults));
-      serviceBinder.AddMethod(__Method_GetGroundLinkProxies, new grpc::UnaryServerMethod<global::CyviRel.GetGroundLinkProxiesRequest, global::CyviRel.GetGroundLinkProxiesResponse>(serviceImpl.GetGroundLinkProxies));
-      serviceBinder.AddMethod(__Method_GetVaults, new grpc::UnaryServerMethod<global::CyviRel.GetVaultsRequest, global::CyviRel.GetVaultsResponse>(serviceImpl.GetVaults));
+      serviceBinder.AddMethod(__Method_GetReplicasOfVaults, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetReplicasOfVaultsRequest, global::CyviRel.GetReplicasOfVaultsResponse>(serviceImpl.GetReplicasOfVaults));
+      serviceBinder.AddMethod(__Method_GetGroundLinkProxies, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetGroundLinkProxiesRequest, global::CyviRel.GetGroundLinkProxiesResponse>(serviceImpl.GetGroundLinkProxies));
+      serviceBinder.AddMethod(__Method_GetVaults, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultsRequest, global::CyviRel.GetVaultsResponse>(serviceImpl.GetVaults));
     }
 
   }
