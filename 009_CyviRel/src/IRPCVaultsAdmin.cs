@@ -705,29 +705,29 @@ public static class IRPCVaultsAdmin {
     // Each AddMethod pairs a descriptor with the matching handler. Binding a descriptor to a
     // handler for a different call would not compile, because the request and response types must
     // line up.
-    serviceBinder.AddMethod(__Method_DestroyVault, serviceImpl.DestroyVault);
-    serviceBinder.AddMethod(__Method_DetachVault, serviceImpl.DetachVault);
-    serviceBinder.AddMethod(__Method_UpgradeVault, serviceImpl.UpgradeVault);
-    serviceBinder.AddMethod(__Method_TakeVaultOffline, serviceImpl.TakeVaultOffline);
-    serviceBinder.AddMethod(__Method_BringVaultOnline, serviceImpl.BringVaultOnline);
-    serviceBinder.AddMethod(__Method_GetDefaultDataFolderPrefix, serviceImpl.GetDefaultDataFolderPrefix);
-    serviceBinder.AddMethod(__Method_OptimizeVaultMetaDataDatabase, serviceImpl.OptimizeVaultMetaDataDatabase);
-    serviceBinder.AddMethod(__Method_CheckForOpenSessions, serviceImpl.CheckForOpenSessions);
-    serviceBinder.AddMethod(__Method_GetFullTextSearchInfo, serviceImpl.GetFullTextSearchInfo);
-    serviceBinder.AddMethod(__Method_EncryptFileData, serviceImpl.EncryptFileData);
-    serviceBinder.AddMethod(__Method_CreateNewVault, serviceImpl.CreateNewVault);
-    serviceBinder.AddMethod(__Method_UpdateVault, serviceImpl.UpdateVault);
-    serviceBinder.AddMethod(__Method_BackUpVault, serviceImpl.BackUpVault);
-    serviceBinder.AddMethod(__Method_GetBackupFileContents, serviceImpl.GetBackupFileContents);
-    serviceBinder.AddMethod(__Method_TestConnectionToSQLDatabase, serviceImpl.TestConnectionToSQLDatabase);
-    serviceBinder.AddMethod(__Method_CreateNewGroundLinkProxy, serviceImpl.CreateNewGroundLinkProxy);
-    serviceBinder.AddMethod(__Method_CreateNewReplicaVault, serviceImpl.CreateNewReplicaVault);
-    serviceBinder.AddMethod(__Method_UpdateReplicaVault, serviceImpl.UpdateReplicaVault);
-    serviceBinder.AddMethod(__Method_UpdateGroundLinkProxy, serviceImpl.UpdateGroundLinkProxy);
-    serviceBinder.AddMethod(__Method_CopyVault, serviceImpl.CopyVault);
-    serviceBinder.AddMethod(__Method_RestoreVault, serviceImpl.RestoreVault);
-    serviceBinder.AddMethod(__Method_AttachExistingVault, serviceImpl.AttachExistingVault);
-    serviceBinder.AddMethod(__Method_AttachVaultToOneDbTest, serviceImpl.AttachVaultToOneDbTest);
+    serviceBinder.AddMethod(__Method_DestroyVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DestroyVaultRequest, global::CyviRel.DestroyVaultResponse>(serviceImpl.DestroyVault));
+    serviceBinder.AddMethod(__Method_DetachVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DetachVaultRequest, global::CyviRel.DetachVaultResponse>(serviceImpl.DetachVault));
+    serviceBinder.AddMethod(__Method_UpgradeVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpgradeVaultRequest, global::CyviRel.UpgradeVaultResponse>(serviceImpl.UpgradeVault));
+    serviceBinder.AddMethod(__Method_TakeVaultOffline, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TakeVaultOfflineRequest, global::CyviRel.TakeVaultOfflineResponse>(serviceImpl.TakeVaultOffline));
+    serviceBinder.AddMethod(__Method_BringVaultOnline, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.BringVaultOnlineRequest, global::CyviRel.BringVaultOnlineResponse>(serviceImpl.BringVaultOnline));
+    serviceBinder.AddMethod(__Method_GetDefaultDataFolderPrefix, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDefaultDataFolderPrefixRequest, global::CyviRel.GetDefaultDataFolderPrefixResponse>(serviceImpl.GetDefaultDataFolderPrefix));
+    serviceBinder.AddMethod(__Method_OptimizeVaultMetaDataDatabase, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OptimizeVaultMetaDataDatabaseRequest, global::CyviRel.OptimizeVaultMetaDataDatabaseResponse>(serviceImpl.OptimizeVaultMetaDataDatabase));
+    serviceBinder.AddMethod(__Method_CheckForOpenSessions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckForOpenSessionsRequest, global::CyviRel.CheckForOpenSessionsResponse>(serviceImpl.CheckForOpenSessions));
+    serviceBinder.AddMethod(__Method_GetFullTextSearchInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetFullTextSearchInfoRequest, global::CyviRel.GetFullTextSearchInfoResponse>(serviceImpl.GetFullTextSearchInfo));
+    serviceBinder.AddMethod(__Method_EncryptFileData, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EncryptFileDataRequest, global::CyviRel.EncryptFileDataResponse>(serviceImpl.EncryptFileData));
+    serviceBinder.AddMethod(__Method_CreateNewVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateNewVaultRequest, global::CyviRel.CreateNewVaultResponse>(serviceImpl.CreateNewVault));
+    serviceBinder.AddMethod(__Method_UpdateVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdateVaultRequest, global::CyviRel.UpdateVaultResponse>(serviceImpl.UpdateVault));
+    serviceBinder.AddMethod(__Method_BackUpVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.BackUpVaultRequest, global::CyviRel.BackUpVaultResponse>(serviceImpl.BackUpVault));
+    serviceBinder.AddMethod(__Method_GetBackupFileContents, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetBackupFileContentsRequest, global::CyviRel.GetBackupFileContentsResponse>(serviceImpl.GetBackupFileContents));
+    serviceBinder.AddMethod(__Method_TestConnectionToSQLDatabase, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.TestConnectionToSQLDatabaseRequest, global::CyviRel.TestConnectionToSQLDatabaseResponse>(serviceImpl.TestConnectionToSQLDatabase));
+    serviceBinder.AddMethod(__Method_CreateNewGroundLinkProxy, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateNewGroundLinkProxyRequest, global::CyviRel.CreateNewGroundLinkProxyResponse>(serviceImpl.CreateNewGroundLinkProxy));
+    serviceBinder.AddMethod(__Method_CreateNewReplicaVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateNewReplicaVaultRequest, global::CyviRel.CreateNewReplicaVaultResponse>(serviceImpl.CreateNewReplicaVault));
+    serviceBinder.AddMethod(__Method_UpdateReplicaVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdateReplicaVaultRequest, global::CyviRel.UpdateReplicaVaultResponse>(serviceImpl.UpdateReplicaVault));
+    serviceBinder.AddMethod(__Method_UpdateGroundLinkProxy, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdateGroundLinkProxyRequest, global::CyviRel.UpdateGroundLinkProxyResponse>(serviceImpl.UpdateGroundLinkProxy));
+    serviceBinder.AddMethod(__Method_CopyVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CopyVaultRequest, global::CyviRel.CopyVaultResponse>(serviceImpl.CopyVault));
+    serviceBinder.AddMethod(__Method_RestoreVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RestoreVaultRequest, global::CyviRel.RestoreVaultResponse>(serviceImpl.RestoreVault));
+    serviceBinder.AddMethod(__Method_AttachExistingVault, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AttachExistingVaultRequest, global::CyviRel.AttachExistingVaultResponse>(serviceImpl.AttachExistingVault));
+    serviceBinder.AddMethod(__Method_AttachVaultToOneDbTest, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AttachVaultToOneDbTestRequest, global::CyviRel.AttachVaultToOneDbTestResponse>(serviceImpl.AttachVaultToOneDbTest));
   }
 
 }
