@@ -381,15 +381,15 @@ namespace CyviRel {
     {
       // Binder-based overload with the same seven registrations; keep it in step with the builder
       // version above so both hosting paths expose the same methods.
-      serviceBinder.AddMethod(__Method_GetVaultsAdmin, serviceImpl.GetVaultsAdmin);
-      serviceBinder.AddMethod(__Method_GetVaultAdmin, serviceImpl.GetVaultAdmin);
-      serviceBinder.AddMethod(__Method_GetGroundLinkProxiesAdmin, serviceImpl.GetGroundLinkProxiesAdmin);
-      serviceBinder.AddMethod(__Method_GetGroundLinkProxyAdmin, serviceImpl.GetGroundLinkProxyAdmin);
-      serviceBinder.AddMethod(__Method_GetReplicasOfVaultsAdmin, serviceImpl.GetReplicasOfVaultsAdmin);
-      serviceBinder.AddMethod(__Method_GetReplicaOfVaultAdmin, serviceImpl.GetReplicaOfVaultAdmin);
+      serviceBinder.AddMethod(__Method_GetVaultsAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultsAdminRequest, global::CyviRel.GetVaultsAdminResponse>(serviceImpl.GetVaultsAdmin));
+      serviceBinder.AddMethod(__Method_GetVaultAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetVaultAdminRequest, global::CyviRel.GetVaultAdminResponse>(serviceImpl.GetVaultAdmin));
+      serviceBinder.AddMethod(__Method_GetGroundLinkProxiesAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetGroundLinkProxiesAdminRequest, global::CyviRel.GetGroundLinkProxiesAdminResponse>(serviceImpl.GetGroundLinkProxiesAdmin));
+      serviceBinder.AddMethod(__Method_GetGroundLinkProxyAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetGroundLinkProxyAdminRequest, global::CyviRel.GetGroundLinkProxyAdminResponse>(serviceImpl.GetGroundLinkProxyAdmin));
+      serviceBinder.AddMethod(__Method_GetReplicasOfVaultsAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetReplicasOfVaultsAdminRequest, global::CyviRel.GetReplicasOfVaultsAdminResponse>(serviceImpl.GetReplicasOfVaultsAdmin));
+      serviceBinder.AddMethod(__Method_GetReplicaOfVaultAdmin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetReplicaOfVaultAdminRequest, global::CyviRel.GetReplicaOfVaultAdminResponse>(serviceImpl.GetReplicaOfVaultAdmin));
       // Method groups bind to the virtual handlers, so overrides in the derived class are the ones
       // invoked at call time.
-      serviceBinder.AddMethod(__Method_GetAddInSettings, serviceImpl.GetAddInSettings);
+      serviceBinder.AddMethod(__Method_GetAddInSettings, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetAddInSettingsRequest, global::CyviRel.GetAddInSettingsResponse>(serviceImpl.GetAddInSettings));
     }
 
   }
