@@ -966,27 +966,27 @@ namespace CyviRel {
     {
       // This overload registers the same eleven methods through a binder. Both lists must stay
       // identical, or the two ways of hosting the service will expose different calls.
-      serviceBinder.AddMethod(__Method_AddNewView, serviceImpl.AddNewView);
+      serviceBinder.AddMethod(__Method_AddNewView, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddNewViewRequest, global::CyviRel.AddNewViewResponse>(serviceImpl.AddNewView));
       // Each Method descriptor is registered once. Registering the same one twice on one binder
       // makes the duplicate path clash.
-      serviceBinder.AddMethod(__Method_ModifyView, serviceImpl.ModifyView);
+      serviceBinder.AddMethod(__Method_ModifyView, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyViewRequest, global::CyviRel.ModifyViewResponse>(serviceImpl.ModifyView));
       // The method group binds to the virtual member, so an override in a subclass is the handler
       // that runs.
-      serviceBinder.AddMethod(__Method_DeleteView, serviceImpl.DeleteView);
+      serviceBinder.AddMethod(__Method_DeleteView, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.DeleteViewRequest, global::CyviRel.DeleteViewResponse>(serviceImpl.DeleteView));
       // GetViews and GetView are separate paths, so each needs its own registration.
-      serviceBinder.AddMethod(__Method_GetViews, serviceImpl.GetViews);
-      serviceBinder.AddMethod(__Method_SetViewVisibility, serviceImpl.SetViewVisibility);
+      serviceBinder.AddMethod(__Method_GetViews, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetViewsRequest, global::CyviRel.GetViewsResponse>(serviceImpl.GetViews));
+      serviceBinder.AddMethod(__Method_SetViewVisibility, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetViewVisibilityRequest, global::CyviRel.SetViewVisibilityResponse>(serviceImpl.SetViewVisibility));
       // The delta call is registered here as well. Leaving it out would make clients asking for
       // changes fail, even while full fetches keep working.
-      serviceBinder.AddMethod(__Method_GetViewsOrDelta, serviceImpl.GetViewsOrDelta);
+      serviceBinder.AddMethod(__Method_GetViewsOrDelta, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetViewsOrDeltaRequest, global::CyviRel.GetViewsOrDeltaResponse>(serviceImpl.GetViewsOrDelta));
       // The icon call is registered alongside the view operations on the same service.
-      serviceBinder.AddMethod(__Method_GetExternalRepositoryIcons, serviceImpl.GetExternalRepositoryIcons);
-      serviceBinder.AddMethod(__Method_GetView, serviceImpl.GetView);
-      serviceBinder.AddMethod(__Method_GetMultipleViews, serviceImpl.GetMultipleViews);
-      serviceBinder.AddMethod(__Method_CopyView, serviceImpl.CopyView);
+      serviceBinder.AddMethod(__Method_GetExternalRepositoryIcons, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetExternalRepositoryIconsRequest, global::CyviRel.GetExternalRepositoryIconsResponse>(serviceImpl.GetExternalRepositoryIcons));
+      serviceBinder.AddMethod(__Method_GetView, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetViewRequest, global::CyviRel.GetViewResponse>(serviceImpl.GetView));
+      serviceBinder.AddMethod(__Method_GetMultipleViews, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetMultipleViewsRequest, global::CyviRel.GetMultipleViewsResponse>(serviceImpl.GetMultipleViews));
+      serviceBinder.AddMethod(__Method_CopyView, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CopyViewRequest, global::CyviRel.CopyViewResponse>(serviceImpl.CopyView));
       // EnableShareView is the last of the eleven. A new operation must be added both here and to
       // the builder above.
-      serviceBinder.AddMethod(__Method_EnableShareView, serviceImpl.EnableShareView);
+      serviceBinder.AddMethod(__Method_EnableShareView, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EnableShareViewRequest, global::CyviRel.EnableShareViewResponse>(serviceImpl.EnableShareView));
     }
 
   }
