@@ -63,7 +63,7 @@ namespace CyviRel
 		/// </summary>
 		public static void BindService(ServiceBinderBase serviceBinder, IRPCViewsAdminBase serviceImpl)
 		{
-			serviceBinder.AddMethod(__Method_GetViewsAndUsersAdmin, serviceImpl.GetViewsAndUsersAdmin);
+			serviceBinder.AddMethod(__Method_GetViewsAndUsersAdmin, serviceImpl == null ? null : new UnaryServerMethod<GetViewsAndUsersAdminRequest, GetViewsAndUsersAdminResponse>(serviceImpl.GetViewsAndUsersAdmin));
 		}
 		#endregion
 		#region Client
