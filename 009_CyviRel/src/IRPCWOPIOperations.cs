@@ -160,8 +160,8 @@ namespace CyviRel {
     {
       // Binder overload used by ASP.NET Core hosting; it registers the same descriptors as the
       // builder form.
-      serviceBinder.AddMethod(__Method_CreateWOPIUserSession, new grpc::UnaryServerMethod<global::CyviRel.CreateWOPIUserSessionRequest, global::CyviRel.CreateWOPIUserSessionResponse>(serviceImpl.CreateWOPIUserSession));
-      serviceBinder.AddMethod(__Method_CreateContainerAccessToken, new grpc::UnaryServerMethod<global::CyviRel.CreateContainerAccessTokenRequest, global::CyviRel.CreateContainerAccessTokenResponse>(serviceImpl.CreateContainerAccessToken));
+      serviceBinder.AddMethod(__Method_CreateWOPIUserSession, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateWOPIUserSessionRequest, global::CyviRel.CreateWOPIUserSessionResponse>(serviceImpl.CreateWOPIUserSession));
+      serviceBinder.AddMethod(__Method_CreateContainerAccessToken, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateContainerAccessTokenRequest, global::CyviRel.CreateContainerAccessTokenResponse>(serviceImpl.CreateContainerAccessToken));
     }
   }
 }
