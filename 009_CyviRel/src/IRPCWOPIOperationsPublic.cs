@@ -1041,21 +1041,21 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCWOPIOperationsPublicBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_GetWOPIUserSessionKey, new grpc::UnaryServerMethod<global::CyviRel.GetWOPIUserSessionKeyRequest, global::CyviRel.GetWOPIUserSessionKeyResponse>(serviceImpl.GetWOPIUserSessionKey));
-      serviceBinder.AddMethod(__Method_WOPIFileCheckIn, new grpc::UnaryServerMethod<global::CyviRel.WOPIFileCheckInRequest, global::CyviRel.WOPIFileCheckInResponse>(serviceImpl.WOPIFileCheckIn));
-      serviceBinder.AddMethod(__Method_WOPIFileCheckOut, new grpc::UnaryServerMethod<global::CyviRel.WOPIFileCheckOutRequest, global::CyviRel.WOPIFileCheckOutResponse>(serviceImpl.WOPIFileCheckOut));
-      serviceBinder.AddMethod(__Method_EndWOPIUserSession, new grpc::UnaryServerMethod<global::CyviRel.EndWOPIUserSessionRequest, global::CyviRel.EndWOPIUserSessionResponse>(serviceImpl.EndWOPIUserSession));
-      serviceBinder.AddMethod(__Method_WOPIUploadFile, new grpc::UnaryServerMethod<global::CyviRel.WOPIUploadFileRequest, global::CyviRel.WOPIUploadFileResponse>(serviceImpl.WOPIUploadFile));
-      serviceBinder.AddMethod(__Method_WOPIUploadFileCommit, new grpc::UnaryServerMethod<global::CyviRel.WOPIUploadFileCommitRequest, global::CyviRel.WOPIUploadFileCommitResponse>(serviceImpl.WOPIUploadFileCommit));
-      serviceBinder.AddMethod(__Method_WOPIDownloadFile_Begin, new grpc::UnaryServerMethod<global::CyviRel.WOPIDownloadFile_BeginRequest, global::CyviRel.WOPIDownloadFile_BeginResponse>(serviceImpl.WOPIDownloadFile_Begin));
-      serviceBinder.AddMethod(__Method_WOPIDownloadFile_ReadBlock, new grpc::UnaryServerMethod<global::CyviRel.WOPIDownloadFile_ReadBlockRequest, global::CyviRel.WOPIDownloadFile_ReadBlockResponse>(serviceImpl.WOPIDownloadFile_ReadBlock));
-      serviceBinder.AddMethod(__Method_GetLockForWOPI, new grpc::UnaryServerMethod<global::CyviRel.GetLockForWOPIRequest, global::CyviRel.GetLockForWOPIResponse>(serviceImpl.GetLockForWOPI));
-      serviceBinder.AddMethod(__Method_SetLockForWOPI, new grpc::UnaryServerMethod<global::CyviRel.SetLockForWOPIRequest, global::CyviRel.SetLockForWOPIResponse>(serviceImpl.SetLockForWOPI));
-      serviceBinder.AddMethod(__Method_RemoveLockForWOPI, new grpc::UnaryServerMethod<global::CyviRel.RemoveLockForWOPIRequest, global::CyviRel.RemoveLockForWOPIResponse>(serviceImpl.RemoveLockForWOPI));
-      serviceBinder.AddMethod(__Method_GetActiveParticipants, new grpc::UnaryServerMethod<global::CyviRel.GetActiveParticipantsRequest, global::CyviRel.GetActiveParticipantsResponse>(serviceImpl.GetActiveParticipants));
-      serviceBinder.AddMethod(__Method_GetWOPIUserSession, new grpc::UnaryServerMethod<global::CyviRel.GetWOPIUserSessionRequest, global::CyviRel.GetWOPIUserSessionResponse>(serviceImpl.GetWOPIUserSession));
-      serviceBinder.AddMethod(__Method_GetContainerInfo, new grpc::UnaryServerMethod<global::CyviRel.GetContainerInfoRequest, global::CyviRel.GetContainerInfoResponse>(serviceImpl.GetContainerInfo));
-      serviceBinder.AddMethod(__Method_GetContainerContent, new grpc::UnaryServerMethod<global::CyviRel.GetContainerContentRequest, global::CyviRel.GetContainerContentResponse>(serviceImpl.GetContainerContent));
+      serviceBinder.AddMethod(__Method_GetWOPIUserSessionKey, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWOPIUserSessionKeyRequest, global::CyviRel.GetWOPIUserSessionKeyResponse>(serviceImpl.GetWOPIUserSessionKey));
+      serviceBinder.AddMethod(__Method_WOPIFileCheckIn, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WOPIFileCheckInRequest, global::CyviRel.WOPIFileCheckInResponse>(serviceImpl.WOPIFileCheckIn));
+      serviceBinder.AddMethod(__Method_WOPIFileCheckOut, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WOPIFileCheckOutRequest, global::CyviRel.WOPIFileCheckOutResponse>(serviceImpl.WOPIFileCheckOut));
+      serviceBinder.AddMethod(__Method_EndWOPIUserSession, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.EndWOPIUserSessionRequest, global::CyviRel.EndWOPIUserSessionResponse>(serviceImpl.EndWOPIUserSession));
+      serviceBinder.AddMethod(__Method_WOPIUploadFile, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WOPIUploadFileRequest, global::CyviRel.WOPIUploadFileResponse>(serviceImpl.WOPIUploadFile));
+      serviceBinder.AddMethod(__Method_WOPIUploadFileCommit, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WOPIUploadFileCommitRequest, global::CyviRel.WOPIUploadFileCommitResponse>(serviceImpl.WOPIUploadFileCommit));
+      serviceBinder.AddMethod(__Method_WOPIDownloadFile_Begin, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WOPIDownloadFile_BeginRequest, global::CyviRel.WOPIDownloadFile_BeginResponse>(serviceImpl.WOPIDownloadFile_Begin));
+      serviceBinder.AddMethod(__Method_WOPIDownloadFile_ReadBlock, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.WOPIDownloadFile_ReadBlockRequest, global::CyviRel.WOPIDownloadFile_ReadBlockResponse>(serviceImpl.WOPIDownloadFile_ReadBlock));
+      serviceBinder.AddMethod(__Method_GetLockForWOPI, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLockForWOPIRequest, global::CyviRel.GetLockForWOPIResponse>(serviceImpl.GetLockForWOPI));
+      serviceBinder.AddMethod(__Method_SetLockForWOPI, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SetLockForWOPIRequest, global::CyviRel.SetLockForWOPIResponse>(serviceImpl.SetLockForWOPI));
+      serviceBinder.AddMethod(__Method_RemoveLockForWOPI, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveLockForWOPIRequest, global::CyviRel.RemoveLockForWOPIResponse>(serviceImpl.RemoveLockForWOPI));
+      serviceBinder.AddMethod(__Method_GetActiveParticipants, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetActiveParticipantsRequest, global::CyviRel.GetActiveParticipantsResponse>(serviceImpl.GetActiveParticipants));
+      serviceBinder.AddMethod(__Method_GetWOPIUserSession, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWOPIUserSessionRequest, global::CyviRel.GetWOPIUserSessionResponse>(serviceImpl.GetWOPIUserSession));
+      serviceBinder.AddMethod(__Method_GetContainerInfo, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetContainerInfoRequest, global::CyviRel.GetContainerInfoResponse>(serviceImpl.GetContainerInfo));
+      serviceBinder.AddMethod(__Method_GetContainerContent, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetContainerContentRequest, global::CyviRel.GetContainerContentResponse>(serviceImpl.GetContainerContent));
     }
 
   }
