@@ -411,13 +411,13 @@ namespace CyviRel {
     /// <param name="serviceImpl">An object implementing the server-side handling logic.</param>
     public static void BindService(grpc::ServiceBinderBase serviceBinder, IRPCWebAccessAdminBase serviceImpl)
     {
-      serviceBinder.AddMethod(__Method_QueryADSIObjects, new grpc::UnaryServerMethod<global::CyviRel.QueryADSIObjectsRequest, global::CyviRel.QueryADSIObjectsResponse>(serviceImpl.QueryADSIObjects));
-      serviceBinder.AddMethod(__Method_CheckCommonRequirements, new grpc::UnaryServerMethod<global::CyviRel.CheckCommonRequirementsRequest, global::CyviRel.CheckCommonRequirementsResponse>(serviceImpl.CheckCommonRequirements));
-      serviceBinder.AddMethod(__Method_UseExistingWebSite, new grpc::UnaryServerMethod<global::CyviRel.UseExistingWebSiteRequest, global::CyviRel.UseExistingWebSiteResponse>(serviceImpl.UseExistingWebSite));
-      serviceBinder.AddMethod(__Method_CheckCommonRequirementsForWeb, new grpc::UnaryServerMethod<global::CyviRel.CheckCommonRequirementsForWebRequest, global::CyviRel.CheckCommonRequirementsForWebResponse>(serviceImpl.CheckCommonRequirementsForWeb));
-      serviceBinder.AddMethod(__Method_CreateWebSite, new grpc::UnaryServerMethod<global::CyviRel.CreateWebSiteRequest, global::CyviRel.CreateWebSiteResponse>(serviceImpl.CreateWebSite));
-      serviceBinder.AddMethod(__Method_CreateVirtualDirectory, new grpc::UnaryServerMethod<global::CyviRel.CreateVirtualDirectoryRequest, global::CyviRel.CreateVirtualDirectoryResponse>(serviceImpl.CreateVirtualDirectory));
-      serviceBinder.AddMethod(__Method_NotifyHttpGrpcService, new grpc::UnaryServerMethod<global::CyviRel.NotifyHttpGrpcServiceRequest, global::CyviRel.NotifyHttpGrpcServiceResponse>(serviceImpl.NotifyHttpGrpcService));
+      serviceBinder.AddMethod(__Method_QueryADSIObjects, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.QueryADSIObjectsRequest, global::CyviRel.QueryADSIObjectsResponse>(serviceImpl.QueryADSIObjects));
+      serviceBinder.AddMethod(__Method_CheckCommonRequirements, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckCommonRequirementsRequest, global::CyviRel.CheckCommonRequirementsResponse>(serviceImpl.CheckCommonRequirements));
+      serviceBinder.AddMethod(__Method_UseExistingWebSite, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UseExistingWebSiteRequest, global::CyviRel.UseExistingWebSiteResponse>(serviceImpl.UseExistingWebSite));
+      serviceBinder.AddMethod(__Method_CheckCommonRequirementsForWeb, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CheckCommonRequirementsForWebRequest, global::CyviRel.CheckCommonRequirementsForWebResponse>(serviceImpl.CheckCommonRequirementsForWeb));
+      serviceBinder.AddMethod(__Method_CreateWebSite, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateWebSiteRequest, global::CyviRel.CreateWebSiteResponse>(serviceImpl.CreateWebSite));
+      serviceBinder.AddMethod(__Method_CreateVirtualDirectory, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.CreateVirtualDirectoryRequest, global::CyviRel.CreateVirtualDirectoryResponse>(serviceImpl.CreateVirtualDirectory));
+      serviceBinder.AddMethod(__Method_NotifyHttpGrpcService, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.NotifyHttpGrpcServiceRequest, global::CyviRel.NotifyHttpGrpcServiceResponse>(serviceImpl.NotifyHttpGrpcService));
     }
 
   }
