@@ -127,7 +127,7 @@ namespace CyviRel {
     {
       // Overload for binders such as ASP.NET Core hosting; it registers the same method
       // descriptor.
-      serviceBinder.AddMethod(__Method_RegisterWebCompanion, new grpc::UnaryServerMethod<global::CyviRel.RegisterWebCompanionRequest, global::CyviRel.RegisterWebCompanionResponse>(serviceImpl.RegisterWebCompanion));
+      serviceBinder.AddMethod(__Method_RegisterWebCompanion, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RegisterWebCompanionRequest, global::CyviRel.RegisterWebCompanionResponse>(serviceImpl.RegisterWebCompanion));
     }
   }
 }
