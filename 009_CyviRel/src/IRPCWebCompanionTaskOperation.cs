@@ -161,8 +161,8 @@ namespace CyviRel {
     {
       // Binder registration for hosts such as ASP.NET Core; each method is bound to its own
       // delegate.
-      serviceBinder.AddMethod(__Method_AddWebCompanionTask, new grpc::UnaryServerMethod<global::CyviRel.AddWebCompanionTaskRequest, global::CyviRel.AddWebCompanionTaskResponse>(serviceImpl.AddWebCompanionTask));
-      serviceBinder.AddMethod(__Method_GetWebCompanionTask, new grpc::UnaryServerMethod<global::CyviRel.GetWebCompanionTaskRequest, global::CyviRel.GetWebCompanionTaskResponse>(serviceImpl.GetWebCompanionTask));
+      serviceBinder.AddMethod(__Method_AddWebCompanionTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddWebCompanionTaskRequest, global::CyviRel.AddWebCompanionTaskResponse>(serviceImpl.AddWebCompanionTask));
+      serviceBinder.AddMethod(__Method_GetWebCompanionTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWebCompanionTaskRequest, global::CyviRel.GetWebCompanionTaskResponse>(serviceImpl.GetWebCompanionTask));
     }
   }
 }
