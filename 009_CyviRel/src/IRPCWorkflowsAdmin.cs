@@ -141,11 +141,11 @@ namespace CyviRel {
     {
       // Same bindings as the builder overload, but reported to a binder supplied by the host, so
       // the host can decide how handlers are attached.
-      serviceBinder.AddMethod(__Method_RemoveWorkflow, serviceImpl.RemoveWorkflow);
-      serviceBinder.AddMethod(__Method_RemoveWorkflows, serviceImpl.RemoveWorkflows);
-      serviceBinder.AddMethod(__Method_AddWorkflow, serviceImpl.AddWorkflow);
-      serviceBinder.AddMethod(__Method_ModifyWorkflow, serviceImpl.ModifyWorkflow);
-      serviceBinder.AddMethod(__Method_GetWorkflows, serviceImpl.GetWorkflows);
+      serviceBinder.AddMethod(__Method_RemoveWorkflow, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveWorkflowRequest, global::CyviRel.RemoveWorkflowResponse>(serviceImpl.RemoveWorkflow));
+      serviceBinder.AddMethod(__Method_RemoveWorkflows, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.RemoveWorkflowsRequest, global::CyviRel.RemoveWorkflowsResponse>(serviceImpl.RemoveWorkflows));
+      serviceBinder.AddMethod(__Method_AddWorkflow, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddWorkflowRequest, global::CyviRel.AddWorkflowResponse>(serviceImpl.AddWorkflow));
+      serviceBinder.AddMethod(__Method_ModifyWorkflow, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ModifyWorkflowRequest, global::CyviRel.ModifyWorkflowResponse>(serviceImpl.ModifyWorkflow));
+      serviceBinder.AddMethod(__Method_GetWorkflows, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetWorkflowsRequest, global::CyviRel.GetWorkflowsResponse>(serviceImpl.GetWorkflows));
     }
 
     /// <summary>Client for IRPCWorkflowsAdmin</summary>
