@@ -243,8 +243,8 @@ namespace CyviRel {
     {
       // This binder form registers the same two methods as the builder form above and must be kept
       // in step with it when methods are added or removed.
-      serviceBinder.AddMethod(__Method_GetThumbnailOptions, new grpc::UnaryServerMethod<global::CyviRel.GetThumbnailOptionsRequest, global::CyviRel.GetThumbnailOptionsResponse>(serviceImpl.GetThumbnailOptions));
-      serviceBinder.AddMethod(__Method_GetDocumentFileThumbnail, new grpc::UnaryServerMethod<global::CyviRel.GetDocumentFileThumbnailRequest, global::CyviRel.GetDocumentFileThumbnailResponse>(serviceImpl.GetDocumentFileThumbnail));
+      serviceBinder.AddMethod(__Method_GetThumbnailOptions, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetThumbnailOptionsRequest, global::CyviRel.GetThumbnailOptionsResponse>(serviceImpl.GetThumbnailOptions));
+      serviceBinder.AddMethod(__Method_GetDocumentFileThumbnail, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetDocumentFileThumbnailRequest, global::CyviRel.GetDocumentFileThumbnailResponse>(serviceImpl.GetDocumentFileThumbnail));
     }
 
   }
