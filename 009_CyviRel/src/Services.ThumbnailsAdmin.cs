@@ -154,7 +154,7 @@ namespace CyviRel {
     {
       // This must register the same method as the builder form above so both binding paths expose
       // the same service.
-      serviceBinder.AddMethod(__Method_ResetThumbnailImages, new grpc::UnaryServerMethod<global::CyviRel.ResetThumbnailImagesRequest, global::CyviRel.ResetThumbnailImagesResponse>(serviceImpl.ResetThumbnailImages));
+      serviceBinder.AddMethod(__Method_ResetThumbnailImages, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ResetThumbnailImagesRequest, global::CyviRel.ResetThumbnailImagesResponse>(serviceImpl.ResetThumbnailImages));
     }
 
   }
