@@ -546,18 +546,18 @@ namespace CyviRel {
       // This overload lets the host supply its own binder, and AddMethod is called on it once per
       // method. Keep this list in step with the builder overload above, including the pairing of
       // each Method with the member of the same name.
-      serviceBinder.AddMethod(__Method_OpenTaskQueue, new grpc::UnaryServerMethod<global::CyviRel.OpenTaskQueueRequest, global::CyviRel.OpenTaskQueueResponse>(serviceImpl.OpenTaskQueue));
-      serviceBinder.AddMethod(__Method_AddTask, new grpc::UnaryServerMethod<global::CyviRel.AddTaskRequest, global::CyviRel.AddTaskResponse>(serviceImpl.AddTask));
-      serviceBinder.AddMethod(__Method_ReserveTasksForProcessing, new grpc::UnaryServerMethod<global::CyviRel.ReserveTasksForProcessingRequest, global::CyviRel.ReserveTasksForProcessingResponse>(serviceImpl.ReserveTasksForProcessing));
-      serviceBinder.AddMethod(__Method_UpdateTask, new grpc::UnaryServerMethod<global::CyviRel.UpdateTaskRequest, global::CyviRel.UpdateTaskResponse>(serviceImpl.UpdateTask));
-      serviceBinder.AddMethod(__Method_GetTaskQueues, new grpc::UnaryServerMethod<global::CyviRel.GetTaskQueuesRequest, global::CyviRel.GetTaskQueuesResponse>(serviceImpl.GetTaskQueues));
-      serviceBinder.AddMethod(__Method_GetTaskIdentifiersFromQueue, new grpc::UnaryServerMethod<global::CyviRel.GetTaskIdentifiersFromQueueRequest, global::CyviRel.GetTaskIdentifiersFromQueueResponse>(serviceImpl.GetTaskIdentifiersFromQueue));
-      serviceBinder.AddMethod(__Method_GetApplicationTasks, new grpc::UnaryServerMethod<global::CyviRel.GetApplicationTasksRequest, global::CyviRel.GetApplicationTasksResponse>(serviceImpl.GetApplicationTasks));
-      serviceBinder.AddMethod(__Method_SendBroadcastMessage, new grpc::UnaryServerMethod<global::CyviRel.SendBroadcastMessageRequest, global::CyviRel.SendBroadcastMessageResponse>(serviceImpl.SendBroadcastMessage));
-      serviceBinder.AddMethod(__Method_GetLatestBroadcastMessageIdentifiers, new grpc::UnaryServerMethod<global::CyviRel.GetLatestBroadcastMessageIdentifiersRequest, global::CyviRel.GetLatestBroadcastMessageIdentifiersResponse>(serviceImpl.GetLatestBroadcastMessageIdentifiers));
-      serviceBinder.AddMethod(__Method_GetNewBroadcastMessages, new grpc::UnaryServerMethod<global::CyviRel.GetNewBroadcastMessagesRequest, global::CyviRel.GetNewBroadcastMessagesResponse>(serviceImpl.GetNewBroadcastMessages));
-      serviceBinder.AddMethod(__Method_ClearAndDestroyTaskQueue, new grpc::UnaryServerMethod<global::CyviRel.ClearAndDestroyTaskQueueRequest, global::CyviRel.ClearAndDestroyTaskQueueResponse>(serviceImpl.ClearAndDestroyTaskQueue));
-      serviceBinder.AddMethod(__Method_AddScheduledTask, new grpc::UnaryServerMethod<global::CyviRel.AddScheduledTaskRequest, global::CyviRel.AddScheduledTaskResponse>(serviceImpl.AddScheduledTask));
+      serviceBinder.AddMethod(__Method_OpenTaskQueue, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.OpenTaskQueueRequest, global::CyviRel.OpenTaskQueueResponse>(serviceImpl.OpenTaskQueue));
+      serviceBinder.AddMethod(__Method_AddTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddTaskRequest, global::CyviRel.AddTaskResponse>(serviceImpl.AddTask));
+      serviceBinder.AddMethod(__Method_ReserveTasksForProcessing, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ReserveTasksForProcessingRequest, global::CyviRel.ReserveTasksForProcessingResponse>(serviceImpl.ReserveTasksForProcessing));
+      serviceBinder.AddMethod(__Method_UpdateTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.UpdateTaskRequest, global::CyviRel.UpdateTaskResponse>(serviceImpl.UpdateTask));
+      serviceBinder.AddMethod(__Method_GetTaskQueues, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetTaskQueuesRequest, global::CyviRel.GetTaskQueuesResponse>(serviceImpl.GetTaskQueues));
+      serviceBinder.AddMethod(__Method_GetTaskIdentifiersFromQueue, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetTaskIdentifiersFromQueueRequest, global::CyviRel.GetTaskIdentifiersFromQueueResponse>(serviceImpl.GetTaskIdentifiersFromQueue));
+      serviceBinder.AddMethod(__Method_GetApplicationTasks, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetApplicationTasksRequest, global::CyviRel.GetApplicationTasksResponse>(serviceImpl.GetApplicationTasks));
+      serviceBinder.AddMethod(__Method_SendBroadcastMessage, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.SendBroadcastMessageRequest, global::CyviRel.SendBroadcastMessageResponse>(serviceImpl.SendBroadcastMessage));
+      serviceBinder.AddMethod(__Method_GetLatestBroadcastMessageIdentifiers, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetLatestBroadcastMessageIdentifiersRequest, global::CyviRel.GetLatestBroadcastMessageIdentifiersResponse>(serviceImpl.GetLatestBroadcastMessageIdentifiers));
+      serviceBinder.AddMethod(__Method_GetNewBroadcastMessages, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.GetNewBroadcastMessagesRequest, global::CyviRel.GetNewBroadcastMessagesResponse>(serviceImpl.GetNewBroadcastMessages));
+      serviceBinder.AddMethod(__Method_ClearAndDestroyTaskQueue, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.ClearAndDestroyTaskQueueRequest, global::CyviRel.ClearAndDestroyTaskQueueResponse>(serviceImpl.ClearAndDestroyTaskQueue));
+      serviceBinder.AddMethod(__Method_AddScheduledTask, serviceImpl == null ? null : new grpc::UnaryServerMethod<global::CyviRel.AddScheduledTaskRequest, global::CyviRel.AddScheduledTaskResponse>(serviceImpl.AddScheduledTask));
     }
   }
 }
