@@ -248,6 +248,18 @@ namespace CyviRel.Wire.Tests
 		}
 
 		[Fact]
+		public void EveryServiceBindsWithoutAnImplementation()
+		{
+			// A host binds with no implementation to learn the method list (ASP.NET Core gRPC does).
+			foreach (Type service in typeof(TypedValueUnion).Assembly.GetTypes().Where(t => t.IsAbstract && t.IsSealed && t.GetNestedType(t.Name + "Base") != null))
+			{
+				RecordingBinder binder = new RecordingBinder();
+				service.GetMethod("BindService", new[] { typeof(ServiceBinderBase), service.GetNestedType(service.Name + "Base") }).Invoke(null, new object[] { binder, null });
+				Assert.NotEmpty(binder.Methods);
+			}
+		}
+
+		[Fact]
 		public void BoundObjectOperationsServiceAnswersItsTypedClient()
 		{
 			using (LocalServer server = new LocalServer(IRPCObjectOperations.BindService(new BlockReader())))
