@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 
 using DaltaDex.BL.Common;
@@ -312,6 +314,35 @@ namespace CyviRel.Wire.Tests
 				Assert.Equal(42UL, response.ServerVersion);
 				Assert.Equal(7UL, response.OldestCompatibleClientVersion);
 				Assert.NotNull(client.ObjectOperationsClient);
+			}
+		}
+
+		[Fact]
+		public void MFGrpcClientTrustsItsCustomRootCertificate()
+		{
+			using (RSA key = RSA.Create(2048))
+			{
+				CertificateRequest request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+				SubjectAlternativeNameBuilder names = new SubjectAlternativeNameBuilder();
+				names.AddDnsName("localhost");
+				request.CertificateExtensions.Add(names.Build());
+				request.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+				using (X509Certificate2 certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1)))
+				{
+					Server server = new Server { Services = { IRPCQueryVersion.BindService(new Version()) } };
+					int port = server.Ports.Add("localhost", 0, new SslServerCredentials(new[] { new KeyCertificatePair(certificate.ExportCertificatePem(), key.ExportPkcs8PrivateKeyPem()) }));
+					server.Start();
+					try
+					{
+						MFGrpcClient client = new MFGrpcClient(new Uri("https://localhost:" + port), certificate.ExportCertificatePem());
+
+						Assert.Equal(42UL, client.QueryVersionClient.QueryVersion(new QueryVersionRequest()).ServerVersion);
+					}
+					finally
+					{
+						server.ShutdownAsync().Wait();
+					}
+				}
 			}
 		}
 	}
