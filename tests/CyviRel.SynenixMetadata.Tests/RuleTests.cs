@@ -51,6 +51,20 @@ namespace SynenixMetadata.Tests
 			Assert.Equal("Order number", proposal.CustomData[TransientSuggestionCustomData.SuggestedNameKey]);
 		}
 
+		// A lookup suggested as text only is compared with an existing lookup value without failing;
+		// it is not the same value.
+		[Fact]
+		public void TextOnlyLookupIsComparedWithAnExistingLookup()
+		{
+			var existing = new PropertyValues();
+			var customer = new PropertyValue { PropertyDef = 1001 };
+			customer.TypedValue.SetValueToLookup(new Lookup { ObjectType = 200, Item = 1 });
+			existing.Add(-1, customer);
+			var textOnly = new PropertySuggestion { Id = 1001, DataType = PropertyDataType.Lookup, TextData = "Northwind Oy", Confidence = 0.9 };
+
+			Assert.False(Processor(new[] { textOnly }).CheckPropertyExistsWithSameValue(textOnly, existing));
+		}
+
 		// The loader pages through several lists; a page that exactly fills the batch continues in the
 		// same list, and no item is repeated or skipped.
 		[Fact]
