@@ -65,6 +65,17 @@ namespace SynenixMetadata.Tests
 			Assert.False(Processor(new[] { textOnly }).CheckPropertyExistsWithSameValue(textOnly, existing));
 		}
 
+		// A date given only as a structured date (no text) is written as that date.
+		[Fact]
+		public void StructuredDateWithoutTextIsConverted()
+		{
+			var date = new PropertySuggestion { Id = 1003, DataType = PropertyDataType.Date, DateData = new DateTime(2026, 1, 14), Confidence = 0.9 };
+
+			var value = Processor(new[] { date }).ConvertToPropertyValue(date);
+
+			Assert.Equal(new DateTime(2026, 1, 14), Convert.ToDateTime(value.TypedValue.Value).Date);
+		}
+
 		// The loader pages through several lists; a page that exactly fills the batch continues in the
 		// same list, and no item is repeated or skipped.
 		[Fact]
