@@ -107,6 +107,24 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Null(index["PartitionCount"]);
 		}
 
+		// J20.11: of a nested options object, only the allow-listed members are projected.
+		[Fact]
+		public void NestedIndexOptionsAreProjectedMemberByMember()
+		{
+			using var host = new Host();
+			host.Store.SetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", new NamedValues
+			{
+				["indices"] = new JObject
+				{
+					["Indices"] = new JArray(
+						new JObject { ["Name"] = "Smart", ["ServiceType"] = "SmartSearch", ["ConfigurationType"] = "shared", ["SmartSearchOptions"] = new JObject { ["ServiceUri"] = "https://s", ["ClientId"] = "c" } }),
+				}.ToString(),
+			});
+			var index = JObject.Parse(Manager.GetIndexConfigurationsForIndexing(Session(host))).SelectToken("Indices[0]");
+			Assert.Equal("https://s", (string)index.SelectToken("SmartSearchOptions.ServiceUri"));
+			Assert.Null(index.SelectToken("SmartSearchOptions.ClientId"));
+		}
+
 		// J20.13: column mappings are limited to 15, and a property is mapped only once.
 		[Fact]
 		public void ColumnMappingsAreLimitedAndUnique()
