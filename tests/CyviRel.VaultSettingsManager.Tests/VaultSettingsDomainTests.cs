@@ -181,5 +181,16 @@ namespace CyviRel.VaultSettingsManager.Tests
 			host.Store.SetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", new NamedValues { ["ui"] = "{\"synenix\":{\"synenixCustomChatUri\":\"https://other.example\"}}" });
 			Assert.Contains("Round-Tripping Failed", host.Run("VaultSettings", "GetDashboard"));
 		}
+
+		// J20.7: stored markup is shown in the dashboard as text.
+		[Fact]
+		public void DashboardShowsStoredMarkupAsText()
+		{
+			using var host = new Host();
+			host.Store.SetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings", new NamedValues { ["ui"] = "{\"synenix\":{\"synenixCustomChatUri\":\"<b>Chat</b>\"}}" });
+			var dashboard = host.Run("VaultSettings", "GetDashboard");
+			Assert.Contains("&lt;b&gt;Chat&lt;/b&gt;", dashboard);
+			Assert.DoesNotContain("<b>Chat</b>", dashboard);
+		}
 	}
 }
