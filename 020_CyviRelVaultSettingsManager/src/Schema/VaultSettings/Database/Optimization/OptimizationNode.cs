@@ -16,10 +16,10 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.Optimizatio
 		/// children with any value, including empty, false, 0 or an empty list. A key that has not
 		/// been set stays hidden, so the field only appears once it exists in the stored config.
 		/// </summary>
-		[DataMember(Name = "databaseDefragmentIndexesMode", EmitDefaultValue = false, Order = 1)]
+		[DataMember(Name = "databaseDefragmentIndexesMode", EmitDefaultValue = true, Order = 1)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_DefragmentIndexesMode", DefaultValue = DefragmentIndexesMode.OnlyMajor, ShowWhen = ".parent._children{.key == 'databaseDefragmentIndexesMode' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLDefragmentIndexesMode")]
-		public DefragmentIndexesMode DefragmentIndexesMode { get; set; }
+		public DefragmentIndexesMode DefragmentIndexesMode { get; set; } = DefragmentIndexesMode.OnlyMajor;
 
 		/// <summary>
 		/// Min 0 with no Max. Because EmitDefaultValue is false, a value of 0 is not serialized and
@@ -44,24 +44,24 @@ namespace CyviRel.VaultSettingsManager.Schema.VaultSettings.Database.Optimizatio
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLReorganizeIndexesFragmentationPercent")]
 		public int ReorganizeIndexesFragmentationPercent { get; set; }
 
-		[DataMember(Name = "databaseRebuildIndexesIndexScanMode", EmitDefaultValue = false, Order = 5)]
+		[DataMember(Name = "databaseRebuildIndexesIndexScanMode", EmitDefaultValue = true, Order = 5)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_RebuildIndexesIndexScanMode", DefaultValue = IndexScanMode.Sampled, ShowWhen = ".parent._children{.key == 'databaseRebuildIndexesIndexScanMode' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLRebuildIndexesIndexScanMode")]
-		public IndexScanMode RebuildIndexesIndexScanMode { get; set; }
+		public IndexScanMode RebuildIndexesIndexScanMode { get; set; } = IndexScanMode.Sampled;
 
-		[DataMember(Name = "databaseReorganizeIndexesIndexScanMode", EmitDefaultValue = false, Order = 6)]
+		[DataMember(Name = "databaseReorganizeIndexesIndexScanMode", EmitDefaultValue = true, Order = 6)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_ReorganizeIndexesIndexScanMode", DefaultValue = IndexScanMode.Sampled, ShowWhen = ".parent._children{.key == 'databaseReorganizeIndexesIndexScanMode' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLReorganizeIndexesIndexScanMode")]
-		public IndexScanMode ReorganizeIndexesIndexScanMode { get; set; }
+		public IndexScanMode ReorganizeIndexesIndexScanMode { get; set; } = IndexScanMode.Sampled;
 
 		/// <summary>
-		/// Enum defaults are editor hints only. The first enum member, value 0, is never emitted
-		/// because EmitDefaultValue is false.
+		/// Enum defaults are editor hints, matched by the initializers. The first enum member, value 0,
+		/// is emitted too because EmitDefaultValue is true.
 		/// </summary>
-		[DataMember(Name = "databaseRebuildIndexesOnline", EmitDefaultValue = false, Order = 7)]
+		[DataMember(Name = "databaseRebuildIndexesOnline", EmitDefaultValue = true, Order = 7)]
 		[JsonConfEditor(Label = "$$$__Label", HelpText = "$$$__HelpText", ResourceIdPrefix = "Database_Optimization_RebuildIndexesOnline", DefaultValue = RebuildIndexesOnline.OnlyIfNotOnAzureSql, ShowWhen = ".parent._children{.key == 'databaseRebuildIndexesOnline' && ( .value || .value === '' || .value === false || .value === 0 || .value.length === 0 ) }")]
 		[JsonMapping("ServerJson", "$.MFServer.MSSQLRebuildIndexesOnline")]
-		public RebuildIndexesOnline RebuildIndexesOnline { get; set; }
+		public RebuildIndexesOnline RebuildIndexesOnline { get; set; } = RebuildIndexesOnline.OnlyIfNotOnAzureSql;
 
 		/// <summary>
 		/// Visible only when the named feature is enabled. The range 1 to 100 excludes 0, which
