@@ -19,7 +19,10 @@ namespace CyviRel.ExternalConnectorHost.ApplicationHosting.CrossDomain
             Type exceptionType = instance.GetType();
             
             instance.GetObjectData(info, context);
-            info.AddValue("CrossDomainException::OriginalExceptionType", exceptionType.FullName);
+            if (!(instance is CrossDomainException))
+            {
+                info.AddValue("CrossDomainException::OriginalExceptionType", exceptionType.FullName);
+            }
         }
 
         /// <summary>
