@@ -94,6 +94,23 @@ namespace CyviRel.ExternalConnectorHost.Tests
 		}
 
 		[Fact]
+		public void A_restored_exception_keeps_its_type_name_when_serialized_again()
+		{
+			Exception restored = null;
+			CrossDomainExceptionStorage.Local.Capture(() =>
+			{
+				Store(Thrown(new InvalidOperationException("outer")));
+				Assert.True(CrossDomainExceptionStorage.TryGetException(null, out restored));
+			});
+			var stream = new MemoryStream();
+			new BinaryFormatter(null, CrossAppDomain).Serialize(stream, restored);
+			new BinaryFormatter(new ExceptionSurrogateSelector(), CrossAppDomain).Serialize(new MemoryStream(), restored);
+			stream.Position = 0;
+			var copy = Assert.IsType<CrossDomainException>(new BinaryFormatter(null, CrossAppDomain).Deserialize(stream));
+			Assert.Equal(typeof(InvalidOperationException).FullName, copy.OriginalExceptionType);
+		}
+
+		[Fact]
 		public void Without_a_stored_frame_nothing_is_restored()
 		{
 			var failure = new SerializationException("plain");
