@@ -89,6 +89,15 @@ namespace CyviRel.FileMetadataSync.Tests
 			Assert.Equal(40L, ((SettingsNode)((SettingsNode)((FileMetadataUpdater)Part014.Updater).LoadSettings(host.Vault, false)).GetNode("Excel")).GetValue<long>("CalculationStackSize", 30));
 		}
 
+		// J14.2: a vault whose settings were never saved still gets its workbook written.
+		[Fact]
+		public void WritesPropertiesIntoTheWorkbookWithoutSavedSettings()
+		{
+			string source = Workbook(), destination = Path.Combine(dir, "out.xlsx");
+			var request = new JObject { ["type"] = 0, ["id"] = 2, ["source"] = source, ["destination"] = destination };
+			Assert.Equal("true", host.ExecuteExtensionMethod(Part014.WriteMetadataMethod, request.ToString(), 1));
+		}
+
 		// J14.2: Word documents carry the references as custom document properties.
 		[Fact]
 		public void WritesPropertiesIntoAWordDocument()
