@@ -196,6 +196,30 @@ namespace SynenixCustomAgents.Tests
 		}
 
 		[Fact]
+		public void CredentialsTypedByHandReplaceACachedToken()
+		{
+			App.SetAuthenticationData(JsonConvert.SerializeObject(new
+			{
+				output = new[] { new { name = "AccessToken", value = new { dataType = "text", value = new { text = "user-token" } } } },
+			}));
+			var received = App.CredentialData;
+			Assert.True(SpinWait.SpinUntil(() => !ReferenceEquals(App.CredentialData, received), TimeSpan.FromSeconds(10)));
+			Assert.True(App.CheckAgentServiceTokenValidity());
+
+			App.SetAuthenticationData(JsonConvert.SerializeObject(new
+			{
+				output = new[]
+				{
+					new { name = "ClientId", value = new { dataType = "text", value = new { text = "typed-id" } } },
+					new { name = "ClientSecret", value = new { dataType = "text", value = new { text = "typed-secret" } } },
+				},
+			}));
+
+			Assert.Throws<HttpRequestException>(() => App.CheckAgentServiceTokenValidity());
+			App.ExecuteCommand(Context, "cmdButtonCommand__Logout");
+		}
+
+		[Fact]
 		public void CredentialsBroadcastWithoutSecretIsIgnored()
 		{
 			var before = App.CredentialData;
