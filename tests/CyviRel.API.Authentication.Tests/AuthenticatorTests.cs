@@ -96,6 +96,14 @@ namespace CyviRel.API.Authentication.Tests
 		}
 
 		[Fact]
+		public void GetVaultFindsTheVaultByALowerCaseGuid()
+		{
+			var result = authenticator.Connect("alice", "alice-pw", new ConnectionData());
+
+			Assert.Equal("Human Resources", result.GetVault(Hr.ToLowerInvariant()).Name);
+		}
+
+		[Fact]
 		public void LogInToAVaultOutsideTheConnectionThrows()
 		{
 			var result = authenticator.Connect("bob", "bob-pw", new ConnectionData());
