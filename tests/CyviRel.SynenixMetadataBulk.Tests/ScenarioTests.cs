@@ -35,6 +35,20 @@ namespace SynenixMetadataBulk.Tests
 			Assert.True(await s.WaitAsync(() => model.AmbState.AmbScenarioState.TriggerSource == "AutoRefresh", TimeSpan.FromSeconds(10)), Servers.Log(60));
 		}
 
+		// J1.3: jobs beyond JobsPerBatch go into a new batch.
+		[Fact]
+		public async Task StartPutsTheJobsIntoBatchesOfJobsPerBatch()
+		{
+			await using var s = await Servers.StartAsync(Servers.PaidSubscription, @"{ ""jobsPerBatch"": 2 }");
+			Assert.True(await s.WaitAsync(() => s.Application.ValueListSynchronizer.State.LastOperationCompleted > DateTime.MinValue, TimeSpan.FromSeconds(60)), "value lists synced\n" + Servers.Log());
+
+			s.Command("Start");
+
+			var model = Model(s);
+			Assert.True(await s.WaitAsync(() => model.AmbState.AmbScenarioState.MetadataBatches.JobsActual == 3u, TimeSpan.FromSeconds(30)), Servers.Log(120));
+			Assert.Equal(2, model.AmbState.AmbScenarioState.MetadataBatches.BatchesLocal.Count);
+		}
+
 		// J1.8: a run the server was doing when it stopped is resumed when it starts again.
 		[Fact]
 		public async Task ARunningScenarioIsResumedAfterARestart()
@@ -51,5 +65,6 @@ namespace SynenixMetadataBulk.Tests
 			Assert.True(await s.WaitAsync(() => resumed.State.ScenarioState.ManagedRetrievalCompletionTime > DateTime.MinValue, TimeSpan.FromSeconds(20)), Servers.Log());
 			Assert.Equal(3, resumed.State.ScenarioState.Count);
 		}
+
 	}
 }
