@@ -66,5 +66,22 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Equal(3, resumed.State.ScenarioState.Count);
 		}
 
+		// J1.1, J1.5: a stored configuration that cannot be read is passed over at start; the summary shows it as an error.
+		[Fact]
+		public async Task AnUnreadableConfigurationDoesNotStopTheOthersFromStarting()
+		{
+			await using var s = await Servers.StartAsync(Servers.UnpaidSubscription);
+			const string configurations = "8C102048-FC28-4D17-A795-39F9F85AF8A4.Configurations";
+			var values = s.Vault.NamedValueStorageOperations.GetNamedValues(CyviRelAPI.MFNamedValueType.MFConfigurationValue, configurations);
+			values["0-Unreadable"] = "{";
+			s.Vault.NamedValueStorageOperations.SetNamedValues(CyviRelAPI.MFNamedValueType.MFConfigurationValue, configurations, values);
+
+			await s.RestartAsync();
+
+			Assert.True(((AmbService)s.Application.BatchProcessor).IsStartupComplete, Servers.Log());
+			var summary = s.Admin(new { action = "dashboard" });
+			Assert.Contains("Invoices", summary);
+			Assert.Contains("There was an issue getting the instance data.", summary);
+		}
 	}
 }
