@@ -1,5 +1,5 @@
 // Stand-in for the intelligence-service suggestion members that 007's result mapper reads (012 reads the
-// same suggestions by the names in P012/IntelligenceServices.cs): the suggestion type, trust, reason and
+// same suggestions by the names in IntelligenceServices.cs): the suggestion type, trust, reason and
 // the typed values.
 namespace CyviRel.Extensibility.IntelligenceServices
 {
