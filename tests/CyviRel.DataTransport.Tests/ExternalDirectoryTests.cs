@@ -7,7 +7,7 @@ using CyviRel.DataTransport.Interface;
 namespace CyviRel.DataTransport.Tests
 {
 	/// <summary>
-	/// J5.3: external directories listed and inspected, failures reported, directories removed, transfers cancelled.
+	/// External directories listed and inspected, failures reported, directories removed, transfers cancelled.
 	/// </summary>
 	public class ExternalDirectoryTests
 	{

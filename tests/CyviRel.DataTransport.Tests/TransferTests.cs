@@ -9,7 +9,7 @@ using Azure.Storage.Blobs.Models;
 namespace CyviRel.DataTransport.Tests
 {
 	/// <summary>
-	/// J5.1 upload and J5.2 download of package directories.
+	/// Upload and download of package directories.
 	/// </summary>
 	public class TransferTests
 	{

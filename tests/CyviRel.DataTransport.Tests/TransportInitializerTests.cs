@@ -5,7 +5,7 @@ using CyviRel.DataTransport.Interface;
 namespace CyviRel.DataTransport.Tests
 {
 	/// <summary>
-	/// J13.1: a transport plug-in loaded by type.
+	/// A transport plug-in loaded by type.
 	/// </summary>
 	public class TransportInitializerTests
 	{

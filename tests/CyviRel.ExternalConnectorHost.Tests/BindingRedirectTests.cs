@@ -6,7 +6,7 @@ using CyviRel.ExternalConnectorHost.ApplicationHosting;
 
 namespace CyviRel.ExternalConnectorHost.Tests
 {
-	/// <summary>J7.1: the binding redirect of an app config kept in step with a deployed assembly.</summary>
+	/// <summary>The binding redirect of an app config kept in step with a deployed assembly.</summary>
 	public class BindingRedirectTests
 	{
 		private const string Token = "3f5a8e3c2b1d4e6f";

@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 
 namespace CyviRel.ExternalConnectorHost.Tests
 {
-	/// <summary>J7.6: the cloud agent settings, their copies and comparison, and where the helper keeps them.</summary>
+	/// <summary>The cloud agent settings, their copies and comparison, and where the helper keeps them.</summary>
 	public class CloudAgentSettingsTests
 	{
 		private static CloudAgentSettings Settings(bool enabled, string address) => new CloudAgentSettings

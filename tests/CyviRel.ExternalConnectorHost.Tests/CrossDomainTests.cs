@@ -13,7 +13,7 @@ using CyviRelAPI;
 
 namespace CyviRel.ExternalConnectorHost.Tests
 {
-	/// <summary>J7.3: exceptions carried across a serialization boundary, restored from the captured frame.</summary>
+	/// <summary>Exceptions carried across a serialization boundary, restored from the captured frame.</summary>
 	public class CrossDomainTests
 	{
 		private static readonly StreamingContext CrossAppDomain = new StreamingContext(StreamingContextStates.CrossAppDomain);

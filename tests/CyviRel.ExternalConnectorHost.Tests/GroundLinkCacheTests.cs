@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 
 namespace CyviRel.ExternalConnectorHost.Tests
 {
-	/// <summary>J7.4: GroundLink services and their connections kept in the vault's named-value storage.</summary>
+	/// <summary>GroundLink services and their connections kept in the vault's named-value storage.</summary>
 	public class GroundLinkCacheTests
 	{
 		private readonly Vault vault;

@@ -12,7 +12,7 @@ using CyviRel.ExternalConnectorHost.GroundLink.CloudAgent;
 namespace CyviRel.ExternalConnectorHost.Tests
 {
 	/// <summary>
-	/// J7.5: a remote external object type connection used through the GroundLink proxy: 003's OLE DB/ODBC
+	/// A remote external object type connection used through the GroundLink proxy: 003's OLE DB/ODBC
 	/// connection on a database of its own on this machine's PostgreSQL (EOT_PG_HOST/PORT/USER/PASSWORD as
 	/// in 003's tests; .ci/test creates the role).
 	/// </summary>

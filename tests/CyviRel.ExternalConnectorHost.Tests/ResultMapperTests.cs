@@ -16,7 +16,7 @@ using TypedValue = CyviRel.Common.Types.TypedValue;
 
 namespace CyviRel.ExternalConnectorHost.Tests
 {
-	/// <summary>J7.7: suggestions of an intelligence service mapped to property value suggestions of the vault.</summary>
+	/// <summary>Suggestions of an intelligence service mapped to property value suggestions of the vault.</summary>
 	public class ResultMapperTests : IDisposable
 	{
 		private const string Flag = "CYVIREL_FEATURE_EnableAdditionalPropertySuggestions";

@@ -4,7 +4,7 @@ using CyviRel.ExternalConnectorHost.ApplicationHosting;
 
 namespace CyviRel.ExternalConnectorHost.Tests
 {
-	/// <summary>J7.2: only listed applications with a verified signature may call as a trusted vault application.</summary>
+	/// <summary>Only listed applications with a verified signature may call as a trusted vault application.</summary>
 	public class TrustedCallGateTests
 	{
 		private static VaultApplicationInfo App(Guid guid, bool signed)

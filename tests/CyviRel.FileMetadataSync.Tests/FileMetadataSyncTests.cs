@@ -57,7 +57,7 @@ namespace CyviRel.FileMetadataSync.Tests
 			host.ExecuteExtensionMethod(Part020.BuiltInVaultExtensionMethod, new JArray("VaultSettings", "SaveConfiguration", settings.ToString()).ToString(), 1);
 		}
 
-		// J14.1: the CyviRel_* names of a workbook are its metadata references.
+		// The CyviRel_* names of a workbook are its metadata references.
 		[Fact]
 		public void FindsTheCyviRelReferences()
 		{
@@ -68,7 +68,7 @@ namespace CyviRel.FileMetadataSync.Tests
 			Assert.Throws<ApplicationException>(() => Part014.Updater.ContainsCyviRelProperties(Path.Combine(dir, "notes.txt"), true));
 		}
 
-		// J14.2: the host writes an object version's properties into a copy of the workbook.
+		// The host writes an object version's properties into a copy of the workbook.
 		[Fact]
 		public void WritesPropertiesIntoTheWorkbook()
 		{
@@ -89,7 +89,7 @@ namespace CyviRel.FileMetadataSync.Tests
 			Assert.Equal(40L, ((SettingsNode)((SettingsNode)((FileMetadataUpdater)Part014.Updater).LoadSettings(host.Vault, false)).GetNode("Excel")).GetValue<long>("CalculationStackSize", 30));
 		}
 
-		// J14.2: a vault whose settings were never saved still gets its workbook written.
+		// A vault whose settings were never saved still gets its workbook written.
 		[Fact]
 		public void WritesPropertiesIntoTheWorkbookWithoutSavedSettings()
 		{
@@ -98,7 +98,7 @@ namespace CyviRel.FileMetadataSync.Tests
 			Assert.Equal("true", host.ExecuteExtensionMethod(Part014.WriteMetadataMethod, request.ToString(), 1));
 		}
 
-		// J14.2: Word documents carry the references as custom document properties.
+		// Word documents carry the references as custom document properties.
 		[Fact]
 		public void WritesPropertiesIntoAWordDocument()
 		{
@@ -118,7 +118,7 @@ namespace CyviRel.FileMetadataSync.Tests
 				Assert.Equal("warehouse; schedule", doc.CustomFilePropertiesPart.Properties.Elements<DocumentFormat.OpenXml.CustomProperties.CustomDocumentProperty>().Single().InnerText);
 		}
 
-		// J14.3: vault settings come from the named-value storage, client settings through the
+		// Vault settings come from the named-value storage, client settings through the
 		// settings manager's extension method.
 		[Fact]
 		public void SettingsManagerReadsVaultAndClientSettings()

@@ -6,7 +6,7 @@ using VaultServer;
 
 namespace SynenixCustomAgents.Tests
 {
-	/// <summary>J2.4 and J2.6 as the admin client makes them: the vault server's admin route, through DalteTor.</summary>
+	/// <summary>The admin client's calls as it makes them: the vault server's admin route, through DalteTor.</summary>
 	public class AdminRouteTests : IClassFixture<AgentsHost>
 	{
 		private readonly AgentsHost host;

@@ -20,7 +20,7 @@ using Newtonsoft.Json;
 
 namespace SynenixCustomAgents.Tests
 {
-	/// <summary>J2.1–J2.6: 002 loaded by the vault server, its extension methods called through DalteTor.</summary>
+	/// <summary>002 loaded by the vault server, its extension methods called through DalteTor.</summary>
 	public class CustomAgentsTests : IClassFixture<AgentsHost>
 	{
 		private const string LicenceMessage = "No valid license. Agentic action was not executed.";

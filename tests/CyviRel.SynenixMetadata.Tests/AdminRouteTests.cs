@@ -5,7 +5,7 @@ using VaultServer.Parts;
 
 namespace SynenixMetadata.Tests
 {
-	/// <summary>J12.5 and J12.6 as the admin client makes them: the vault server's admin route.</summary>
+	/// <summary>The admin client's calls as it makes them: the vault server's admin route.</summary>
 	public class AdminRouteTests : IClassFixture<VaultFixture>
 	{
 		private readonly VaultFixture fixture;

@@ -33,7 +33,7 @@ namespace SynenixMetadata.Tests
 			}
 		}
 
-		// J12.3: a document checked in while automatic metadata is on gets its empty properties filled
+		// A document checked in while automatic metadata is on gets its empty properties filled
 		// with the service's confident values, in a new version recorded as the metadata agent's.
 		[Fact]
 		public void CheckedInDocumentIsFilledThroughTheTaskQueue()

@@ -32,7 +32,7 @@ namespace SynenixMetadata.Tests
 
 		private SynenixMetadataService Service => (SynenixMetadataService)fixture.Part.Service;
 
-		// J12.1 with a PDF: the suggestions come from the lines of the PDF file's text.
+		// With a PDF, the suggestions come from the lines of the PDF file's text.
 		[Fact]
 		public void SuggestionsComeFromAPdfFile()
 		{
@@ -51,7 +51,7 @@ namespace SynenixMetadata.Tests
 			Assert.Equal("Printer paper.", (string)suggestions["Description"]["value"]);
 		}
 
-		// J12.6: the default configuration declares the description and configures its instruction.
+		// The default configuration declares the description and configures its instruction.
 		[Fact]
 		public void DefaultConfigurationDeclaresTheDescription()
 		{
@@ -62,7 +62,7 @@ namespace SynenixMetadata.Tests
 			Assert.False(string.IsNullOrWhiteSpace(configuration.CustomConfiguration.AdditionalPropertyConfigurations.Single().Instruction));
 		}
 
-		// J12.6: validation reports an unresolved classification property, an out-of-range number of
+		// Validation reports an unresolved classification property, an out-of-range number of
 		// new properties, duplicate declarations and too long instructions.
 		[Fact]
 		public void ValidationReportsTheConfigurationFaults()
@@ -87,7 +87,7 @@ namespace SynenixMetadata.Tests
 			Assert.Contains(findings, f => f.Type == ValidationFindingType.Error && f.Area == "Instruction");
 		}
 
-		// J12.6: the terminology offers the vault's properties as terms.
+		// The terminology offers the vault's properties as terms.
 		[Fact]
 		public void TerminologyOffersTheVaultProperties()
 		{
@@ -95,7 +95,7 @@ namespace SynenixMetadata.Tests
 			Assert.Contains(terminology.Thesaurus.Terms, t => t.Name == "Customer");
 		}
 
-		// J12.7: on a vault without configuration, start-up stores the default configuration, creates
+		// On a vault without configuration, start-up stores the default configuration, creates
 		// the description property it declares and sets the classification property.
 		[Fact]
 		public void StartOnANewVaultEnsuresTheRequiredProperties()

@@ -11,7 +11,7 @@ namespace SynenixMetadata.Tests
 
 		public PromoteTests(VaultFixture fixture) { this.fixture = fixture; }
 
-		// J12.2: an accepted new property (a discovered, transient suggestion) is created in the vault
+		// An accepted new property (a discovered, transient suggestion) is created in the vault
 		// and added to the configuration, with its instruction and the class as its restriction.
 		[Fact]
 		public void PromotingAnAcceptedNewPropertyCreatesIt()

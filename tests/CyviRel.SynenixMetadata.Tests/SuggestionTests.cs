@@ -10,7 +10,7 @@ namespace SynenixMetadata.Tests
 
 		public SuggestionTests(VaultFixture fixture) { this.fixture = fixture; }
 
-		// J12.1: suggestions for a seeded text document come from its text, in the properties' types.
+		// Suggestions for a seeded text document come from its text, in the properties' types.
 		[Fact]
 		public void SuggestionsComeFromTheFileText()
 		{

@@ -14,7 +14,7 @@ namespace SynenixMetadata.Tests
 
 		public SyncAndDashboardTests(VaultFixture fixture) { this.fixture = fixture; }
 
-		// J12.4: the value-list sync task sends the configured lookups' items to the LLM service's
+		// The value-list sync task sends the configured lookups' items to the LLM service's
 		// index (the first run is queued 30 s after start), after which lookups come back as items;
 		// the dashboard sync task writes the request history to the vault.
 		[Fact]
@@ -40,7 +40,7 @@ namespace SynenixMetadata.Tests
 				&& JArray.Parse(history).Count > 0, TimeSpan.FromSeconds(20)), "the request history was not stored");
 		}
 
-		// J12.5: the dashboard shows the service connection, the requests and the configured properties.
+		// The dashboard shows the service connection, the requests and the configured properties.
 		[Fact]
 		public void DashboardRenders()
 		{

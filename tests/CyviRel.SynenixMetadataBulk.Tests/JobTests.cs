@@ -32,7 +32,6 @@ namespace SynenixMetadataBulk.Tests
 			Assert.True(await s.WaitAsync(() => s.Application.ValueListSynchronizer.State.LastOperationCompleted > DateTime.MinValue, TimeSpan.FromSeconds(60)), "value lists synced\n" + Servers.Log());
 		}
 
-		// J1.1
 		[Fact]
 		public void StartUpRegistersTheQueuesAndRunsTheDeferredTasks()
 		{
@@ -45,7 +44,6 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Contains(s.Application.Services, service => service?.GetType() == typeof(CyviRel.SynenixMetadataBulk.Subscription.SubscriptionStatusService));
 		}
 
-		// J1.2
 		[Fact]
 		public async Task EvaluateCountsTheObjectsTheSearchFindsAndEstimatesTheJobs()
 		{
@@ -61,12 +59,12 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Equal(RunStateEnum.Idle, Model.State.RunState);
 			Assert.Equal(0, Model.State.EvaluationState.Count);
 
-			// J1.6: the stopped instance's configuration is saved again (its authorization check runs).
+			// The stopped instance's configuration is saved again (its authorization check runs).
 			var saved = s.Vault.NamedValueStorageOperations.GetNamedValues(CyviRelAPI.MFNamedValueType.MFConfigurationValue, "8C102048-FC28-4D17-A795-39F9F85AF8A4.Configurations")[Servers.InstanceId] as string;
 			s.Admin(new { action = "save", instanceId = Servers.InstanceId, configuration = saved });
 		}
 
-		// J1.3 (rule: no batch without an allowed quota), J1.7
+		// No batch without an allowed quota.
 		[Fact]
 		public async Task StartCreatesNoBatchWhileTheSubscriptionIsUnpaid()
 		{
@@ -81,7 +79,6 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Contains(CyviRel.VAF.Configuration.Logging.LogManager.Entries, e => e.Message.Contains("Quota HardDenied for 150"));
 		}
 
-		// J1.4
 		[Fact]
 		public async Task ValueListsAreSentToTheMetadataService()
 		{
@@ -93,7 +90,6 @@ namespace SynenixMetadataBulk.Tests
 			Assert.True(s.Application.ValueListSynchronizer.State.NextTaskActivation > DateTime.UtcNow.AddHours(23), "next sync in 24 h");
 		}
 
-		// J1.5
 		[Fact]
 		public void DashboardsRenderTheSummaryAndTheInstance()
 		{
@@ -108,7 +104,6 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Contains("Invoices", instance);
 		}
 
-		// J1.6
 		[Fact]
 		public void ConfigurationIsSavedAndValidated()
 		{
@@ -139,7 +134,7 @@ namespace SynenixMetadataBulk.Tests
 			Assert.DoesNotContain("Third", JsonConvert.DeserializeObject<string[]>(s.Admin(new { action = "instances" })));
 		}
 
-		// J1.3: the admin client lists an instance's commands with the calls they carry, and runs them through those.
+		// The admin client lists an instance's commands with the calls they carry, and runs them through those.
 		[Fact]
 		public void CommandsAreListedWithTheCallsTheyCarry()
 		{
@@ -150,7 +145,7 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Contains("RefreshDashboard", s.Command("Refresh"));
 		}
 
-		// J1.8: another node's status request is recorded (by the handler alone).
+		// Another node's status request is recorded (by the handler alone).
 		[Fact]
 		public async Task AnotherNodesStatusRequestIsRecorded()
 		{

@@ -29,13 +29,13 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Equal(1, model.AmbState.AmbScenarioState.MetadataBatches.BatchesLocal.Count);
 			Assert.Equal(3u, model.AmbState.AmbScenarioState.MetadataBatches.JobsActual);
 
-			// J1.8: the next run of the auto-refresh schedule starts once the interval since the last run has passed.
+			// The next run of the auto-refresh schedule starts once the interval since the last run has passed.
 			Assert.True(await s.WaitAsync(() => model.State.RunState == RunStateEnum.Idle, TimeSpan.FromSeconds(10)));
 			model.AmbState.AmbScenarioState.LastSuccessfulRunTimestampUtc = DateTime.UtcNow.AddMinutes(-10);
 			Assert.True(await s.WaitAsync(() => model.AmbState.AmbScenarioState.TriggerSource == "AutoRefresh", TimeSpan.FromSeconds(10)), Servers.Log(60));
 		}
 
-		// J1.3: jobs beyond JobsPerBatch go into a new batch.
+		// Jobs beyond JobsPerBatch go into a new batch.
 		[Fact]
 		public async Task StartPutsTheJobsIntoBatchesOfJobsPerBatch()
 		{
@@ -49,7 +49,7 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Equal(2, model.AmbState.AmbScenarioState.MetadataBatches.BatchesLocal.Count);
 		}
 
-		// J1.8: a run the server was doing when it stopped is resumed when it starts again.
+		// A run the server was doing when it stopped is resumed when it starts again.
 		[Fact]
 		public async Task ARunningScenarioIsResumedAfterARestart()
 		{
@@ -66,7 +66,7 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Equal(3, resumed.State.ScenarioState.Count);
 		}
 
-		// J1.1, J1.5: a stored configuration that cannot be read is passed over at start; the summary shows it as an error.
+		// A stored configuration that cannot be read is passed over at start; the summary shows it as an error.
 		[Fact]
 		public async Task AnUnreadableConfigurationDoesNotStopTheOthersFromStarting()
 		{

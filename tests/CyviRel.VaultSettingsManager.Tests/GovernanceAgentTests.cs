@@ -14,7 +14,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			["Properties"] = new JArray(new JObject { ["Property"] = "PD.Keywords", ["Operator"] = op, ["PropertyValue"] = value }),
 		};
 
-		// J20.12: a saved rule is stored as a custodian rule and read back with its new ID.
+		// A saved rule is stored as a custodian rule and read back with its new ID.
 		[Fact]
 		public void SavedRuleIsStoredAndReadBack()
 		{
@@ -33,7 +33,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Contains("Secret keywords", host.Run("GovernanceAgent", "GetDashboard"));
 		}
 
-		// J20.12: an operator that doesn't suit the property's data type blocks the save.
+		// An operator that doesn't suit the property's data type blocks the save.
 		[Fact]
 		public void OperatorMustSuitTheDataType()
 		{
@@ -45,7 +45,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.False(host.Store.GetNamedValues((MFNamedValueType)7, "CyviRel.VaultSettingsManager.GovernanceAgent").Contains("PurviewRules"));
 		}
 
-		// J20.12: the label drop-down offers the sensitivity labels stored in the vault.
+		// The label drop-down offers the sensitivity labels stored in the vault.
 		[Fact]
 		public void SchemaOffersTheStoredSensitivityLabels()
 		{

@@ -12,7 +12,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 
 		private static CyviRelAPI.Vault Session(Host host) => host.Server.Vault.CloneAs(1);
 
-		// J20.8: client settings are the stored client branch; admin-client settings the MFAdmin branch.
+		// Client settings are the stored client branch; admin-client settings the MFAdmin branch.
 		[Fact]
 		public void ClientAndAdminClientSettingsComeFromTheirBranches()
 		{
@@ -28,7 +28,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Null(admin["MFServer"]);
 		}
 
-		// J20.9 + J20.5: the licences taken into use decide the members the schema shows.
+		// The licences taken into use decide the members the schema shows.
 		[Fact]
 		public void LicencesTakenIntoUseShowLicensedMembers()
 		{
@@ -44,7 +44,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.DoesNotContain(EventLogMembers(), m => (string)m["Key"] == "UserActionLogNodeEmpty");
 		}
 
-		// J20.9: an enabled Synenix index needs the Synenix licence.
+		// An enabled Synenix index needs the Synenix licence.
 		[Fact]
 		public void SynenixIndexNeedsTheLicence()
 		{
@@ -61,7 +61,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.DoesNotContain("license", Findings());
 		}
 
-		// J20.10: metadata card rules taken in from a namespace change go out to replication and come back.
+		// Metadata card rules taken in from a namespace change go out to replication and come back.
 		[Fact]
 		public void MetadataCardRulesRoundTripThroughReplication()
 		{
@@ -85,7 +85,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Contains("class=3", (string)rules3[key]);
 		}
 
-		// J20.11: indexers get only the shared low-latency indexes, with the allow-listed members.
+		// Indexers get only the shared low-latency indexes, with the allow-listed members.
 		[Fact]
 		public void IndexConfigurationsForIndexingAreProjected()
 		{
@@ -107,7 +107,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Null(index["PartitionCount"]);
 		}
 
-		// J20.11: of a nested options object, only the allow-listed members are projected.
+		// Of a nested options object, only the allow-listed members are projected.
 		[Fact]
 		public void NestedIndexOptionsAreProjectedMemberByMember()
 		{
@@ -125,7 +125,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Null(index.SelectToken("SmartSearchOptions.ClientId"));
 		}
 
-		// J20.13: column mappings are limited to 15, and a property is mapped only once.
+		// Column mappings are limited to 15, and a property is mapped only once.
 		[Fact]
 		public void ColumnMappingsAreLimitedAndUnique()
 		{

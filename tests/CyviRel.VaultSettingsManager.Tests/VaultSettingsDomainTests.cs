@@ -11,7 +11,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 		private static NamedValues Stored(Host host)
 			=> host.Store.GetNamedValues(MFNamedValueType.MFSystemJsonFile, "CyviRel.Settings");
 
-		// J20.1: the admin commands, answered from the settings.
+		// The admin commands, answered from the settings.
 		[Fact]
 		public void AdminCommandsWorkOnTheStoredSettings()
 		{
@@ -32,7 +32,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.True((bool)JObject.Parse(host.Run("VaultSettings", "GetClientConfiguration")).SelectToken("PDFConverter.Cad.EnableNonPreviewConversion"));
 		}
 
-		// J20.1: a user without a login account gets no validation and no configuration.
+		// A user without a login account gets no validation and no configuration.
 		[Fact]
 		public void UnknownUserIsRefusedExceptForValidation()
 		{
@@ -43,7 +43,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.ThrowsAny<Exception>(() => host.Server.ExecuteExtensionMethod(Host.Method, "[\"VaultSettings\"]", 1));
 		}
 
-		// J20.2: the merged settings come without passwords; reading through the domain fills and
+		// The merged settings come without passwords; reading through the domain fills and
 		// stores missing array element GUIDs (the read-only settings read leaves them out).
 		[Fact]
 		public void ReadFillsArrayElementGuidsAndStripsPasswords()
@@ -69,7 +69,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 		private static string Part020SettingsJson(Host host)
 			=> VaultServer.Parts.Part020.SettingsManager.GetSettingsJsonEx(host.Server.Vault.CloneAs(0), 0, ResolveLoginAccount.StartingFromVault);
 
-		// J20.3: only administrators save; members above the user's level keep their value.
+		// Only administrators save; members above the user's level keep their value.
 		[Fact]
 		public void SaveEnforcesAdminAndSecurityLevels()
 		{
@@ -90,7 +90,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Equal(77, (int)JObject.Parse((string)Stored(host)["configuration"]).SelectToken("MFServer.ScriptTimeoutInSeconds"));
 		}
 
-		// J20.3: turning the CSV injection protection off asks first; the confirmed save stores it.
+		// Turning the CSV injection protection off asks first; the confirmed save stores it.
 		[Fact]
 		public void HighImpactChangeAsksForConfirmation()
 		{
@@ -107,7 +107,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.False((bool)JObject.Parse((string)Stored(host)["client"]).SelectToken("Listing.Exporting.PreventCSVInjectionsInExportedValues"));
 		}
 
-		// J20.4: structure references, hierarchies and templates are checked.
+		// Structure references, hierarchies and templates are checked.
 		[Fact]
 		public void ValidateChecksStructureHierarchiesAndTemplates()
 		{
@@ -126,7 +126,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Contains(findings, d => d.Contains("\"NoSuchType\" does not exist"));
 		}
 
-		// J20.5: the schema labels members from the resources and leaves out flagged-off features.
+		// The schema labels members from the resources and leaves out flagged-off features.
 		[Fact]
 		public void SchemaShowsMembersByFeatureFlag()
 		{
@@ -149,7 +149,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			}
 		}
 
-		// J20.6: legacy index settings and the old named-value namespace are read in the new form.
+		// Legacy index settings and the old named-value namespace are read in the new form.
 		[Fact]
 		public void LegacySettingsAreMigratedOnRead()
 		{
@@ -171,7 +171,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Equal(42, (int)settings.SelectToken("pdfConversion.excel.calculationStackSize"));
 		}
 
-		// J20.7: the dashboard tells whether the stored editor JSON round-trips.
+		// The dashboard tells whether the stored editor JSON round-trips.
 		[Fact]
 		public void DashboardReportsRoundTrip()
 		{
@@ -182,7 +182,7 @@ namespace CyviRel.VaultSettingsManager.Tests
 			Assert.Contains("Round-Tripping Failed", host.Run("VaultSettings", "GetDashboard"));
 		}
 
-		// J20.7: stored markup is shown in the dashboard as text.
+		// Stored markup is shown in the dashboard as text.
 		[Fact]
 		public void DashboardShowsStoredMarkupAsText()
 		{

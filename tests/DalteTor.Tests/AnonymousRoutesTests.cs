@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace DalteTor.Tests
 {
-	/// <summary>J15.1 and J15.2: DalteTor's routes, end to end through the vault server's gRPC endpoint.</summary>
+	/// <summary>DalteTor's routes, end to end through the vault server's gRPC endpoint.</summary>
 	public class AnonymousRoutesTests : IClassFixture<Servers>
 	{
 		private readonly Servers servers;

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 namespace PRIVITOR.Tests
 {
-	/// <summary>J17.1: the application routes of ApplicationHandler, over HTTP.</summary>
+	/// <summary>The application routes of ApplicationHandler, over HTTP.</summary>
 	[Collection("web app")]
 	public class ApplicationRoutesTests
 	{

@@ -4,7 +4,7 @@ using Newtonsoft.Json.Linq;
 
 namespace PRIVITOR.Tests
 {
-	/// <summary>J17.2: the object routes of ObjectHandler, over HTTP, on the vault server's sample seed.</summary>
+	/// <summary>The object routes of ObjectHandler, over HTTP, on the vault server's sample seed.</summary>
 	[Collection("web app")]
 	public class ObjectRoutesTests
 	{
