@@ -140,17 +140,17 @@ namespace CyviRel.ServerBackends.Llm.Client
 
         private static ErrorCode ToErrorCode(HttpStatusCode status)
         {
-            switch ((int)status)
+            switch (status)
             {
-                case 200: return ErrorCode.Success;
-                case 400: return ErrorCode.InvalidRequest;
-                case 401:
-                case 403: return ErrorCode.Unauthorized;
-                case 408:
-                case 504: return ErrorCode.Timeout;
-                case 429: return ErrorCode.RateLimited;
-                case 502:
-                case 503: return ErrorCode.ServiceUnavailable;
+                case HttpStatusCode.OK: return ErrorCode.Success;
+                case HttpStatusCode.BadRequest: return ErrorCode.InvalidRequest;
+                case HttpStatusCode.Unauthorized:
+                case HttpStatusCode.Forbidden: return ErrorCode.Unauthorized;
+                case HttpStatusCode.RequestTimeout:
+                case HttpStatusCode.GatewayTimeout: return ErrorCode.Timeout;
+                case HttpStatusCode.TooManyRequests: return ErrorCode.RateLimited;
+                case HttpStatusCode.BadGateway:
+                case HttpStatusCode.ServiceUnavailable: return ErrorCode.ServiceUnavailable;
                 default: return ErrorCode.InternalError;
             }
         }
