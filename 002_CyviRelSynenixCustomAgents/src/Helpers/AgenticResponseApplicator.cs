@@ -360,7 +360,7 @@ namespace CyviRel.Synenix.Custom.Agents.Helpers
                     // Blank reasoning becomes null, keeping this list the same length and order as
                     // allValues.
                     var chainsOfThought = lookupItems.Select(item =>
-                        string.IsNullOrWhiteSpace(item.ChainOfThought) ? (string)null : item.ChainOfThought).ToList();
+                        string.IsNullOrWhiteSpace(item.ChainOfThought) ? null : item.ChainOfThought).ToList();
 
                     outcome.AppliedValues = allValues;
 
