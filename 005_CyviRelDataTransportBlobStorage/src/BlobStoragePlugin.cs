@@ -305,13 +305,13 @@ namespace CyviRel.DataTransport.BlobStorage
 
 						//check if file already exists, and length is equal
 						int value = unchecked((int)0xFFFFFFFF);
-						IntPtr iPtr = new IntPtr(value);
+						IntPtr invalidHandleValue = new IntPtr(value);
 
 						bool skipDownload = false;
 						FileApi.WIN32_FIND_DATA fileInfo = new FileApi.WIN32_FIND_DATA();
-						IntPtr test = FileApi.FindFirstFileW(localName, ref fileInfo);
+						IntPtr findHandle = FileApi.FindFirstFileW(localName, ref fileInfo);
 
-						if (!test.Equals(iPtr))
+						if (!findHandle.Equals(invalidHandleValue))
 						{
 							long? BlobLength = blobItem.Properties.ContentLength;
 							long FileLength = fileInfo.nFileSizeHigh + fileInfo.nFileSizeLow;
@@ -882,8 +882,8 @@ namespace CyviRel.DataTransport.BlobStorage
 				string temp = dir.TrimEnd('/').Replace(localFolder, "");
 				if (directories.Contains(temp))
 				{
-					var midName = dir + markerFileName;
-					var markerFileToUpload = this.PluginOptions.Container.GetBlobClient(midName);
+					var markerBlobName = dir + markerFileName;
+					var markerFileToUpload = this.PluginOptions.Container.GetBlobClient(markerBlobName);
 					uploadedMarkerFiles.Add(markerFileToUpload);
 
 					maxConcurrentUploads.Wait();
