@@ -511,8 +511,8 @@ namespace CyviRel.ExternalConnectorHost.IntelligenceServiceHosting
                 return true;
 
             // Defensive measure to not fail on internal server error
-            PropertyValue great = existingPropertyValueCollection.FirstOrDefault(x => x.PropertyDef == parentObjType.DefaultPropertyDef);
-            if (great == null || great.Value == null || great.Value.Value.IsNull || great.Value.Value.Lookup == null)
+            PropertyValue existingOwnerValue = existingPropertyValueCollection.FirstOrDefault(x => x.PropertyDef == parentObjType.DefaultPropertyDef);
+            if (existingOwnerValue == null || existingOwnerValue.Value == null || existingOwnerValue.Value.Value.IsNull || existingOwnerValue.Value.Value.Lookup == null)
                 return true;
 
             // Defensive measure to not fail on internal server error
@@ -521,16 +521,16 @@ namespace CyviRel.ExternalConnectorHost.IntelligenceServiceHosting
                 return true;
 
             // Reads which owner the suggested item belongs to.
-            CyviRelAPI.PropertyValue existingLookupValue2 = latestObjectVersionAndProperties.Properties.SearchForPropertyEx(parentObjType.OwnerPropertyDef, true);
+            CyviRelAPI.PropertyValue itemOwnerValue = latestObjectVersionAndProperties.Properties.SearchForPropertyEx(parentObjType.OwnerPropertyDef, true);
 
-            if (existingLookupValue2 != null && existingLookupValue2.Value != null)
+            if (itemOwnerValue != null && itemOwnerValue.Value != null)
             {
                 // Defensive measure to not fail on internal server error
-                var currentValue = existingLookupValue2?.Value?.GetValueAsLookup();
+                var currentValue = itemOwnerValue?.Value?.GetValueAsLookup();
                 if (currentValue == null)
                     return true;
 
-                Lookup suggested = great.Value.Value.Lookup;
+                Lookup suggested = existingOwnerValue.Value.Value.Lookup;
                 // Valid only when the item's owner equals the owner already set on the object,
                 // comparing both ID and type.
                 return suggested.ObjID.ID == currentValue.Item && suggested.ObjID.Type == currentValue.ObjectType;
@@ -538,7 +538,7 @@ namespace CyviRel.ExternalConnectorHost.IntelligenceServiceHosting
 
             // Reached when the suggested item has no owner value. It is accepted only if the
             // object's owner property displays as empty.
-            return great.Value.GetDisplayValue() == "";
+            return existingOwnerValue.Value.GetDisplayValue() == "";
         }
 
         /// <summary>
