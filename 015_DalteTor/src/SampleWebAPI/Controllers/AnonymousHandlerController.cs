@@ -113,12 +113,11 @@ namespace SampleWebAPI.Controllers
                 }
 
                 string vaultGuidWithCurlyBrackets = vaultGuid.FormattedVaultString();
-                string methodNameString = methodName;
                 string httpMethod = this.httpContext.Request.Method;
                 string queryString = this.httpContext.Request.Path + this.httpContext.Request.QueryString;
                 var httpHeaders = HttpHelper.ExtractHttpHeaders(this.httpContext.Request.Headers);
                 var requestBody = await HttpHelper.ExtractHttpBodyAsync(this.httpContext);
-                BaseService.ExecuteAnonymousExtensionMethod(vaultGuidWithCurlyBrackets, methodNameString, httpMethod, queryString, httpHeaders, requestBody, out Google.Protobuf.ByteString responseBody, out var anonymousHttpResponseHeaders);
+                BaseService.ExecuteAnonymousExtensionMethod(vaultGuidWithCurlyBrackets, methodName, httpMethod, queryString, httpHeaders, requestBody, out Google.Protobuf.ByteString responseBody, out var anonymousHttpResponseHeaders);
                 var response = new JsonResult(responseBody.ToStringUtf8());
                 response.StatusCode = 200;
 
@@ -164,12 +163,11 @@ namespace SampleWebAPI.Controllers
                 }
 
                 string vaultGuidWithCurlyBrackets = vaultGuid.FormattedVaultString();
-                string methodNameString = methodName;
                 string httpMethod = this.httpContext.Request.Method;
                 string queryString = this.httpContext.Request.Path + this.httpContext.Request.QueryString;
                 var httpHeaders = HttpHelper.ExtractHttpHeaders(this.httpContext.Request.Headers);
                 var requestBody = await HttpHelper.ExtractHttpBodyAsync(this.httpContext);
-                BaseService.ExecuteAnonymousExtensionMethod(vaultGuidWithCurlyBrackets, methodNameString, httpMethod, queryString, httpHeaders, requestBody, out Google.Protobuf.ByteString responseBody, out var anonymousHttpResponseHeaders);
+                BaseService.ExecuteAnonymousExtensionMethod(vaultGuidWithCurlyBrackets, methodName, httpMethod, queryString, httpHeaders, requestBody, out Google.Protobuf.ByteString responseBody, out var anonymousHttpResponseHeaders);
                 var contentType = "text/plain";
                 if (anonymousHttpResponseHeaders != null)
                 {
