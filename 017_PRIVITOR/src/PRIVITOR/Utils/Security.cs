@@ -130,7 +130,7 @@ namespace PRIVITOR.Utils
         {
             byte[] passwordBytesAES = new byte[0];
             byte[] passwordBytesHMAC = new byte[0];
-            byte[] cipherText = new byte[16];
+            byte[] IV = new byte[16];
             byte[] base64DecToBytes;
             byte[] pbkdfSalt = new byte[20];
             byte[] hmacSalt = new byte[20];
@@ -169,7 +169,7 @@ namespace PRIVITOR.Utils
                 {
                     
                     Array.Copy(base64DecToBytes, 0, pbkdfSalt, 0, 20);
-                    Array.Copy(pbkdfSalt, 4, cipherText, 0, 16);// 16 bytes IV is taken from the PBKDF2 salt
+                    Array.Copy(pbkdfSalt, 4, IV, 0, 16);// 16 bytes IV is taken from the PBKDF2 salt
                     Array.Copy(base64DecToBytes, 20, hmacSalt, 0, 20);
 
                     byte[] cipherTextOnly = new byte[base64DecToBytes.Length - 72]; // 72 bytes = PBKDF2 salt 20 + HMAC salt 20 + hash 32
@@ -181,12 +181,12 @@ namespace PRIVITOR.Utils
 
                     HMACSHA512 hmac = new HMACSHA512(GenerateKey(passwordBytesHMAC, hmacSalt, iterations, 160));
 
-                    byte[] hash1 = new byte[32];
-                    Array.Copy(hmac.ComputeHash(cipherTextOnly), 0, hash1, 0, 32);
+                    byte[] computedHash = new byte[32];
+                    Array.Copy(hmac.ComputeHash(cipherTextOnly), 0, computedHash, 0, 32);
 
                     //If the stored and computed hashes match, decrypt with AES;
                     //otherwise fall back to DES
-                    if (CompareHash(hash, hash1))
+                    if (CompareHash(hash, computedHash))
                     {
                         byte[] AESKey = GenerateKey(passwordBytesAES, pbkdfSalt, iterations, 32);
 
@@ -194,7 +194,7 @@ namespace PRIVITOR.Utils
                         aesCryptoProvider.BlockSize = 128;
                         aesCryptoProvider.KeySize = 256;
                         aesCryptoProvider.Key = AESKey;
-                        aesCryptoProvider.IV = cipherText;
+                        aesCryptoProvider.IV = IV;
 
                         using (MemoryStream decryptedStream = new MemoryStream())
                         {
@@ -232,7 +232,7 @@ namespace PRIVITOR.Utils
                 passwordBytesHMAC = null;
                 pbkdfSalt = null;
                 hmacSalt = null;
-                cipherText = null;
+                IV = null;
             }
         }
 
