@@ -278,10 +278,10 @@ namespace PRIVITOR.Utils
             }
         }
 
-        public static byte[] GenerateKey(byte[] p, byte[] s, int i, int l)
+        public static byte[] GenerateKey(byte[] password, byte[] salt, int iterationCount, int keyLength)
         {
-            Rfc2898DeriveBytes rfc = new Rfc2898DeriveBytes(p, s, i);
-            return rfc.GetBytes(l);
+            Rfc2898DeriveBytes rfc = new Rfc2898DeriveBytes(password, salt, iterationCount);
+            return rfc.GetBytes(keyLength);
         }
 
         public static Boolean CompareHash(byte[] hash, byte[] newhash)
