@@ -413,16 +413,16 @@ namespace PRIVITOR.RestHandlers
 
             FolderContentItems folderContentItems = LogicContext.Vault.ViewOperations.GetFolderContents(folderDefs);
 
-            string q2;
-            ExpressionEx q1;
+            string query;
+            ExpressionEx expression;
             string returnViewDefault = string.Empty;
             // Extract parameters to get the database normalized expression
-            FolderDefConverter.ExtractViewParametersFromFolderPath(LogicContext, folderDefs, out q2, out q1, out returnViewDefault);
+            FolderDefConverter.ExtractViewParametersFromFolderPath(LogicContext, folderDefs, out query, out expression, out returnViewDefault);
 
             // At most 2000 items are parsed, so counts and lists above this cap are truncated.
             int max = 2000;
 
-            return Structs.FolderContentItem.ParseCollection(folderContentItems, q1, max, true);
+            return Structs.FolderContentItem.ParseCollection(folderContentItems, expression, max, true);
         }
 
 
