@@ -442,8 +442,8 @@ namespace PRIVITOR.RestHandlers {
                 }
             }
             // Check schizophrenic properties like ObjectFiles and SingleFile
-            bool hmSingleFile = objectVersionAndProperties.VersionData.SingleFile;
-            bool newSingleFile = hmSingleFile;
+            bool currentSingleFile = objectVersionAndProperties.VersionData.SingleFile;
+            bool newSingleFile = currentSingleFile;
 
             if (updateInfo.PropertyValues != null)
             {
@@ -484,10 +484,10 @@ namespace PRIVITOR.RestHandlers {
                             if (file.Title != f.Name || file.Extension != f.Extension)
                             {
                                 // Make sure SingleFile is false before adding a file
-                                if (hmSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
+                                if (currentSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
                                 {
                                     SetSingleFileObject(typeID, objectID, version, false);
-                                    hmSingleFile = false;
+                                    currentSingleFile = false;
                                 }
 
                                 string title = f.Name;
@@ -528,10 +528,10 @@ namespace PRIVITOR.RestHandlers {
                                 }
 
                                 // Make sure SingleFile is false before uploading
-                                if (hmSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
+                                if (currentSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
                                 {
                                     SetSingleFileObject(typeID, objectID, version, false);
-                                    hmSingleFile = false;
+                                    currentSingleFile = false;
                                 }
 
                                 // commit the file        
@@ -546,10 +546,10 @@ namespace PRIVITOR.RestHandlers {
                     if (!fileFound)
                     {
                         // Make sure SingleFile is false before removing a file
-                        if (hmSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
+                        if (currentSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
                         {
                             SetSingleFileObject(typeID, objectID, version, false);
-                            hmSingleFile = false;
+                            currentSingleFile = false;
                         }
 
                         // Any existing file not listed by the client is treated as deleted.
@@ -578,8 +578,8 @@ namespace PRIVITOR.RestHandlers {
                             if (propertyValue.PropertyDef == (int)MFBuiltInPropertyDef.MFBuiltInPropertyDefSingleFile)
                             {
                                 // Writing SingleFile changes the object's actual state, so
-                                // hmSingleFile follows it.
-                                hmSingleFile = (bool)propertyValue.TypedValue.Value;
+                                // currentSingleFile follows it.
+                                currentSingleFile = (bool)propertyValue.TypedValue.Value;
                             }
                         }
                         else if (pDef.Permissions.CanRead)
@@ -636,10 +636,10 @@ namespace PRIVITOR.RestHandlers {
                         }
 
                         // Make sure SingleFile is false before uploading
-                        if (hmSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
+                        if (currentSingleFile && ((int)curObjectVersion.ObjectCapabilityFlags & CapabilityFlagFiles) == CapabilityFlagFiles)
                         {
                             SetSingleFileObject(typeID, objectID, version, false);
-                            hmSingleFile = false;
+                            currentSingleFile = false;
                         }
 
                         // create the new file, and commit the upload
@@ -652,7 +652,7 @@ namespace PRIVITOR.RestHandlers {
             }
 
             // Applies the SingleFile value the client asked for, once all file changes are done.
-            if (hmSingleFile != newSingleFile)
+            if (currentSingleFile != newSingleFile)
             {
                 SetSingleFileObject(typeID, objectID, version, newSingleFile);
             }
