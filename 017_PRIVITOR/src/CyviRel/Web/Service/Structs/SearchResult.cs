@@ -54,7 +54,7 @@ namespace CyviRel.Web.Service.Structs
         /// list element.
         /// </summary>
         [XmlElement(ElementName = "item", IsNullable = true)]
-        public List<SearchObject> SearchObjectesult { get; set; }
+        public List<SearchObject> SearchObjectResult { get; set; }
 
         public SearchResult() { }
     }
