@@ -174,11 +174,11 @@ namespace PRIVITOR.RestHandlers
                 // reference to a named ACL, so the ACL itself is applied.
                 if (nacl.Name != "Custom" && nacl.Name != null)
                 {
-                    updatedObject = LogicContext.Vault.ObjectOperations.ChangePermissionsToNamedACL(objVer, nacl.ID, Convert.ToBoolean(changeAllVersions));
+                    updatedObject = LogicContext.Vault.ObjectOperations.ChangePermissionsToNamedACL(objVer, nacl.ID, changeAllVersions);
                 }
                 else 
                 {
-                    updatedObject = LogicContext.Vault.ObjectOperations.ChangePermissionsToACL(objVer, nacl.AccessControlList.ToMFType(), Convert.ToBoolean(changeAllVersions));
+                    updatedObject = LogicContext.Vault.ObjectOperations.ChangePermissionsToACL(objVer, nacl.AccessControlList.ToMFType(), changeAllVersions);
                 }
             }
 
