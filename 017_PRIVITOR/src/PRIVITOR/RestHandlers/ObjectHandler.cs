@@ -360,8 +360,7 @@ namespace PRIVITOR.RestHandlers {
                 // it can be reverted.
                 if (!curObjectVersion.ObjectCheckedOutToThisUserOnThisComputer)
                 {
-                    var objID = objVer.ObjID;
-                    curObjectVersion = LogicContext.Vault.ObjectOperations.CheckOut(objID);
+                    curObjectVersion = LogicContext.Vault.ObjectOperations.CheckOut(objVer.ObjID);
 
                     undoCheckout = true;
                 }
@@ -676,10 +675,8 @@ namespace PRIVITOR.RestHandlers {
             {
                 objectVersionAndProperties = LogicContext.Vault.ObjectOperations.GetObjectVersionAndProperties(objVer, false);
 
-                ExtendedObjectVersion ret = ExtendedObjectVersion.CreateAndFillMissingExtensionsFromServer(
+                return ExtendedObjectVersion.CreateAndFillMissingExtensionsFromServer(
                     objectVersionAndProperties, GetParameter("include", ""), LogicContext);
-
-                return ret;
             }
         }
 
