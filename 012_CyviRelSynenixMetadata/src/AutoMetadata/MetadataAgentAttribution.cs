@@ -123,7 +123,7 @@ namespace CyviRel.SynenixMetadata.AutoMetadata
                 {
                     // Only the first property 23 is considered; a later duplicate is never
                     // reached.
-                    if (property == null || property.PropertyDef != 23)
+                    if (property == null || property.PropertyDef != (int)MFBuiltInPropertyDef.MFBuiltInPropertyDefLastModifiedBy)
                     {
                         continue;
                     }
