@@ -25,16 +25,16 @@ namespace CyviRel.API.Authentication.Tests
 		public void Dispose() => server.Unregister();
 
 		[Fact]
-		public void RightPasswordConnectsThroughPluginThenDirectlyAndListsTheUsersVaults()
+		public void RightPasswordConnectsThroughThePluginAndListsTheUsersVaults()
 		{
 			var result = authenticator.Connect("alice", "alice-pw", new ConnectionData());
 
-			Assert.Equal(new[] { "LDAP", null }, result.Results.Select(r => r.Plugin));
-			Assert.Equal(MFAuthType.MFAuthTypeSpecificCyviRelUser, result.Results.Last().AuthType);
+			Assert.Equal(new[] { "LDAP" }, result.Results.Select(r => r.Plugin));
 			Assert.All(result.Results, r => Assert.Equal(MFServerConnection.MFServerConnectionAuthenticated, r.ConnectionType));
 			Assert.False(result.Anonymous);
-			// The plug-in served CyviRel accounts, so the direct Windows login was left out.
-			Assert.False(authenticator.IncludeWindowsLogin);
+			// The plug-in served CyviRel accounts, so the direct CyviRel login was left out; alice has no Windows account.
+			Assert.False(authenticator.IncludeCyviRelLogin);
+			Assert.True(authenticator.IncludeWindowsLogin);
 			Assert.Equal(new[] { Sales, Hr }, result.Vaults.Select(v => v.GUID));
 			Assert.Same(result.Results.First(), result.ActiveResult);
 
@@ -50,8 +50,8 @@ namespace CyviRel.API.Authentication.Tests
 
 			Assert.Equal(3, e.Exceptions.Count());
 			Assert.Equal(string.Join("\n\n", Enumerable.Repeat("Login failed for alice: the user name or password is incorrect.", 3)), e.Message);
-			// The failed plug-in login put the direct Windows login back.
-			Assert.True(authenticator.IncludeWindowsLogin);
+			// The failed plug-in login put the direct CyviRel login back.
+			Assert.True(authenticator.IncludeCyviRelLogin);
 		}
 
 		[Fact]
@@ -66,7 +66,7 @@ namespace CyviRel.API.Authentication.Tests
 		}
 
 		[Fact]
-		public void PluginForWindowsAccountsIsTriedAfterTheOtherPluginFails()
+		public void PluginForWindowsAccountsIsTriedFirstAndTheOtherPluginAfterItFails()
 		{
 			// Configured for the server side only: the client passes the data on unchanged.
 			server.AuthenticationPlugins.Add(new ServerAuthenticationPlugin
@@ -77,10 +77,15 @@ namespace CyviRel.API.Authentication.Tests
 
 			var result = authenticator.Connect("CORP\\carol", "carol-pw", new ConnectionData());
 
-			Assert.Equal(new[] { "LDAP (Windows)", null }, result.Results.Select(r => r.Plugin));
-			Assert.Equal(MFAuthType.MFAuthTypeSpecificWindowsUser, result.Results.Last().AuthType);
-			Assert.False(authenticator.IncludeCyviRelLogin);
-			Assert.True(authenticator.IncludeWindowsLogin);
+			Assert.Equal(new[] { "LDAP (Windows)" }, result.Results.Select(r => r.Plugin));
+			Assert.False(authenticator.IncludeWindowsLogin);
+			Assert.True(authenticator.IncludeCyviRelLogin);
+
+			// alice has no Windows account: that plug-in fails and the one for CyviRel accounts logs her in.
+			var alice = new Authenticator(authenticator.ServerAddress, authenticator.Endpoint, "ncacn_ip_tcp", AuthenticatorSide.Client);
+			Assert.Equal(new[] { "LDAP" }, alice.Connect("alice", "alice-pw", new ConnectionData()).Results.Select(r => r.Plugin));
+			Assert.False(alice.IncludeCyviRelLogin);
+			Assert.True(alice.IncludeWindowsLogin);
 		}
 
 		[Fact]

@@ -329,12 +329,10 @@ namespace CyviRel.API.Authentication
 			var app = new CyviRelAPI.CyviRelServerApplication();
 
 
-			// The variable names are swapped relative to the account types: the "user" list
-			// queries Windows accounts and the "Windows" list queries CyviRel accounts.
 			var pluginUserInfosToLogIn = app.GetAuthenticationPluginInformation(null, domain,
-				null, connectionData.LogicalTargetServer, CyviRelAPI.MFLoginAccountType.MFLoginAccountTypeWindows, null, this.ProtocolSequence, this.ServerAddress, this.Endpoint);
+				null, connectionData.LogicalTargetServer, CyviRelAPI.MFLoginAccountType.MFLoginAccountTypeCyviRel, null, this.ProtocolSequence, this.ServerAddress, this.Endpoint);
 			var pluginWindowsInfosToLogin = app.GetAuthenticationPluginInformation(null, domain,
-			 null, connectionData.LogicalTargetServer, CyviRelAPI.MFLoginAccountType.MFLoginAccountTypeCyviRel, null, this.ProtocolSequence, this.ServerAddress, this.Endpoint);
+			 null, connectionData.LogicalTargetServer, CyviRelAPI.MFLoginAccountType.MFLoginAccountTypeWindows, null, this.ProtocolSequence, this.ServerAddress, this.Endpoint);
 
 			// Get the plugin infos.
 			int indexOfUserPlugin = pluginUserInfosToLogIn.Cast<CyviRelAPI.PluginInfo>().ToList().FindIndex(x => x.AssemblyName == "CyviRel.AuthenticationProviders.LDAP");
