@@ -240,7 +240,7 @@ namespace CyviRel.DataTransport.BlobStorage
 								var folder = directory.TrimEnd('/');
 								downloadedDirectories.Add(folder.Replace(localBlobFolder, ""));
 							}
-							else
+							else if (readyExamineBlob != null)
 							{
 								CheckAndPerformCleanup(readyExamineBlob, registeredImporters, directory);
 							}
@@ -313,8 +313,9 @@ namespace CyviRel.DataTransport.BlobStorage
 
 						if (!findHandle.Equals(invalidHandleValue))
 						{
+							FileApi.FindClose(findHandle);
 							long? BlobLength = blobItem.Properties.ContentLength;
-							long FileLength = fileInfo.nFileSizeHigh + fileInfo.nFileSizeLow;
+							long FileLength = ((long)fileInfo.nFileSizeHigh << 32) + fileInfo.nFileSizeLow;
 							if (BlobLength == FileLength)
 							{
 								// This file does not need to be updated
@@ -426,10 +427,7 @@ namespace CyviRel.DataTransport.BlobStorage
 							{ }
 						}
 
-						if (this.CancelTokenSource.IsCancellationRequested)
-							throw;
-
-						continue;
+						throw;
 					}
 				}
 				return downloadedDirectories;
@@ -1288,7 +1286,7 @@ namespace CyviRel.DataTransport.BlobStorage
 		/// </remarks>
 		private static async Task DownloadAndVerify(BlobClient blob, Stream stream, CancellationToken stopToken)
 		{
-			MD5Stream verifiedStream = MD5Stream.Wrap(stream, CryptoStreamMode.Write, MD5Stream.StreamOwnership.DisposeOnClose);
+			MD5Stream verifiedStream = MD5Stream.Wrap(stream, CryptoStreamMode.Write, MD5Stream.StreamOwnership.LeaveOpen);
 			bool verified = false;
 			try
 			{
@@ -1669,7 +1667,7 @@ namespace CyviRel.DataTransport.BlobStorage
 		/// <returns>Regex.</returns>
 		internal static Regex CreateFileMask(string transportFileMask)
 		{
-			return new Regex(transportFileMask.Replace(".", "[.]").Replace("*", ".*").Replace("?", "."));
+			return new Regex("^(" + transportFileMask.Replace(".", "[.]").Replace("*", ".*").Replace("?", ".").Replace(",", "|") + ")$");
 		}
 
 		/// <summary>
@@ -2019,7 +2017,7 @@ namespace CyviRel.DataTransport.BlobStorage
 					}
 				}
 
-				if (blob.Name.StartsWith(containingDirectory + options.FailureFileName))
+				if (!String.IsNullOrEmpty(options.FailureFileName) && blob.Name.StartsWith(containingDirectory + options.FailureFileName))
 				{
 					var dirName = containingDirectory.Replace(localBlobFolder, "").TrimEnd('/');
 					if (!foundFailDirs.Contains(dirName) && !String.IsNullOrEmpty(dirName))

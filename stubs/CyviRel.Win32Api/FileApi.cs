@@ -27,8 +27,7 @@ namespace CyviRel.Win32Api
 		/// <summary>
 		/// Finds the file or directory of the given path and fills <paramref name="findData"/>.
 		/// </summary>
-		/// <returns>-1 when nothing is found; else a search handle. The
-		/// managed search holds no system resource, so the handle needs no closing.</returns>
+		/// <returns>-1 when nothing is found; else a search handle, to be closed with <see cref="FindClose"/>.</returns>
 		public static IntPtr FindFirstFileW(string lpFileName, ref WIN32_FIND_DATA findData)
 		{
 			FileSystemInfo info;
@@ -48,6 +47,14 @@ namespace CyviRel.Win32Api
 			findData.nFileSizeHigh = (uint)(size >> 32);
 			findData.nFileSizeLow = (uint)(size & 0xFFFFFFFF);
 			return new IntPtr(1);
+		}
+
+		/// <summary>
+		/// Closes a search handle. The managed search holds no system resource, so there is nothing to release.
+		/// </summary>
+		public static bool FindClose(IntPtr hFindFile)
+		{
+			return hFindFile != InvalidHandleValue;
 		}
 
 		/// <summary>

@@ -25,6 +25,8 @@ namespace CyviRel.DataTransport.Tests
 			var infos = transport.GetExternalDirectoriesInfo(options).Select(info => info.DirectoryName + ":" + info.Status);
 			Assert.Equal(new[] { "a:New", "b:Queued", "c:Failed" }, infos);
 			Assert.Equal(new[] { "a", "b", "c" }, transport.GetExternalDirectories(options));
+			options.FailureFileName = "";
+			Assert.Equal(new[] { "a:New", "b:Queued", "c:Queued" }, transport.GetExternalDirectoriesInfo(options).Select(info => info.DirectoryName + ":" + info.Status));
 			Assert.Throws<NotImplementedException>(() => transport.GetExternalDirectories());
 		}
 

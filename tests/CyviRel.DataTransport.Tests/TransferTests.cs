@@ -68,6 +68,12 @@ namespace CyviRel.DataTransport.Tests
 			Assert.Contains("Packages-a/ready2/" + options.IgnoreFileName, packages.BlobNames());
 			string importers = packages.Container.GetBlobClient("Packages-a/RegisteredImporters.txt").DownloadContent().Value.Content.ToString();
 			Assert.Equal(packages.Vault + ":Test vault\r\n", importers);
+
+			// Without the ready-file check, an imported directory that has no ready file is left alone.
+			using var unready = new Packages();
+			unready.Blobs("done/f.txt", "done/" + options.IgnoreFileName, "new/f.txt");
+			options.CheckReadyFileExistence = false;
+			Assert.Equal(new[] { "new" }, unready.Transport(unready.Local("in")).DownloadDirectories(options));
 		}
 
 		[Fact]
@@ -86,12 +92,12 @@ namespace CyviRel.DataTransport.Tests
 			Assert.Equal(new[] { "b.bin", "ready.txt" }, Directory.GetFiles(outbox).Select(Path.GetFileName).OrderBy(n => n));
 
 			using var other = new Packages();
-			other.Blobs("pkg2/c.xml", "pkg2/d.bin", "pkg2/ready.txt");
-			options.TransportFileMask = "*.bin";
+			other.Blobs("pkg2/c.xml", "pkg2/d.bin", "pkg2/d.bin.old", "pkg2/e.txt", "pkg2/ready.txt");
+			options.TransportFileMask = "*.bin,c.xml";
 			string inbox = other.Local("in");
 
 			Assert.Equal(new[] { "pkg2" }, other.Transport(inbox).DownloadDirectories(options));
-			Assert.Equal(new[] { "d.bin" }, Directory.GetFiles(Path.Combine(inbox, "pkg2")).Select(Path.GetFileName));
+			Assert.Equal(new[] { "c.xml", "d.bin" }, Directory.GetFiles(Path.Combine(inbox, "pkg2")).Select(Path.GetFileName).OrderBy(n => n));
 		}
 
 		[Fact]
@@ -107,6 +113,19 @@ namespace CyviRel.DataTransport.Tests
 			Assert.True(File.Exists(Path.Combine(inbox, "pkg1", "f.txt")));
 			Assert.False(File.Exists(Path.Combine(inbox, "pkg1", "failed.txt")));
 			Assert.DoesNotContain("Packages-a/pkg1/failed.txt", packages.BlobNames());
+		}
+
+		[Fact]
+		public void AReadyFileThatCannotBeWrittenFailsTheDownload()
+		{
+			using var packages = new Packages();
+			packages.Blobs("pkg1/f.txt", "pkg1/ready.txt");
+			string inbox = packages.Local("in/pkg1");
+			using (File.Open(Path.Combine(inbox, "ready.txt"), FileMode.Create, FileAccess.Write, FileShare.None))
+			{
+				Assert.ThrowsAny<IOException>(() => packages.Transport(Path.GetDirectoryName(inbox)).DownloadDirectories(packages.Options()));
+			}
+			Assert.False(File.Exists(Path.Combine(inbox, "f.txt")));
 		}
 
 		[Fact]
