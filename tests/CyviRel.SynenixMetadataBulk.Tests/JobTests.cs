@@ -1,15 +1,19 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using CyviRel.BatchProcessor.Components.State;
 using CyviRel.BatchProcessor.Helpers.Directives;
 using CyviRel.BatchProcessor.Models;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Components;
 using CyviRel.SynenixMetadataBulk.BatchProcessor.Configuration;
+using CyviRel.SynenixMetadataBulk.Subscription;
 using CyviRel.SynenixMetadataClient;
 using CyviRel.VAF.AppTasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using SubscriptionClient.Interfaces;
+using SubscriptionService.Contracts.Models;
 
 namespace SynenixMetadataBulk.Tests
 {
@@ -42,6 +46,33 @@ namespace SynenixMetadataBulk.Tests
 			Assert.Equal("sub-001", s.Application.SubscriptionId);
 			Assert.True(s.Application.ValueListSynchronizer.State.NextTaskActivation > fixture.StartedUtc, "value-list sync queued");
 			Assert.Contains(s.Application.Services, service => service?.GetType() == typeof(CyviRel.SynenixMetadataBulk.Subscription.SubscriptionStatusService));
+		}
+
+		// A quota client whose first check answers 30 of 120 used and whose later checks fail.
+		private sealed class QuotaOnceClient : IQuotaClient
+		{
+			private int checks;
+			public Task<QuotaCheckResult> CheckQuotaAsync(QuotaCheckRequest request, CancellationToken cancellationToken = default)
+				=> checks++ == 0 ? Task.FromResult(new QuotaCheckResult { QuotaUsed = 30, QuotaLimit = 120 }) : throw new InvalidOperationException("quota service down");
+			public Task ReportUsageAsync(UsageReport usageReport) => Task.CompletedTask;
+			public Task<bool> FlushPendingReportsAsync() => Task.FromResult(true);
+		}
+
+		// After a failed quota check the status comes from the legacy service (no inquiries allotted): the earlier quota pair must not count.
+		[Fact]
+		public void StatusAfterAFallbackToTheLegacyServiceIgnoresTheEarlierQuota()
+		{
+			using var service = new SubscriptionStatusService(s.Vault);
+			service.RebuildRouter(true, new QuotaOnceClient(), "sub-001", s.Vault.GetGUID());
+			var update = typeof(SubscriptionStatusService).GetMethod("UpdateIfNeeded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			using var cts = new CancellationTokenSource();
+			update.Invoke(service, new object[] { cts });
+			Assert.True(service.State.InquiriesAvailable);
+			update.Invoke(service, new object[] { cts });
+			Assert.Equal(0, service.State.RateLimitStats.MaxInquiryCount);
+			Assert.True(service.State.RateLimitReached);
+			Assert.False(service.State.InquiriesAvailable);
+			Assert.Equal(0m, service.State.PercentUsed);
 		}
 
 		[Fact]

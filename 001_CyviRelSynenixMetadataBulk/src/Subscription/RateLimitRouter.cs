@@ -43,7 +43,7 @@ namespace CyviRel.SynenixMetadataBulk.Subscription
 
         /// <summary>
         /// Set only after a successful new-path check. After a later failure and fallback, this
-        /// keeps the previous value.
+        /// is cleared to null, as is LastQuotaLimit.
         /// </summary>
         internal decimal? LastQuotaUsed { get; private set; }
 
@@ -73,6 +73,7 @@ namespace CyviRel.SynenixMetadataBulk.Subscription
                     var message = $"CheckQuota failed for Sub ID: {subscriptionId} and Vault GUID: {vaultGuid}; falling back to the legacy rate limiter.";
                     logger?.Warn(e, $"{message}");
                     // Fail into the old service (degrade to legacy).
+                    LastQuotaUsed = LastQuotaLimit = null;
                 }
             }
             // Reached when the new path is inactive, or when it threw. Null is returned unless the
