@@ -57,6 +57,24 @@ namespace SynenixMetadata.Tests
 			Assert.True((bool)asked["isFact"]);
 		}
 
+		// A configured property that the class does not list gets the class merged into its
+		// configuration entry's class restrictions.
+		[Fact]
+		public void PromotingAConfiguredPropertyForAnotherClassLinksItToTheClass()
+		{
+			var receipt = new ObjectClass { ID = 3, Name = "Receipt", GUID = "{5B7D1C2E-3F4A-4B5C-8D6E-7F8091A2B3C4}" };
+			fixture.Vault.Store.Classes[3] = receipt;
+			JToken Promote(int classId) => fixture.Call(Part012.PromoteAcceptedPropertiesMethod,
+				"{\"objectType\":0,\"classId\":" + classId + ",\"acceptedProperties\":[{\"transientId\":-7,\"name\":\"Due date\",\"dataType\":1,\"value\":\"2026-02-14\"}]}")["results"].Single();
+			var created = fixture.Vault.PropertyDefOperations.GetPropertyDef((int)Promote(2)["realPropertyDefId"]);
+
+			Assert.Equal("promoted", (string)Promote(3)["status"]);
+			var storage = "43c6920941ff8d30171b7159035f2ec5.497182e08e3c4903b22a14f35e422aed.497182e08e3c4903b22a14f35e422aed";
+			var configuration = JObject.Parse((string)fixture.Vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, storage)["active"]);
+			var entry = configuration["customConfiguration"]["propertyConfigurations"].Single(c => (string)c["property"] == created.GUID);
+			Assert.Equal(new[] { fixture.Vault.Store.Classes[2].GUID, receipt.GUID }, entry["classRestrictions"].Select(r => (string)r));
+		}
+
 		// A promotion is blocked when additional property suggestions are not allowed for the user.
 		[Fact]
 		public void PromotionIsBlockedForAUserOutsideTheAllowedGroup()

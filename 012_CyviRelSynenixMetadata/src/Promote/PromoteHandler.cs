@@ -84,17 +84,18 @@ namespace CyviRel.SynenixMetadata.Promote
                 switch (classification.Case)
                 {
                     case PropertyResolutionCase.AlreadyConfiguredForClass:
-                    // For both configured cases the existing definition is used as it is and
-                    // nothing is written to the configuration.
-                    case PropertyResolutionCase.ConfiguredNotLinkedToClass:
-                        // Classify is relied on to set ResolvedPropertyDefId for these cases; if
-                        // it is null, the thrown exception becomes a failed result.
+                        // A property configured for the class is used as it is and nothing is
+                        // written to the configuration.
+                        // Classify is relied on to set ResolvedPropertyDefId for the existing
+                        // cases; if it is null, the thrown exception becomes a failed result.
                         realPropertyDefId = classification.ResolvedPropertyDefId.Value;
                         break;
+                    case PropertyResolutionCase.ConfiguredNotLinkedToClass:
                     case PropertyResolutionCase.InVaultNotConfigured:
                         realPropertyDefId = classification.ResolvedPropertyDefId.Value;
-                        // An existing vault property that is not configured yet only needs a
-                        // configuration entry, not a new definition.
+                        // An existing vault property that is not configured, or not linked to
+                        // the class, only needs its configuration entry written (the class merged
+                        // into its class restrictions), not a new definition.
                         resolutionService.PersistConfigurationEntry(
                             operationContext, vault, realPropertyDefId, property.Instruction, effectiveClassId);
                         break;
