@@ -112,17 +112,19 @@ namespace VaultServer.Parts
 		private void DeliverToIndexers(Vault vault)
 		{
 			List<(string key, int version)> changed;
+			ObjectIndexerCollection indexers;
 			lock (indexLock)
 			{
 				changed = CheckedInObjects(vault).Where(o => !indexedVersions.TryGetValue(o.key, out var v) || v != o.version).ToList();
+				if (changed.Count == 0)
+					return;
+				// Without an indexer (the service's provider not yet built) the objects wait for the next delivery.
+				indexers = (Service as IObjectIndexerService)?.ObjectIndexers;
+				if (indexers == null || indexers.Count == 0)
+					return;
 				foreach (var (key, version) in changed)
 					indexedVersions[key] = version;
 			}
-			if (changed.Count == 0)
-				return;
-			var indexers = (Service as IObjectIndexerService)?.ObjectIndexers;
-			if (indexers == null || indexers.Count == 0)
-				return;
 
 			foreach (var indexer in indexers)
 			{
