@@ -19,7 +19,6 @@ namespace SynenixMetadata.Tests
 {
 	public class ConfigurationTests : IClassFixture<VaultFixture>
 	{
-		private const string Storage = "43c6920941ff8d30171b7159035f2ec5.497182e08e3c4903b22a14f35e422aed.497182e08e3c4903b22a14f35e422aed";
 		private readonly VaultFixture fixture;
 
 		public ConfigurationTests(VaultFixture fixture) { this.fixture = fixture; }
@@ -106,7 +105,7 @@ namespace SynenixMetadata.Tests
 			Assert.Equal("PD.Description", description.SemanticAliases.Value);
 			Assert.Equal(MFDataType.MFDatatypeMultiLineText, description.PropertyDef.DataType);
 
-			var stored = JObject.Parse((string)bare.Vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, Storage)["active"]);
+			var stored = bare.ActiveConfiguration();
 			Assert.Equal("PD.Description", (string)stored["declaration"]["suggestions"][0]["property"]);
 			Assert.Equal("{CEBF9AC9-C60C-4240-9F50-723DBF3A5CA7}", (string)stored["customConfiguration"]["classProperty"]);
 		}

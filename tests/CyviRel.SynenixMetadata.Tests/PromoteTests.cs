@@ -45,8 +45,7 @@ namespace SynenixMetadata.Tests
 			Assert.Equal(MFDataType.MFDatatypeText, created.DataType);
 
 			// The configuration now declares it and holds its instruction.
-			var storage = "43c6920941ff8d30171b7159035f2ec5.497182e08e3c4903b22a14f35e422aed.497182e08e3c4903b22a14f35e422aed";
-			var configuration = JObject.Parse((string)fixture.Vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, storage)["active"]);
+			var configuration = fixture.ActiveConfiguration();
 			Assert.Contains(configuration["declaration"]["suggestions"], s => (string)s["property"] == created.GUID);
 			Assert.Contains(configuration["customConfiguration"]["propertyConfigurations"],
 				c => (string)c["property"] == created.GUID && (string)c["instruction"] == (string)customData["instruction"]);
@@ -69,8 +68,7 @@ namespace SynenixMetadata.Tests
 			var created = fixture.Vault.PropertyDefOperations.GetPropertyDef((int)Promote(2)["realPropertyDefId"]);
 
 			Assert.Equal("promoted", (string)Promote(3)["status"]);
-			var storage = "43c6920941ff8d30171b7159035f2ec5.497182e08e3c4903b22a14f35e422aed.497182e08e3c4903b22a14f35e422aed";
-			var configuration = JObject.Parse((string)fixture.Vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue, storage)["active"]);
+			var configuration = fixture.ActiveConfiguration();
 			var entry = configuration["customConfiguration"]["propertyConfigurations"].Single(c => (string)c["property"] == created.GUID);
 			Assert.Equal(new[] { fixture.Vault.Store.Classes[2].GUID, receipt.GUID }, entry["classRestrictions"].Select(r => (string)r));
 		}

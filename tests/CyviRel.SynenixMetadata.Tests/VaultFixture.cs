@@ -48,6 +48,11 @@ namespace SynenixMetadata.Tests
 		public JToken Call(string method, object input)
 			=> JToken.Parse(Host.ExecuteExtensionMethod(method, input is string s ? s : Newtonsoft.Json.JsonConvert.SerializeObject(input)) is var r && r.Length > 0 ? r : "null");
 
+		/// <summary>The service's saved configuration (named value "active" in the service's configuration namespace).</summary>
+		public JObject ActiveConfiguration()
+			=> JObject.Parse((string)Vault.NamedValueStorageOperations.GetNamedValues(MFNamedValueType.MFConfigurationValue,
+				"43c6920941ff8d30171b7159035f2ec5.497182e08e3c4903b22a14f35e422aed.497182e08e3c4903b22a14f35e422aed")["active"]);
+
 		/// <summary>Waits until the condition holds (or the timeout passes) and returns whether it held.</summary>
 		public static bool WaitFor(Func<bool> condition, TimeSpan timeout)
 		{
