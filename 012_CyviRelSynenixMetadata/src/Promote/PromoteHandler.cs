@@ -85,9 +85,9 @@ namespace CyviRel.SynenixMetadata.Promote
                 {
                     case PropertyResolutionCase.AlreadyConfiguredForClass:
                         // A property configured for the class is used as it is and nothing is
-                        // written to the configuration.
-                        // Classify is relied on to set ResolvedPropertyDefId for the existing
-                        // cases; if it is null, the thrown exception becomes a failed result.
+                        // written to the configuration. Classify is relied on to set
+                        // ResolvedPropertyDefId here and in the next case; if it is null, the
+                        // thrown exception becomes a failed result.
                         realPropertyDefId = classification.ResolvedPropertyDefId.Value;
                         break;
                     case PropertyResolutionCase.ConfiguredNotLinkedToClass:
